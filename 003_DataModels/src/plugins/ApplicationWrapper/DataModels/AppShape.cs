@@ -215,8 +215,8 @@ namespace ApplicationWrapper
         /// </summary>
         public AppShape()
         {
-            _shapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.CIRCLE;
-            _predefinedShape = AppDefs.PREDEFINED_SHAPE.FORMATTED_LABEL;
+            _shapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
+            _predefinedShape = AppDefs.PREDEFINED_SHAPE.NONE;
             _shapeName = string.Empty;
             _points = new Hashtable();
             _excludeRegionKeys = new List<string>();
