@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationFramework;
 
 /// <summary>
 /// General utility functions which define the screen shapes and controls property settings and defaults.
@@ -522,10 +521,10 @@ namespace GarmeDor.ScreenShapes
                     { }
             linkLabelControl.Size = new Size(width, height);
             // default tabstop
-            controlNode = linkLabelControlNode.SelectSingleNode("TABSTOP");
+            controlNode = linkLabelControlNode.SelectSingleNode("TABINDEX");
             if (controlNode != null)
                 if (controlNode.InnerText != null)
-                    linkLabelControl.TabStop = (controlNode.InnerText.ToUpper().Equals("TRUE")) ? true : false;
+                    linkLabelControl.TabIndex = Convert.ToInt32(controlNode.InnerText);
             // default text
             controlNode = linkLabelControlNode.SelectSingleNode("TEXT");
             if (controlNode != null)

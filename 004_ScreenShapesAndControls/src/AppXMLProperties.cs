@@ -1,5 +1,4 @@
 using System;
-using AForge.Imaging;
 using GarmeDor.PrimaryProjects;
 using System.Windows.Forms;
 using System.Xml;
@@ -738,12 +737,12 @@ namespace GarmeDor.ScreenShapes
                 }
             }
             mylabel.Size = new Size(size_width, size_height);
-            XmlNode tabstopNode = labelControlNode.SelectSingleNode("TABSTOP");
+            XmlNode tabstopNode = labelControlNode.SelectSingleNode("TABINDEX");
             if (tabstopNode != null)
             {
                 if (tabstopNode.InnerText != null)
                 {
-                    mylabel.TabStop = tabstopNode.InnerText.ToUpper().Equals("TRUE");
+                    mylabel.TabIndex = Convert.ToInt32(tabstopNode.InnerText);
                 }
             }
             XmlNode textNode = labelControlNode.SelectSingleNode("TEXT");

@@ -482,7 +482,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "check.gif");
@@ -657,7 +656,7 @@ namespace GarmeDor.ScreenShapes
             this.lblLicenseInformation.Name = "lblLicenseInformation";
             this.lblLicenseInformation.Size = new System.Drawing.Size(783, 29);
             this.lblLicenseInformation.TabIndex = 0;
-            this.lblLicenseInformation.Text = resources.GetString("lblLicenseInformation.Text");
+            this.lblLicenseInformation.Text = "To unlock the application, register it, then paste the license string you received below and press 'Accept License'.";
             // 
             // pnlTop
             // 
@@ -696,7 +695,7 @@ namespace GarmeDor.ScreenShapes
             // 
             // imageList100100
             // 
-            this.imageList100100.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList100100.ImageStream")));
+            this.imageList100100.Images.AddStrip(new System.Drawing.Bitmap(this.imageList100100.ImageSize.Width * 1, this.imageList100100.ImageSize.Height));
             this.imageList100100.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList100100.Images.SetKeyName(0, "key100100.gif");
             // 
@@ -707,7 +706,6 @@ namespace GarmeDor.ScreenShapes
             this.ClientSize = new System.Drawing.Size(804, 240);
             this.Controls.Add(this.pnlMain);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
             this.MaximizeBox = false;
             this.Name = "frmEnterLicense";

@@ -7,20 +7,10 @@ using System.Threading;
 using System.IO;
 
 using ApplicationGeneral;
-using PrimaryUserControlsUniversal;
-using PrimaryUserControlsWindowsSpecific;
-using PrimaryUserControlsWpfSpecific;
-using PrimaryUserControls;
 
-using ApplicationObjectOperations;
 using ApplicationWrapper;
 
-using GarmeDor.PrimaryGeneral;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryOperations;
-using GarmeDor.PrimaryUserControls;
-using GarmeDor.PrimaryUserControlsWindowsSpecific;
-using GarmeDor.PrimaryUserControlsWpfSpecific;
 
 namespace GarmeDor.ScreenShapes
 {
@@ -32,7 +22,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (_bShownOnce == false)
                 {
-                    if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.HIDDEN)
+                    if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.StartInTray)
                     {
                         _bShownOnce = true;
                         notifyIcon1.Visible = true;
@@ -117,7 +107,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (_bActivatedOnce == false)
                 {
-                    if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.HIDDEN)
+                    if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.StartInTray)
                     {
                         _bActivatedOnce = true;
                         notifyIcon1.Visible = true;
@@ -261,7 +251,7 @@ namespace GarmeDor.ScreenShapes
                 {
                     di.ImageHolder = elementDragger.ImageHolder;
                     di.FrmElementDragger = elementDragger;
-                    di.ImageHolderBelongsTo = AppDefs.IMAGE_HOLDER_BELONGS_TO.HOLDS_IMAGE_HOLDER_FOR_ELEMENT_DRAGGER;
+                    di.ImageHolderBelongsTo = AppDefs.IMAGE_HOLDER_BELONGS_TO.ELEMENT_DRAGGER;
                 }
             }
         }
@@ -273,7 +263,7 @@ namespace GarmeDor.ScreenShapes
                 {
                     di.ImageHolder = this.createShapes.ImageHolder;
                     di.FrmElementDragger = null;
-                    di.ImageHolderBelongsTo = AppDefs.IMAGE_HOLDER_BELONGS_TO.HOLDS_IMAGE_HOLDER_FOR_CREATE_NEW_SHAPE_PANEL;
+                    di.ImageHolderBelongsTo = AppDefs.IMAGE_HOLDER_BELONGS_TO.CREATE_SHAPES_FORM;
                 }
             }
         }
@@ -458,7 +448,8 @@ namespace GarmeDor.ScreenShapes
                         {
                             sss = GetShapeFromUrl(sh.Url);
                         }
-                        sss = gui.FindShapeInList(showShapes.ListView1, sh);
+                        if (sss == null)
+                            sss = gui.FindShapeInList(showShapes.ListView1, sh);
                         if (sss == null)
                         {
                             sss = gui.FindShapeInList(showShapes.ListViewRetrieved, sh);
@@ -475,9 +466,9 @@ namespace GarmeDor.ScreenShapes
                     }
                     else
                     {
-                        if (sh.ShapeType != AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.SHAPE_PREDEFINED)
+                        if (sh.ShapeType != AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED)
                         {
-                            sh.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.SHAPE_PNG;
+                            sh.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS;
                             sh.PredefinedShape = AppDefs.PREDEFINED_SHAPE.NONE;
                         }
                         if (sss != null)
@@ -715,7 +706,7 @@ namespace GarmeDor.ScreenShapes
                     _firstTimeStartedSceneController = true;
                     _sceneControllerInfo = new AppSceneControllerInfo();
                     _sceneControllerInfo.FrmMainForm = this;
-                    _sceneControllerInfo.SceneMovementMode = AppDefs.SCENE_MOVEMENT_MODE.NORMAL;
+                    _sceneControllerInfo.SceneMovementMode = AppDefs.SCENE_MOVEMENT_MODE.NONE;
                     sceneControllerThread = new Thread(new ThreadStart(_sceneControllerInfo.Run));
                     sceneControllerThread.SetApartmentState(ApartmentState.STA);
                     sceneControllerThread.Name = System.Guid.NewGuid().ToString();

@@ -271,13 +271,13 @@ namespace GarmeDor.ScreenShapes
                 xmlChildNodeGeneral = xmlDoc.CreateElement("", "TRAILINGFORECOLOR_A", "");
                 xmlChildNodeGeneral.InnerText = calendar.TrailingForeColor.A.ToString();
                 xmlChildElement.AppendChild(xmlChildNodeGeneral);
-                xmlChildNodeGeneral = xmlDoc.CreateElement("", "TRAILINGFORECOLOR_A", "");
+                xmlChildNodeGeneral = xmlDoc.CreateElement("", "TRAILINGFORECOLOR_R", "");
                 xmlChildNodeGeneral.InnerText = calendar.TrailingForeColor.R.ToString();
                 xmlChildElement.AppendChild(xmlChildNodeGeneral);
-                xmlChildNodeGeneral = xmlDoc.CreateElement("", "TRAILINGFORECOLOR_A", "");
+                xmlChildNodeGeneral = xmlDoc.CreateElement("", "TRAILINGFORECOLOR_G", "");
                 xmlChildNodeGeneral.InnerText = calendar.TrailingForeColor.G.ToString();
                 xmlChildElement.AppendChild(xmlChildNodeGeneral);
-                xmlChildNodeGeneral = xmlDoc.CreateElement("", "TRAILINGFORECOLOR_A", "");
+                xmlChildNodeGeneral = xmlDoc.CreateElement("", "TRAILINGFORECOLOR_B", "");
                 xmlChildNodeGeneral.InnerText = calendar.TrailingForeColor.B.ToString();
                 xmlChildElement.AppendChild(xmlChildNodeGeneral);
 
@@ -481,7 +481,7 @@ namespace GarmeDor.ScreenShapes
                 xmlChildNodeGeneral.InnerText = treeView.SelectedImageIndex.ToString();
                 xmlChildElement.AppendChild(xmlChildNodeGeneral);
                 xmlChildNodeGeneral = xmlDoc.CreateElement("", "SELECTEDIMAGEKEY", "");
-                xmlChildNodeGeneral.InnerText = treeView.SelectedImageKey.ToString();
+                xmlChildNodeGeneral.InnerText = treeView.SelectedImageKey;
                 xmlChildElement.AppendChild(xmlChildNodeGeneral);
                 xmlChildNodeGeneral = xmlDoc.CreateElement("", "SHOWLINES", "");
                 xmlChildNodeGeneral.InnerText = treeView.ShowLines.ToString();

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ObjectOperations;
-using GarmeDor.Wrapper;
 
 
 
@@ -67,6 +65,9 @@ namespace GarmeDor.ScreenShapes
                 // no control, no add
                 if (control == null)
                     return;
+                // a NumericUpDown passes its menu to its edit box (a TextBox) and spinner: the sample is their parent
+                if (control.Parent is System.Windows.Forms.NumericUpDown)
+                    control = control.Parent;
                 
                 // we definately need a parent form to work with
                 if ((_showShapes != null) && (_showShapes.LastClickedShape != null) && (!_showShapes.LastClickedShape.IsDisposed))
@@ -85,52 +86,52 @@ namespace GarmeDor.ScreenShapes
                         isAddedToShape = false;
                     }
 
-                    if (ctxControls.SourceControl is System.Windows.Forms.Button)
+                    if (control is System.Windows.Forms.Button)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyButton(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.CheckBox)
+                    else if (control is System.Windows.Forms.CheckBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyCheckbox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.RadioButton)
+                    else if (control is System.Windows.Forms.RadioButton)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyRadioButton(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.ComboBox)
+                    else if (control is System.Windows.Forms.ComboBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyCombobox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.DateTimePicker)
+                    else if (control is System.Windows.Forms.DateTimePicker)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyDateTimePicker(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.HScrollBar)
+                    else if (control is System.Windows.Forms.HScrollBar)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyHScrollBar(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.VScrollBar)
+                    else if (control is System.Windows.Forms.VScrollBar)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyVScrollBar(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.LinkLabel)
+                    else if (control is System.Windows.Forms.LinkLabel)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyLinkLabel(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.Label)
+                    else if (control is System.Windows.Forms.Label)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyLabel(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.ProgressBar)
+                    else if (control is System.Windows.Forms.ProgressBar)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyProgressBar(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.TextBox)
+                    else if (control is System.Windows.Forms.TextBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyTextBox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if(ctxControls.SourceControl is System.Windows.Forms.RichTextBox)
+                    else if(control is System.Windows.Forms.RichTextBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyRichTextBox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.CheckedListBox)
+                    else if (control is System.Windows.Forms.CheckedListBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyCheckedListBox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.ListBox)
+                    else if (control is System.Windows.Forms.ListBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyListBox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.GroupBox)
+                    else if (control is System.Windows.Forms.GroupBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyGroupBox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.NumericUpDown)
+                    else if (control is System.Windows.Forms.NumericUpDown)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyNumericUpDown(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.PictureBox)
+                    else if (control is System.Windows.Forms.PictureBox)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyPictureBox(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.Panel)
+                    else if (control is System.Windows.Forms.Panel)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyPanel(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.TabControl)
+                    else if (control is System.Windows.Forms.TabControl)
                     {
                         AppMyTabControl tabControl = new AppMyTabControl();
                         tabControl.Controls.Add(new TabPage("Tab Page 1"));
                         tabControl.Controls.Add(new TabPage("Tab Page 2"));
                         _showShapes.LastClickedShape.AddControlToMe(tabControl, false, isAddedToShape, lastClickedControlContainer);
                     }
-                    else if (ctxControls.SourceControl is System.Windows.Forms.MonthCalendar)
+                    else if (control is System.Windows.Forms.MonthCalendar)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyMonthCalendar(), false, isAddedToShape, lastClickedControlContainer);
-                    else if (ctxControls.SourceControl is System.Windows.Forms.TreeView)
+                    else if (control is System.Windows.Forms.TreeView)
                         _showShapes.LastClickedShape.AddControlToMe(new AppMyTreeView(), false, isAddedToShape, lastClickedControlContainer);
 
                 }
@@ -269,7 +270,7 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
+            // the .resx holding imgListGeneral2020.ImageStream is missing: AppGeneralForm's blank placeholder images stand in
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");

@@ -5,12 +5,10 @@ using ApplicationGeneral;
 using AForge.Imaging;
 using AForge.Imaging.Filters;
 using System.Drawing;
-using AForge.Imaging.ColorReduction;
 using System.IO;
 using System.Windows.Forms;
 using ApplicationWrapper;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.WindowsNudger.General;
 namespace GarmeDor.ScreenShapes
 {
     public partial class frmMain : AppGeneralForm
@@ -176,7 +174,7 @@ namespace GarmeDor.ScreenShapes
                     string text = fileOp.ReadTextFile(address);
                     if (text == null)
                     {
-                        if (error.ErrorNumber != 0)
+                        if (fileOp.Error.ErrorNumber != 0)
                         {
                             fileOp.Error.HandleError(true, false);
                             return;
@@ -219,7 +217,7 @@ namespace GarmeDor.ScreenShapes
                     string tempFileName = Path.Combine(tempFolderName, file);
 
 
-                    if (!address.StartsWith("http://"))
+                    if (!address.StartsWith("http://") && !address.StartsWith("https://"))
                         address = "http://" + address;
 
                     int result = fileOp.DownloadFileFromWeb(address, tempFileName);
@@ -236,7 +234,7 @@ namespace GarmeDor.ScreenShapes
                         string text = fileOp.ReadTextFile(tempFileName);
                         if (text == null)
                         {
-                            if (error.ErrorNumber != 0)
+                            if (fileOp.Error.ErrorNumber != 0)
                             {
                                 fileOp.Error.HandleError(true, false);
                                 return;
@@ -296,6 +294,7 @@ namespace GarmeDor.ScreenShapes
                 {
                     try
                     {
+                        cmbAddress.Text = address;
                         if (!cmbAddress.Items.Contains(cmbAddress.Text))
                             cmbAddress.Items.Add(cmbAddress.Text);
 
@@ -448,7 +447,7 @@ namespace GarmeDor.ScreenShapes
                     string text = fileOp.ReadTextFile(tempFileName);
                     if (text == null)
                     {
-                        if (error.ErrorNumber != 0)
+                        if (fileOp.Error.ErrorNumber != 0)
                         {
                             error = fileOp.Error;
                             return null;
@@ -461,6 +460,7 @@ namespace GarmeDor.ScreenShapes
                                 text,
                                 shape,
                                 showShapes.ListViewRetrieved, this, true, false, false);
+                            shape = gui.FindShapeInList(showShapes.ListViewRetrieved, gui.ReadAppShapeFromShapeFile(tempFileName));
                         }
                         
                 }
@@ -516,7 +516,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (showShapes != null)
                 {
-                    showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.CLIENT);
+                    showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.DESKTOP_OR_USER_DEFINED);
                 }
             }
             catch (Exception err)

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using ApplicationWrapper;
 using ApplicationGeneral;
 using GarmeDor.PrimaryProjects;
-using ApplicationObjectOperations;
 using System.Collections.Concurrent;
 using System.Linq;
 
@@ -40,7 +39,7 @@ namespace GarmeDor.ScreenShapes
             _marginOffset = 10;
 
             _alpha = 255;
-            _predefinedShape = AppDefs.PREDEFINED_SHAPE.CUSTOME_SHAPE;
+            _predefinedShape = AppDefs.PREDEFINED_SHAPE.NONE;
             _selectedBackgroundImageLayout = ImageLayout.Stretch;
 
             _isDragging = false;
@@ -96,11 +95,11 @@ namespace GarmeDor.ScreenShapes
             try
             {
                 this._receiveInstructionsDelegate = ReceiveInstructionHandler;
-                if (this._shapeType == AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED_SHAPE)
+                if (this._shapeType == AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED)
                 {
                     this.BuildRegionFromPredefinedShape(this._predefinedShape, true);
                 }
-                else if (this._shapeType == AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.CUSTOME_SHAPE)
+                else if (this._shapeType == AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS)
                 {
                     this.BuildRegionFromCustomeShape(true);
                 }
@@ -165,85 +164,85 @@ namespace GarmeDor.ScreenShapes
 
                 int drawingTip = 2;
                 bool filledShape = true;
-                AppDefs.DRAWING_SHAPE drawingShape = AppDefs.DRAWING_SHAPE.ROUND;
-                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX2x2)
+                AppDefs.DRAWING_SHAPE drawingShape = AppDefs.DRAWING_SHAPE.CIRCLE;
+                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.SMALL_FILLED_CIRCLE)
                 {
                     drawingTip = 2;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX4x4)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.MEDIUM_FILLED_CIRCLE)
                 {
                     drawingTip = 4;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX8x8)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.BIG_FILLED_CIRCLE)
                 {
                     drawingTip = 8;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX16x16)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.EXTRA_BIG_FILLED_CIRCLE)
                 {
                     drawingTip = 16;
                 }
 
-                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX2x2_NO_FILL)
+                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.SMALL_EMPTY_CIRCLE)
                 {
                     drawingTip = 2;
                     filledShape = false;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX4x4_NO_FILL)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.MEDIUM_EMPTY_CIRCLE)
                 {
                     drawingTip = 4;
                     filledShape = false;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX8x8_NO_FILL)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.BIG_EMPTY_CIRCLE)
                 {
                     drawingTip = 8;
                     filledShape = false;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX16x16_NO_FILL)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.EXTRA_BIG_EMPTY_CIRCLE)
                 {
                     drawingTip = 16;
                     filledShape = false;
                 }
 
-                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX2x2_SQUARE)
+                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.SMALL_FILLED_SQUARE)
                 {
                     drawingTip = 2;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX4x4_SQUARE)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.MEDIUM_FILLED_SQUARE)
                 {
                     drawingTip = 4;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX8x8_SQUARE)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.BIG_FILLED_SQUARE)
                 {
                     drawingTip = 8;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX16x16_SQUARE)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.EXTRA_BIG_FILLED_SQUARE)
                 {
                     drawingTip = 16;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
                 }
 
-                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX2x2_SQUARE_NO_FILL)
+                if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.SMALL_EMPTY_SQUARE)
                 {
                     drawingTip = 2;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
                     filledShape = false;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX4x4_SQUARE_NO_FILL)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.MEDIUM_EMPTY_SQUARE)
                 {
                     drawingTip = 4;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
                     filledShape = false;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX8x8_SQUARE_NO_FILL)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.BIG_EMPTY_SQUARE)
                 {
                     drawingTip = 8;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
                     filledShape = false;
                 }
-                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.RX16x16_SQUARE_NO_FILL)
+                else if (AppCurrentContext.GetInstance().DrawingTip == AppDefs.DRAWING_TIP.EXTRA_BIG_EMPTY_SQUARE)
                 {
                     drawingTip = 16;
                     drawingShape = AppDefs.DRAWING_SHAPE.SQUARE;
@@ -252,7 +251,7 @@ namespace GarmeDor.ScreenShapes
 
 
 
-                if (drawingShape == AppDefs.DRAWING_SHAPE.ROUND)
+                if (drawingShape == AppDefs.DRAWING_SHAPE.CIRCLE)
                 {
                     if (filledShape)
                     {
@@ -359,7 +358,7 @@ namespace GarmeDor.ScreenShapes
             }
 
             bool withCorner = AppCurrentContext.GetInstance().HasCorners;
-            if (this._predefinedShape == AppDefs.PREDEFINED_SHAPE.CUSTOME_SHAPE)
+            if (this._predefinedShape == AppDefs.PREDEFINED_SHAPE.NONE)
             {
                 this.BuildRegionFromCustomeShape(withCorner);
             }
@@ -462,7 +461,7 @@ namespace GarmeDor.ScreenShapes
         public void BuildRegionFromCustomeShape(bool withCorner, bool applyTopProperties)
         {
             //Some times _shape is null
-            if (this._predefinedShape == AppDefs.PREDEFINED_SHAPE.CUSTOME_SHAPE && this._shape != null)
+            if (this._predefinedShape == AppDefs.PREDEFINED_SHAPE.NONE && this._shape != null)
             {
                 GraphicsPath graphicsPathInclude = new GraphicsPath();
                 GraphicsPath graphicsPathExclude = new GraphicsPath();
@@ -612,11 +611,11 @@ namespace GarmeDor.ScreenShapes
 
                                 if (!this._shape.ExcludeRegionKeys.Contains(key))
                                 {
-                                    graphicsPathInclude.AddArc(r, arc.StartAngle, arc.SweepAngle);
+                                    graphicsPathInclude.AddArc(r, (float)arc.StartAngle, (float)arc.SweepAngle);
                                 }
                                 else
                                 {
-                                    graphicsPathInclude.AddArc(r, arc.StartAngle, arc.SweepAngle);
+                                    graphicsPathExclude.AddArc(r, (float)arc.StartAngle, (float)arc.SweepAngle);
                                 }
                                 graphicsPathInclude.CloseFigure();
                                 graphicsPathExclude.CloseFigure();

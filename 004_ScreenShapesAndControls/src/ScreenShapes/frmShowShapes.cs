@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 //
 using GarmeDor.PrimaryProjects;
-using GarmeDor.GeneralOperations;
 using GarmeDor.ScreenShapes.UserControls;
 
 namespace GarmeDor.ScreenShapes
@@ -211,6 +210,7 @@ namespace GarmeDor.ScreenShapes
                     }
                 }
             }
+            ced.Dispose();
         }
         #endregion
     }

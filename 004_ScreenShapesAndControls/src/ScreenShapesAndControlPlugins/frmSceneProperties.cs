@@ -27,12 +27,12 @@ namespace GarmeDor.ScreenShapes
             {
                 txtFolderName.Text = AppCurrentContext.GetInstance().FolderUserDefinedScenes;
 
-                if (scenePropertiesMode == AppDefs.SCENE_PROPERTIES_MODE.FAVOURITE)
+                if (scenePropertiesMode == AppDefs.SCENE_PROPERTIES_MODE.FAVOURITE_SCENES)
                 {
                     txtFolderName.Text = AppCurrentContext.GetInstance().FolderUserDefinedFavouriteScenes;
                 }
 
-                if (scenePropertiesMode == AppDefs.SCENE_PROPERTIES_MODE.RETRIEVED)
+                if (scenePropertiesMode == AppDefs.SCENE_PROPERTIES_MODE.RETRIEVED_SCENES)
                 {
                     txtFolderName.Text = AppCurrentContext.GetInstance().FolderUserDefinedRetrievedScenes;
                 }
@@ -192,6 +192,7 @@ namespace GarmeDor.ScreenShapes
                     txtTag.Text = tagForTheScene;
                 }
 
+                txtFileName.Text = val;
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception exception)

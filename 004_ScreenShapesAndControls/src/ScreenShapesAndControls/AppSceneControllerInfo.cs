@@ -15,6 +15,7 @@ namespace GarmeDor.ScreenShapes
         private frmMain _frmMainForm;
         private bool _quitThread;
         private int _moveBy;
+        private ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE _sceneMovementMode;
         #endregion
 
         /// <summary>
@@ -43,7 +44,7 @@ namespace GarmeDor.ScreenShapes
                             ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.NONE)
                         {
                             _frmMainForm.Invoke(_frmMainForm._sceneControllerDelegate,
-                                new object[] { _sceneMovementMode, _moveBy });
+                                new object[] { _sceneMovementMode, _moveBy, null, null, null, null, null });
                         }
                     }
                     catch

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using GarmeDor.ApplicationGeneral;
+using ApplicationGeneral;
 using GarmeDor.PrimaryProjects;
 using GarmeDor.ScreenShapes.Properties;
 
@@ -12,9 +12,6 @@ using System.Drawing.Imaging;
 using System.IO;
 
 using AForge.Imaging;
-using GarmeDor.ApplicationWrapper;
-using GarmeDor.ApplicationPrimaryWrapper;
-using GarmeDor.ApplicationObjectOperations;
 
 namespace GarmeDor.ScreenShapes
 {
@@ -308,7 +305,7 @@ namespace GarmeDor.ScreenShapes
 
                         this._myOwnDividerOperations.ImageHolder.SetFilteredImage(filteringBitmap);
 
-                        if (this._myOwnDividerOperations.ImageHolderBelongsTo == ApplicationGeneral.AppDefs.IMAGE_HOLDER_BELONGS_TO._CS_BACKGROUND)
+                        if (this._myOwnDividerOperations.ImageHolderBelongsTo == ApplicationGeneral.AppDefs.IMAGE_HOLDER_BELONGS_TO.CREATE_SHAPES_FORM)
                         {
                             if (this._myOwnDividerOperations.FrmCreateShapes != null)
                             {
@@ -811,7 +808,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");

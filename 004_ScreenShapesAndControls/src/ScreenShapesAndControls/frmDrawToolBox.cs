@@ -150,7 +150,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -670,19 +669,19 @@ namespace GarmeDor.ScreenShapes
 		/*Click Handling*/
 		private void btnCircleExtraBig_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_CIRCLE_EXTRA_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.EXTRA_BIG_FILLED_CIRCLE);
 		}
 		private void btnCircleBig_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_CIRCLE_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.BIG_FILLED_CIRCLE);
 		}
 		private void btnCircleMiddle_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_CIRCLE_MIDDLE);
+			SetDrawingTip(AppDefs.DRAWING_TIP.MEDIUM_FILLED_CIRCLE);
 		}
 		private void btnCircleSmall_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_CIRCLE_SMALL);
+			SetDrawingTip(AppDefs.DRAWING_TIP.SMALL_FILLED_CIRCLE);
 		}
 		private void btnColorSelection_Click(object sender, EventArgs e)
 		{
@@ -721,53 +720,53 @@ namespace GarmeDor.ScreenShapes
 
 		private void btnEmptyCircleSmall_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_CIRCLE_SMALL);
+			SetDrawingTip(AppDefs.DRAWING_TIP.SMALL_EMPTY_CIRCLE);
 		}
 		private void btnEmptyCircleMedium_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_CIRCLE_MIDDLE);
+			SetDrawingTip(AppDefs.DRAWING_TIP.MEDIUM_EMPTY_CIRCLE);
 		}
 		private void btnEmptyCircleBig_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_CIRCLE_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.BIG_EMPTY_CIRCLE);
 		}
 		private void btnEmptyCircleExtraBig_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_CIRCLE_EXTRA_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.EXTRA_BIG_EMPTY_CIRCLE);
 		}
 
 		private void btnSquareSmall_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_SQUARE_SMALL);
+			SetDrawingTip(AppDefs.DRAWING_TIP.SMALL_FILLED_SQUARE);
 		}
 		private void btnSquareMedium_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_SQUARE_MIDDLE);
+			SetDrawingTip(AppDefs.DRAWING_TIP.MEDIUM_FILLED_SQUARE);
 		}
 		private void btnSquareBig_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_SQUARE_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.BIG_FILLED_SQUARE);
 		}
 		private void btnSquareExtraBig_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_SQUARE_EXTRA_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.EXTRA_BIG_FILLED_SQUARE);
 		}
 
 		private void btnSmallEmptySquare_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_SQUARE_SMALL);
+			SetDrawingTip(AppDefs.DRAWING_TIP.SMALL_EMPTY_SQUARE);
 		}
 		private void btnMediumEmptySquare_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_SQUARE_MIDDLE);
+			SetDrawingTip(AppDefs.DRAWING_TIP.MEDIUM_EMPTY_SQUARE);
 		}
 		private void btnBigEmptySquare_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_SQUARE_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.BIG_EMPTY_SQUARE);
 		}
 		private void btnExtraBigEmptySquare_Click(object sender, EventArgs e)
 		{
-			SetDrawingTip(AppDefs.DRAWING_TIP.TIP_EMPTY_SQUARE_EXTRA_BIG);
+			SetDrawingTip(AppDefs.DRAWING_TIP.EXTRA_BIG_EMPTY_SQUARE);
 		}
 
 		private void btnEnableGradients_Click(object sender, EventArgs e)

@@ -138,7 +138,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -296,7 +295,7 @@ namespace GarmeDor.ScreenShapes
             this.btnReloadImagesWithoutRefresh.TabIndex = 6;
             this.btnReloadImagesWithoutRefresh.Text = "Get Images Again (No Refresh From Server)";
             this.btnReloadImagesWithoutRefresh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolTip1.SetToolTip(this.btnReloadImagesWithoutRefresh, resources.GetString("btnReloadImagesWithoutRefresh.ToolTip"));
+            this.toolTip1.SetToolTip(this.btnReloadImagesWithoutRefresh, "Gather the images of the current page again without reloading it from the server");
             this.btnReloadImagesWithoutRefresh.UseVisualStyleBackColor = true;
             this.btnReloadImagesWithoutRefresh.Click += new System.EventHandler(this.btnReloadImagesWithoutRefresh_Click);
             // 
@@ -917,7 +916,7 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgList2424
             // 
-            this.imgList2424.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgList2424.ImageStream")));
+            this.imgList2424.Images.AddStrip(new System.Drawing.Bitmap(this.imgList2424.ImageSize.Width * 1, this.imgList2424.ImageSize.Height));
             this.imgList2424.TransparentColor = System.Drawing.Color.Transparent;
             this.imgList2424.Images.SetKeyName(0, "addressHttpLinks2424.png");
             // 

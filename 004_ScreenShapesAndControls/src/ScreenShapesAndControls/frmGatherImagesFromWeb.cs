@@ -10,9 +10,7 @@ using GarmeDor.WindowsNudger.Operations;
 using System.Threading;
 using ApplicationWrapper;
 using System.Net;
-using ApplicationPrimaryOperations;
 using mshtml;
-using GarmeDor.WindowsNudger.Primary;
 
 namespace GarmeDor.ScreenShapes
 {
@@ -875,7 +873,7 @@ namespace GarmeDor.ScreenShapes
                             if ((_showShapes != null) && (container.ImageObject != null))
                             {
                                 frmElementDragger sw =
-                                        _showShapes.AddAPredefinedShapeToSceneWithUserSelectedValues(AppDefs.PREDEFINED_SHAPE.SQUIRCLE);
+                                        _showShapes.AddAPredefinedShapeToSceneWithUserSelectedValues(AppDefs.PREDEFINED_SHAPE.RECTANGLE);
                                 if (sw != null)
                                 {
                                     if (sw.ImageHolder == null)
@@ -929,7 +927,7 @@ namespace GarmeDor.ScreenShapes
                     if ((_showShapes != null) && (container.ImageObject != null))
                     {
                         frmElementDragger sw =
-                                _showShapes.AddAPredefinedShapeToSceneWithUserSelectedValues(AppDefs.PREDEFINED_SHAPE.SQUIRCLE);
+                                _showShapes.AddAPredefinedShapeToSceneWithUserSelectedValues(AppDefs.PREDEFINED_SHAPE.RECTANGLE);
                         if (sw != null)
                         {
                             if (sw.ImageHolder == null)

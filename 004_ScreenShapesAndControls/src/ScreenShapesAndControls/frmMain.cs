@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ScreenShapes.Operations;
 using GarmeDor.WindowsNudger.Operations;
 using System;
 using System.Collections.Generic;
@@ -53,6 +52,8 @@ namespace GarmeDor.ScreenShapes
         public bool _firstTimeStartedSceneController;
         private bool _rotatorStarted;
         private bool _showHide;
+        private bool _bShownOnce;
+        private bool _bActivatedOnce;
         private System.ComponentModel.IContainer components;
         private Panel pnlMain;
         private Panel pnlTop;
@@ -215,42 +216,42 @@ namespace GarmeDor.ScreenShapes
                 int multiplierX = 0;
                 int multiplierY = 0;
 
-                if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.TOP)
+                if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.NORTH)
                 {
                     multiplierX = 0;
                     multiplierY = -1;
                 }
-                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.BOTTOM)
+                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.SOUTH)
                 {
                     multiplierX = 0;
                     multiplierY = +1;
                 }
-                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.LEFT)
+                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.WEST)
                 {
                     multiplierX = -1;
                     multiplierY = 0;
                 }
-                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.RIGHT)
+                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.EAST)
                 {
                     multiplierX = +1;
                     multiplierY = 0;
                 }
-                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.TOP_RIGHT)
+                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.NORTH_EAST)
                 {
                     multiplierX = +1;
                     multiplierY = -1;
                 }
-                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.TOP_LEFT)
+                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.NORTH_WEST)
                 {
                     multiplierX = -1;
                     multiplierY = -1;
                 }
-                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.BOTTOM_RIGHT)
+                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.SOUTH_EAST)
                 {
                     multiplierX = +1;
                     multiplierY = +1;
                 }
-                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.BOTTOM_LEFT)
+                else if (mode == ApplicationGeneral.AppDefs.SCENE_MOVEMENT_MODE.SOUTH_WEST)
                 {
                     multiplierX = -1;
                     multiplierY = +1;
@@ -273,6 +274,7 @@ namespace GarmeDor.ScreenShapes
                 magnifierClassInfo.FrmMain = this;
                 myThreadMagnifier = new System.Threading.Thread(new System.Threading.ThreadStart(magnifierClassInfo.Run));
                 myThreadMagnifier.Name = "Thread Magnifier" + System.Guid.NewGuid().ToString();
+                myThreadMagnifier.IsBackground = true;
                 myThreadMagnifier.Start();
 
                 Width = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
@@ -284,7 +286,7 @@ namespace GarmeDor.ScreenShapes
 
                 pnlTopRight.Visible = false;
 
-                if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.MINIMIZED_TO_SYSTEM_TRAY)
+                if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.StartInTray)
                 {
                     notifyIcon1.Visible = true;
                     Hide();
@@ -452,6 +454,7 @@ namespace GarmeDor.ScreenShapes
                 showShapes.FormBorderStyle = FormBorderStyle.None;
                 pnlChooseShapes.Controls.Add(showShapes);
                 showShapes.Dock = DockStyle.Fill;
+                showShapes.Show();
 
                 createShapes = new frmCreateShapes();
                 createShapes.FrmMainForm = this;
@@ -472,6 +475,7 @@ namespace GarmeDor.ScreenShapes
                 createShapes.FormBorderStyle = FormBorderStyle.None;
                 pnlCreateShapes.Controls.Add(createShapes);
                 createShapes.Dock = DockStyle.Fill;
+                createShapes.Show();
 
                 scenes = new frmScenes();
                 scenes.FrmMainForm = this;
@@ -490,6 +494,7 @@ namespace GarmeDor.ScreenShapes
                 scenes.FormBorderStyle = FormBorderStyle.None;
                 pnlScenes.Controls.Add(scenes);
                 scenes.Dock = DockStyle.Fill;
+                scenes.Show();
 
                 showShapes.FrmScenes = scenes;
 
@@ -529,13 +534,13 @@ namespace GarmeDor.ScreenShapes
                 if (null != createShapesParam)
                 {
                     dividerInfo.FrmCreateShapes = createShapesParam;
-                    dividerInfo.ImageHolderBelongsTo = ApplicationGeneral.AppDefs.IMAGE_HOLDER_BELONGS_TO.FROM_MAIN_SHAPE_CREATION;
+                    dividerInfo.ImageHolderBelongsTo = ApplicationGeneral.AppDefs.IMAGE_HOLDER_BELONGS_TO.CREATE_SHAPES_FORM;
                     dividerInfo.ImageHolder = createShapesParam.ImageHolder;
                 }
                 else if (null != elementDraggerParam)
                 {
                     dividerInfo.FrmElementDragger = elementDraggerParam;
-                    dividerInfo.ImageHolderBelongsTo = ApplicationGeneral.AppDefs.IMAGE_HOLDER_BELONGS_TO.FROM_ELEMENT_DRAGGER;
+                    dividerInfo.ImageHolderBelongsTo = ApplicationGeneral.AppDefs.IMAGE_HOLDER_BELONGS_TO.ELEMENT_DRAGGER;
                     dividerInfo.ImageHolder = elementDraggerParam.ImageHolder;
                 }
 

@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 using System.Xml;
 using System.Drawing;
-using GarmeDor.ApplicationGeneral;
 using GarmeDor.PrimaryProjects;
 
 	public partial class AppXMLControlProperties

@@ -4,10 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Xml;
-using SRA = GarmeDor.Applications;
-using GarmeDor.OperationObjects.Application;
 using GarmeDor.PrimaryProjects;
-using SRMetro = GarmeDor.FormsUI.MetroFramework.ManagedFormProject;
 
 namespace GarmeDor.ScreenShapes
 {

@@ -30,19 +30,20 @@ namespace GarmeDor.ScreenShapes
 
             ImageFormat format = System.Drawing.Imaging.ImageFormat.Bmp;
 
-            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.DesktopPng)
+            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.DESKTOP_OR_USER_DEFINED)
             {
                 format = System.Drawing.Imaging.ImageFormat.Png;
             }
 
             string folderPath = string.Empty;
 
-            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.DesktopPng)
+            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.DESKTOP_OR_USER_DEFINED)
             {
                 folderPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
+                Directory.CreateDirectory(folderPath);
             }
 
-            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SaveToFolder)
+            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SCENE_NAME)
             {
                 frmExportSelectImage frmExportImage = new frmExportSelectImage();
                 if (!frmExportImage.InitializeForm())
@@ -84,7 +85,7 @@ namespace GarmeDor.ScreenShapes
 
             string fileToBeSavedIn = string.Empty; // when saveing using my dialog
 
-            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SaveToFile)
+            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SELECT_FILE_NAME)
             {
                 SaveFileDialog saveFile = new SaveFileDialog();
                 saveFile.Filter = "All files(*.*)|*.*";
@@ -108,12 +109,12 @@ namespace GarmeDor.ScreenShapes
 
             string imageFileName = Path.Combine(folderPath, imageFileNameWithOutExtension);
 
-            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SaveToFile)
+            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SELECT_FILE_NAME)
             {
                 imageFileName = fileToBeSavedIn;
             }
 
-            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SaveToFolder)
+            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SCENE_NAME)
             {
                 if (format == System.Drawing.Imaging.ImageFormat.Bmp)
                 {
@@ -136,11 +137,11 @@ namespace GarmeDor.ScreenShapes
                     imageFileName += ".bmp";
                 }
             }
-            else if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.DesktopPng)
+            else if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.DESKTOP_OR_USER_DEFINED)
             {
                 imageFileName += ".png";
             }
-            else
+            else if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.SELECT_FILE_NAME)
             {
                 imageFileName = fileToBeSavedIn;
                 if (imageFileName.ToUpper().EndsWith("BMP"))
@@ -339,17 +340,10 @@ namespace GarmeDor.ScreenShapes
             //analysis can easily be done in the shape class BUT it may not be worth as i will draw first bottom to top
             //and then top to bottom in the image the better effect could be achieved
 
-            SortedList<int,frmElementDragger> listOfDraggers = new SortedList<int,frmElementDragger>();
+            List<frmElementDragger> listOfDraggers = new List<frmElementDragger>(this._referencePoints);
+            listOfDraggers.Sort(delegate(frmElementDragger first, frmElementDragger second) { return first.ZOrder.CompareTo(second.ZOrder); });
 
-            foreach (frmElementDragger formElement in this._referencePoints)
-            {
-                if (!listOfDraggers.ContainsKey(formElement.ZOrder))
-                {
-                    listOfDraggers.Add(formElement.ZOrder, formElement);
-                }
-            }
-
-            foreach (frmElementDragger formElement in listOfDraggers.Values)
+            foreach (frmElementDragger formElement in listOfDraggers)
             {
                 if ((!ApplicationGeneral.AppCurrentContext.GetInstance().ActiveLicenseKey.Equals(string.Empty) && !AppPrimaryCurrentContext.GetInstance().PrimaryA.Equals(string.Empty)) || ((formElement.Width <= 150) && (formElement.Height <= 150)))
                 {
@@ -391,7 +385,7 @@ namespace GarmeDor.ScreenShapes
                                 }
                             }
 
-                            if (formElement.Region.IsVisible(new Point(i, j)))
+                            if (formElement.Region == null || formElement.Region.IsVisible(new Point(i, j)))
                             {
                                 Color newColor = drawgingBitmap.GetPixel(i, j);
                                 if (formElement.Opacity != 1)
@@ -416,12 +410,12 @@ namespace GarmeDor.ScreenShapes
             graphics.Dispose();
             //----------------------------------------------------------------
 
-            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.FacebookPng)
+            if (saveSceneAsImageMode == AppDefs.SAVE_SCENE_AS_IMAGE.FACEBOOK_PUBLISH_PNG)
             {
                 format = System.Drawing.Imaging.ImageFormat.Png;
             }
 
-            if ((saveSceneAsImageMode != AppDefs.SAVE_SCENE_AS_IMAGE.CopyToClipboard) && (saveSceneAsImageMode != AppDefs.SAVE_SCENE_AS_IMAGE.FacebookPng))
+            if ((saveSceneAsImageMode != AppDefs.SAVE_SCENE_AS_IMAGE.FACEBOOK_PUBLISH) && (saveSceneAsImageMode != AppDefs.SAVE_SCENE_AS_IMAGE.FACEBOOK_PUBLISH_PNG))
             {
                 outputBitmap.Save(imageFileName, format);
             }
@@ -501,7 +495,7 @@ namespace GarmeDor.ScreenShapes
             bool hasCorners = ApplicationGeneral.AppCurrentContext.GetInstance().HasCorners;
             foreach (frmElementDragger frmElement in _referencePoints)
             {
-                if (frmElement.PredefinedShape == AppDefs.PREDEFINED_SHAPE.Custom)
+                if (frmElement.PredefinedShape == AppDefs.PREDEFINED_SHAPE.NONE)
                 {
                     frmElement.BuildRegionFromCustomeShape(hasCorners, false);
                 }
@@ -651,7 +645,6 @@ namespace GarmeDor.ScreenShapes
                     return;
                 }
             }
-            else
             {
                 if (retval != null)
                 {
@@ -686,14 +679,14 @@ namespace GarmeDor.ScreenShapes
                     return;
                 }
 
-                if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Original)
+                if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.ORIGINAL)
                 {
                     if (shape.ImageHolder.GetImage() == null)
                     {
                         hasOk = false;
                     }
                 }
-                else if ((saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Filtered) || (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FilteredAndTransparent))
+                else if ((saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED) || (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_WITH_REGION_AND_TRANSPARENCY_KEY))
                 {
                     if (shape.ImageHolder.GetFilteredImage() == null)
                     {
@@ -739,15 +732,15 @@ namespace GarmeDor.ScreenShapes
                                     newFormat = System.Drawing.Imaging.ImageFormat.Png;
                                 }
 
-                        if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Original)
+                        if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.ORIGINAL)
                         {
                             shape.ImageHolder.GetImage().Save(newFileName, newFormat);
                         }
-                        else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Filtered)
+                        else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED)
                         {
                             shape.ImageHolder.GetFilteredImage().Save(newFileName, newFormat);
                         }
-                        else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FilteredAndTransparent)
+                        else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_WITH_REGION_AND_TRANSPARENCY_KEY)
                         {
                             if (shape.LastDrawnBitmap != null)
                             {
@@ -790,7 +783,7 @@ namespace GarmeDor.ScreenShapes
                                             }
                                         }
 
-                                        if (shape.Region.IsVisible(new Point(i, j)))
+                                        if (shape.Region == null || shape.Region.IsVisible(new Point(i, j)))
                                         {
                                             Color newColor = drawgingBitmap.GetPixel(i, j);
                                             if (shape.Opacity != 1)

@@ -12,7 +12,6 @@ using System.Text;
 using System.Xml;
 using GarmeDor.PrimaryProjects;
 using WRAPPERS=ApplicationWrapper;
-using OBJECTS=ApplicationObjectOperations;
 using WDW1=GarmeDor.ScreenShapes;
 using WDW2=GarmeDor.PrimaryProjects;
 using DEFS=ApplicationGeneral.AppDefs;
@@ -250,7 +249,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -600,7 +598,7 @@ namespace GarmeDor.ScreenShapes
             // 
             // img09
             // 
-            this.img09.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("img09.ImageStream")));
+            this.img09.Images.AddStrip(new System.Drawing.Bitmap(this.img09.ImageSize.Width * 20, this.img09.ImageSize.Height));
             this.img09.TransparentColor = System.Drawing.Color.Transparent;
             this.img09.Images.SetKeyName(0, "up99.gif");
             this.img09.Images.SetKeyName(1, "down99.gif");
@@ -1251,9 +1249,9 @@ namespace GarmeDor.ScreenShapes
                 {
                     TrialLabels(true);
                 }
-                LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL);
-                LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE);
-                LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED);
+                LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL_SCENES);
+                LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE_SCENES);
+                LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED_SCENES);
                 return true;
             }
             catch (Exception ex)
@@ -1274,18 +1272,18 @@ namespace GarmeDor.ScreenShapes
             string path = string.Empty;
             ListView lista = this.lstViewScenes;
 
-            if (loadScenesType == DEFS.LOAD_SCENES_TYPE.NORMAL)
+            if (loadScenesType == DEFS.LOAD_SCENES_TYPE.NORMAL_SCENES)
             {
                 path = CC.GetInstance().FolderUserDefinedScenes;
                 lista = this.lstViewScenes;
 
             }
-            else if (loadScenesType == DEFS.LOAD_SCENES_TYPE.FAVOURITE)
+            else if (loadScenesType == DEFS.LOAD_SCENES_TYPE.FAVOURITE_SCENES)
             {
                 path = CC.GetInstance().FolderUserDefinedFavouriteScenes;
                 lista = this.lstFavouriteScenes;
             }
-            else if (loadScenesType == DEFS.LOAD_SCENES_TYPE.RETRIEVED)
+            else if (loadScenesType == DEFS.LOAD_SCENES_TYPE.RETRIEVED_SCENES)
             {
                 path = CC.GetInstance().FolderUserDefinedRetrievedScenes;
                 lista = this.lstRetrievedScenes;
@@ -1429,19 +1427,19 @@ namespace GarmeDor.ScreenShapes
                 DEFS.SCENE_PROPERTIES_MODE spMode = DEFS.SCENE_PROPERTIES_MODE.NONE;
                 if (this.tabScenes.SelectedTab == this.tabPage1)
                 {
-                    spMode = DEFS.SCENE_PROPERTIES_MODE.MODIFY_NORMAL;
+                    spMode = DEFS.SCENE_PROPERTIES_MODE.NORMAL_SCENE;
                     path = CC.GetInstance().FolderUserDefinedScenes;
                     lst = this.lstViewScenes;
                 }
                 else if (this.tabScenes.SelectedTab == this.tabPage2)
                 {
-                    spMode = DEFS.SCENE_PROPERTIES_MODE.MODIFY_FAVOURITE;
+                    spMode = DEFS.SCENE_PROPERTIES_MODE.FAVOURITE_SCENES;
                     path = CC.GetInstance().FolderUserDefinedFavouriteScenes;
                     lst = this.lstFavouriteScenes;
                 }
                 else if (this.tabScenes.SelectedTab == this.tabPage3)
                 {
-                    spMode = DEFS.SCENE_PROPERTIES_MODE.MODIFY_RETRIEVED;
+                    spMode = DEFS.SCENE_PROPERTIES_MODE.RETRIEVED_SCENES;
                     path = CC.GetInstance().FolderUserDefinedRetrievedScenes;
                     lst = this.lstRetrievedScenes;
                 }
@@ -1538,20 +1536,10 @@ namespace GarmeDor.ScreenShapes
                             {
                                 string folderFrom;
                                 string folderPicturesFrom;
-                                //clean pictures folder
                                 folderFrom = path;
                                 folderFrom = System.IO.Path.Combine(folderFrom, sceneToModify.SceneUniqueIdentifier);
 
                                 folderPicturesFrom = System.IO.Path.Combine(folderFrom, "PICTURES");
-                                try
-                                {
-                                    string[] files = System.IO.Directory.GetFiles(folderPicturesFrom);
-                                    foreach (string fl in files)
-                                    {
-                                        System.IO.File.Delete(fl);
-                                    }
-                                }
-                                catch { }
 
                                 string folderTo = path;
                                 folderTo = System.IO.Path.Combine(folderTo, frm.UniqueIdentifier);
@@ -1566,16 +1554,12 @@ namespace GarmeDor.ScreenShapes
                                     System.IO.Directory.CreateDirectory(folderPicturesTo);
                                 }
 
-                                int count = 0;
-                                string tmp_file = string.Empty;
-                                //save background imges to pictures folder
-                                foreach (WRAPPERS.AppShape shp in sceneToModify.Shapes)
+                                //move the scene's pictures to the new pictures folder
+                                if (System.IO.Directory.Exists(folderPicturesFrom))
                                 {
-                                    if (shp.BackGroundImage != null)
+                                    foreach (string fl in System.IO.Directory.GetFiles(folderPicturesFrom))
                                     {
-                                        count++;
-                                        tmp_file = System.IO.Path.Combine(folderPicturesTo, "Pic" + count + ".bmp");
-                                        shp.BackGroundImage.Save(tmp_file);
+                                        System.IO.File.Move(fl, System.IO.Path.Combine(folderPicturesTo, System.IO.Path.GetFileName(fl)));
                                     }
                                 }
                                 #region delete
@@ -1653,17 +1637,17 @@ namespace GarmeDor.ScreenShapes
                 if (tabScenes.SelectedTab == tabPage1)
                 {
                     this.lstViewScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL_SCENES);
                 }
                 else if (tabScenes.SelectedTab == tabPage2)
                 {
                     this.lstFavouriteScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE_SCENES);
                 }
                 else if (tabScenes.SelectedTab == tabPage3)
                 {
                     this.lstRetrievedScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED_SCENES);
                 }
             }
             catch (Exception ex)
@@ -1796,12 +1780,12 @@ namespace GarmeDor.ScreenShapes
 
         private void btnAddToFavourites_Click(object sender, EventArgs e)
         {
-            AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.OWN_SCENES_LIST);
+            AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.CUSTOM_SCENES);
         }
 
         private void btnAddToScenes_Click(object sender, EventArgs e)
         {
-            MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.FAVOURITE_SCENES_LIST);
+            MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.FAVOURITES);
         }
 
         private void lstViewScenes_ColumnClick(object sender, ColumnClickEventArgs e)
@@ -1911,7 +1895,7 @@ namespace GarmeDor.ScreenShapes
 
         private void btnDuplicateScene_Click(object sender, EventArgs e)
         {
-            DuplicateScene(DEFS.DUPLICATE_MODE.OWN);
+            DuplicateScene(DEFS.DUPLICATE_MODE.SCENES);
         }
 
         public void DuplicateScene(DEFS.DUPLICATE_MODE duplicateMode)
@@ -1919,15 +1903,15 @@ namespace GarmeDor.ScreenShapes
             try
             {
                 ListView lst = null;
-                if (duplicateMode == DEFS.DUPLICATE_MODE.OWN)
+                if (duplicateMode == DEFS.DUPLICATE_MODE.SCENES)
                 {
                     lst = this.lstViewScenes;
                 }
-                else if (duplicateMode == DEFS.DUPLICATE_MODE.FAVOURITE)
+                else if (duplicateMode == DEFS.DUPLICATE_MODE.FAVOURITE_SCENES)
                 {
                     lst = this.lstFavouriteScenes;
                 }
-                else if (duplicateMode == DEFS.DUPLICATE_MODE.RETRIEVED)
+                else if (duplicateMode == DEFS.DUPLICATE_MODE.RETRIEVED_SCENES)
                 {
                     lst = this.lstRetrievedScenes;
                 }
@@ -1949,11 +1933,11 @@ namespace GarmeDor.ScreenShapes
                     lstViews.Add(itt);
                 }
                 string ownPath = CC.GetInstance().FolderUserDefinedScenes;
-                if (duplicateMode == DEFS.DUPLICATE_MODE.FAVOURITE)
+                if (duplicateMode == DEFS.DUPLICATE_MODE.FAVOURITE_SCENES)
                 {
                     ownPath = CC.GetInstance().FolderUserDefinedFavouriteScenes;
                 }
-                if (duplicateMode == DEFS.DUPLICATE_MODE.RETRIEVED)
+                if (duplicateMode == DEFS.DUPLICATE_MODE.RETRIEVED_SCENES)
                 {
                     ownPath = CC.GetInstance().FolderUserDefinedRetrievedScenes;
                 }
@@ -2032,20 +2016,20 @@ namespace GarmeDor.ScreenShapes
                     }
                 }
                 //reload scenes list
-                if (duplicateMode == DEFS.DUPLICATE_MODE.OWN)
+                if (duplicateMode == DEFS.DUPLICATE_MODE.SCENES)
                 {
                     this.lstViewScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL_SCENES);
                 }
-                else if (duplicateMode == DEFS.DUPLICATE_MODE.FAVOURITE)
+                else if (duplicateMode == DEFS.DUPLICATE_MODE.FAVOURITE_SCENES)
                 {
                     this.lstFavouriteScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE_SCENES);
                 }
-                else if (duplicateMode == DEFS.DUPLICATE_MODE.RETRIEVED)
+                else if (duplicateMode == DEFS.DUPLICATE_MODE.RETRIEVED_SCENES)
                 {
                     this.lstRetrievedScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED_SCENES);
                 }
             }
             catch (Exception ex)
@@ -2058,7 +2042,7 @@ namespace GarmeDor.ScreenShapes
 
         private void btnDuplicateFavouriteScenes_Click(object sender, EventArgs e)
         {
-            DuplicateScene(DEFS.DUPLICATE_MODE.FAVOURITE);
+            DuplicateScene(DEFS.DUPLICATE_MODE.FAVOURITE_SCENES);
         }
 
         public void AddSceneToLocalOrOnlineListView(WRAPPERS.AppScene scene)
@@ -2068,7 +2052,7 @@ namespace GarmeDor.ScreenShapes
 
         private void btnRetrievedToScenes_Click(object sender, EventArgs e)
         {
-            MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.RETRIEVED_SCENES_LIST);
+            MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.RETRIEVED);
         }
 
         public void MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM moveFrom)
@@ -2076,11 +2060,11 @@ namespace GarmeDor.ScreenShapes
             try
             {
                 ListView lst = null;
-                if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.FAVOURITE_SCENES_LIST)
+                if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.FAVOURITES)
                 {
                     lst = this.lstFavouriteScenes;
                 }
-                else if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.RETRIEVED_SCENES_LIST)
+                else if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.RETRIEVED)
                 {
                     lst = this.lstRetrievedScenes;
                 }
@@ -2124,7 +2108,7 @@ namespace GarmeDor.ScreenShapes
                         string toSceneFolderPictures = System.IO.Path.Combine(toSceneFolder, "PICTURES");
                         string toSceneFile = System.IO.Path.Combine(toSceneFolder, sce.FileName);
 
-                        if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.RETRIEVED_SCENES_LIST)
+                        if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.RETRIEVED)
                         {
                             toSceneFolder = System.IO.Path.Combine(retPath, sce.SceneUniqueIdentifier);
                             toSceneFolderPictures = System.IO.Path.Combine(toSceneFolder, "PICTURES");
@@ -2218,16 +2202,16 @@ namespace GarmeDor.ScreenShapes
                 }
                 //reload the list
                 this.lstViewScenes.Items.Clear();
-                LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL);
-                if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.FAVOURITE_SCENES_LIST)
+                LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL_SCENES);
+                if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.FAVOURITES)
                 {
                     this.lstFavouriteScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE_SCENES);
                 }
-                else if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.RETRIEVED_SCENES_LIST)
+                else if (moveFrom == DEFS.MOVE_TO_SCENE_FROM.RETRIEVED)
                 {
                     this.lstRetrievedScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED_SCENES);
                 }
                 if (activeSceneInSelection)
                 {
@@ -2251,7 +2235,7 @@ namespace GarmeDor.ScreenShapes
             try
             {
                 ListView lst = this.lstViewScenes;
-                if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES_LIST)
+                if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES)
                 {
                     lst = this.lstRetrievedScenes;
                 }
@@ -2289,7 +2273,7 @@ namespace GarmeDor.ScreenShapes
                         string fromSceneFolder = System.IO.Path.Combine(ownPath, sce.SceneUniqueIdentifier);
                         string fromSceneFolderPictures = System.IO.Path.Combine(fromSceneFolder, "PICTURES");
                         string fromSceneFile = System.IO.Path.Combine(fromSceneFolder, sce.FileName);
-                        if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES_LIST)
+                        if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES)
                         {
                             fromSceneFolder = System.IO.Path.Combine(retPath , sce.SceneUniqueIdentifier);
                             fromSceneFolderPictures = System.IO.Path.Combine(fromSceneFolder, "PICTURES");
@@ -2387,16 +2371,16 @@ namespace GarmeDor.ScreenShapes
                 }
                 //reload the list
                 this.lstFavouriteScenes.Items.Clear();
-                LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE);
-                if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.OWN_SCENES_LIST)
+                LoadScenes(DEFS.LOAD_SCENES_TYPE.FAVOURITE_SCENES);
+                if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.CUSTOM_SCENES)
                 {
                     this.lstViewScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.NORMAL_SCENES);
                 }
-                else if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES_LIST)
+                else if (moveToFavouritesFrom == DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES)
                 {
                     this.lstRetrievedScenes.Items.Clear();
-                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED);
+                    LoadScenes(DEFS.LOAD_SCENES_TYPE.RETRIEVED_SCENES);
                 }
                 if (activeSceneInSelection)
                 {
@@ -2417,12 +2401,12 @@ namespace GarmeDor.ScreenShapes
 
         private void btnRetrievedToFavourites_Click(object sender, EventArgs e)
         {
-            AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES_LIST);
+            AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES);
         }
 
         private void btnDuplicateRetrievedScenes_Click(object sender, EventArgs e)
         {
-            DuplicateScene(DEFS.DUPLICATE_MODE.RETRIEVED);
+            DuplicateScene(DEFS.DUPLICATE_MODE.RETRIEVED_SCENES);
         }
 
         private void lstRetrievedScenes_ColumnClick(object sender, ColumnClickEventArgs e)
@@ -2576,7 +2560,7 @@ namespace GarmeDor.ScreenShapes
 
         private void openActualShapeFileUsingDefaultProgramToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenShapeFile(DEFS.OPEN_SCENE_FILE_USING.DEFAULT_PROGRAM);
+            OpenShapeFile(DEFS.OPEN_SCENE_FILE_USING.DEFAULT);
         }
 
         public void OpenShapeFile(DEFS.OPEN_SCENE_FILE_USING usingWhat)
@@ -2598,7 +2582,7 @@ namespace GarmeDor.ScreenShapes
                 {
                     if (System.IO.File.Exists(scene.FullFilePath))
                     {
-                        if (usingWhat == DEFS.OPEN_SCENE_FILE_USING.DEFAULT_PROGRAM)
+                        if (usingWhat == DEFS.OPEN_SCENE_FILE_USING.DEFAULT)
                         {
                             System.Diagnostics.Process.Start(scene.FullFilePath);
                         }
@@ -2843,15 +2827,15 @@ namespace GarmeDor.ScreenShapes
         {
             if (this.tabScenes.SelectedTab == this.tabPage1)
             {
-                DuplicateScene(DEFS.DUPLICATE_MODE.OWN);
+                DuplicateScene(DEFS.DUPLICATE_MODE.SCENES);
             }
             else if (this.tabScenes.SelectedTab == this.tabPage2)
             {
-                DuplicateScene(DEFS.DUPLICATE_MODE.FAVOURITE);
+                DuplicateScene(DEFS.DUPLICATE_MODE.FAVOURITE_SCENES);
             }
             else if (this.tabScenes.SelectedTab == this.tabPage3)
             {
-                DuplicateScene(DEFS.DUPLICATE_MODE.RETRIEVED);
+                DuplicateScene(DEFS.DUPLICATE_MODE.RETRIEVED_SCENES);
             }
         }
 
@@ -2859,11 +2843,11 @@ namespace GarmeDor.ScreenShapes
         {
             if (this.tabScenes.SelectedTab == this.tabPage2)
             {
-                MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.FAVOURITE_SCENES_LIST);
+                MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.FAVOURITES);
             }
             else if (this.tabScenes.SelectedTab == this.tabPage3)
             {
-                MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.RETRIEVED_SCENES_LIST);
+                MoveSceneToCustomScenesList(DEFS.MOVE_TO_SCENE_FROM.RETRIEVED);
             }
         }
 
@@ -2871,11 +2855,11 @@ namespace GarmeDor.ScreenShapes
         {
             if (this.tabScenes.SelectedTab == this.tabPage1)
             {
-                AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.OWN_SCENES_LIST);
+                AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.CUSTOM_SCENES);
             }
             else if (this.tabScenes.SelectedTab == this.tabPage3)
             {
-                AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES_LIST);
+                AddSceneToFavourites(DEFS.MOVE_SCENE_TO_FAVOURITES_FROM.RETRIEVED_SCENES);
             }
         }
     }

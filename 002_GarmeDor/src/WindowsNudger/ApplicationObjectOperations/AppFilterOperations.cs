@@ -33,9 +33,9 @@ namespace GarmeDor.WindowsNudger.Operations
         public Bitmap FilterGrayScale(Bitmap image)
         {
             double red, green, blue;
-            red = AppCurrentContext.GetInstance().RedCoeficient8BPP;
-            green = AppCurrentContext.GetInstance().GreenCoeficient8BPP;
-            blue = AppCurrentContext.GetInstance().BlueCoeficient8BPP;
+            red = AppCurrentContext.GetInstance().RedCoeficient8BPP / 10000;
+            green = AppCurrentContext.GetInstance().GreenCoeficient8BPP / 10000;
+            blue = AppCurrentContext.GetInstance().BlueCoeficient8BPP / 10000;
             Grayscale grayscale = new Grayscale(red,green,blue);
             image = grayscale.Apply(image);
             return image;
@@ -175,7 +175,7 @@ namespace GarmeDor.WindowsNudger.Operations
             }//if(!bppMatched)
             else
             {
-                if (pixelFormat.Equals("8BPP") && AppCurrentContext.GetInstance().ConvertTo8BPPPixelFormatState == ApplicationGeneral.AppDefs.CONVERT_TO_8BPP_PIXEL_FORMAT_STATE.PERFORM)
+                if (pixelFormat.Equals("8BPP") && AppCurrentContext.GetInstance().ConvertTo8BPPPixelFormatState == ApplicationGeneral.AppDefs.CONVERT_TO_8BPP_PIXEL_FORMAT_STATE.CONVERT_TO_24BPP_THEN_TO_8BPP_PIXEL_FORMAT)
                 {
                     image = new Bitmap(image);//create a copy
                     int[,] alphaValues = AppImageConvertorOperations.GetAlphaPresenceAsArray(image);
@@ -204,19 +204,19 @@ namespace GarmeDor.WindowsNudger.Operations
                 }//else if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_SEPIA.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALE_GUID.ToUpper()))
                 {
-                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.NORMAL);
+                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.GRAYSCALE_SYSTEM);
                 }//else if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALE_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEBT709_GUID.ToUpper()))
                 {
-                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.BT709);
+                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.GRAYSCALE_BT709);
                 }//else if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEBT709_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALERMY_GUID.ToUpper()))
                 {
-                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.RMY);
+                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.GRAYSCALE_RMY);
                 }//else if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALERMY_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEY_GUID.ToUpper()))
                 {
-                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.Y);
+                    imageToApplyFilterOnIt = this.CallGrayScaleFiltering(image, null, AppDefs.GRAYSCALE_TYPE.GRAYSCALE_Y);
                 }//else if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALEY_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_GRAYSCALETORGB_GUID.ToUpper()))
                 {
@@ -395,6 +395,18 @@ namespace GarmeDor.WindowsNudger.Operations
                 {
                     imageToApplyFilterOnIt = this.CallRotateNearestNeighborFiltering(image, null);
                 }//if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_ROTATENEARESTNEIGHBOR_GUID.ToUpper()))
+                else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBICUBIC_GUID.ToUpper()))
+                {
+                    imageToApplyFilterOnIt = this.CallResizeBiCubicFiltering(image, null);
+                }//else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBICUBIC_GUID.ToUpper()))
+                else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBILINEAR_GUID.ToUpper()))
+                {
+                    imageToApplyFilterOnIt = this.CallResizeBiLinearFiltering(image, null);
+                }//else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZEBILINEAR_GUID.ToUpper()))
+                else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZENEARESTNEIGHBOR_GUID.ToUpper()))
+                {
+                    imageToApplyFilterOnIt = this.CallResizeNearestNeighborFiltering(image, null);
+                }//else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_RESIZENEARESTNEIGHBOR_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SHRINK_GUID.ToUpper()))
                 {
                     imageToApplyFilterOnIt = this.CallShrinkFiltering(image, null);
@@ -476,7 +488,7 @@ namespace GarmeDor.WindowsNudger.Operations
                 }//if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_STUCKI_DITHERING_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLDWITHCARRY_GUID.ToUpper()))
                 {
-                    int threshold = (int)(AppCurrentContext.GetInstance().FilterDefaultValue_ThresholdWithCarry * 255d);
+                    int threshold = (int)(AppCurrentContext.GetInstance().FilterDefaultValue_ThresholdWithCarry / 100d * 255d);
                     imageToApplyFilterOnIt = this.CallThresholdWithCarryFilter(image, threshold);
                 }//if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_THRESHOLDWITHCARRY_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_CONVOLUTION_GUID.ToUpper()))
@@ -547,6 +559,10 @@ namespace GarmeDor.WindowsNudger.Operations
                 {
                     imageToApplyFilterOnIt = this.CallHueModifierFiltering(image, null);
                 }//if (filter.FilterName.ToUpper().Equals(AppDefs.FILTER_NAME_HUE_MODIFIER_GUID.ToUpper()))
+                else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_LINEAR_GUID.ToUpper()))
+                {
+                    imageToApplyFilterOnIt = this.CallHSLLinearFiltering(image, null);
+                }//else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_HSL_LINEAR_GUID.ToUpper()))
                 else if (filter.FilterGuid.ToUpper().Equals(AppDefs.FILTER_NAME_SATURATION_CORRECTION_GUID.ToUpper()))
                 {
                     imageToApplyFilterOnIt = this.CallSaturationCorrectionFiltering(image, null);
@@ -886,7 +902,7 @@ namespace GarmeDor.WindowsNudger.Operations
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.RBG
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.RBB)
                         {
-                            *(src) = pixelColorMatrix[y, x].R;
+                            *(src + 2) = pixelColorMatrix[y, x].R;
                         }//if(specifiedChannels==AppDefs.REPLACE_CHANNELS
                         else if (specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.GRR
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.GRG
@@ -898,7 +914,7 @@ namespace GarmeDor.WindowsNudger.Operations
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.GBG
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.GBB)
                         {
-                            *(src) = pixelColorMatrix[y, x].G;
+                            *(src + 2) = pixelColorMatrix[y, x].G;
                         }//else if(specifiedChannels==AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHA
                         else if (specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BRR
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BRG
@@ -910,7 +926,7 @@ namespace GarmeDor.WindowsNudger.Operations
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BBG
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BBB)
                         {
-                            *(src) = pixelColorMatrix[y, x].B;
+                            *(src + 2) = pixelColorMatrix[y, x].B;
                         }//else if(specifiedChannels==AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHA
 
                         if (specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.RRR
@@ -960,7 +976,7 @@ namespace GarmeDor.WindowsNudger.Operations
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BGR
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BBR)
                         {
-                            *(src + 2) = pixelColorMatrix[y, x].R;
+                            *(src) = pixelColorMatrix[y, x].R;
                         }//else if(specifiedChannels==AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHA
                         else if (specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.RRG
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.RGG
@@ -972,7 +988,7 @@ namespace GarmeDor.WindowsNudger.Operations
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BGG
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BBG)
                         {
-                            *(src + 2) = pixelColorMatrix[y, x].G;
+                            *(src) = pixelColorMatrix[y, x].G;
                         }//else if(specifiedChannels==AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHA
                         else if (specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.RRB
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.RGB
@@ -985,7 +1001,7 @@ namespace GarmeDor.WindowsNudger.Operations
                             || specifiedChannels == AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS.BBB)
 
                         {
-                            *(src + 2) = pixelColorMatrix[y, x].B;
+                            *(src) = pixelColorMatrix[y, x].B;
                         }//else if(specifiedChannels==AppDefs.REPLACE_CHANNELS_WITH_SPECIFIED_CHA
                     }//for (int x = 0; x < srcData.Width; ++x)
                     src += srcOffset;
@@ -2118,7 +2134,7 @@ namespace GarmeDor.WindowsNudger.Operations
             green /= 10000;
             blue = ApplicationGeneral.AppCurrentContext.GetInstance().BlueCoeficient8BPP;
             blue/= 10000;
-            if (grayScaleType == AppDefs.GRAYSCALE_TYPE.BT709)
+            if (grayScaleType == AppDefs.GRAYSCALE_TYPE.GRAYSCALE_BT709)
             {
                 red = 0.2125;
                 green = 0.7154;
@@ -2126,14 +2142,14 @@ namespace GarmeDor.WindowsNudger.Operations
             }//if(grayScaleType==AppDefs.GRAYSCALE_TYPE.BT709)
 
 
-            if (grayScaleType == AppDefs.GRAYSCALE_TYPE.RMY)
+            if (grayScaleType == AppDefs.GRAYSCALE_TYPE.GRAYSCALE_RMY)
             {
                 red = 0.5;
                 green = 0.419;
                 blue = 0.081;
             }//if(grayScaleType==AppDefs.GRAYSCALE_TYPE.RMY)
 
-            if (grayScaleType == AppDefs.GRAYSCALE_TYPE.Y)
+            if (grayScaleType == AppDefs.GRAYSCALE_TYPE.GRAYSCALE_Y)
             {
                 red = 0.299;
                 green = 0.587;
@@ -2155,7 +2171,7 @@ namespace GarmeDor.WindowsNudger.Operations
                     {
                     }
                     if (red < 0 || red > 1)
-                        red = ApplicationGeneral.AppCurrentContext.GetInstance().RedCoeficient8BPP;
+                        red = ApplicationGeneral.AppCurrentContext.GetInstance().RedCoeficient8BPP / 10000;
 
                     try
                     {
@@ -2166,7 +2182,7 @@ namespace GarmeDor.WindowsNudger.Operations
                     {
                     }
                     if (green < 0 || green > 1)
-                        green = ApplicationGeneral.AppCurrentContext.GetInstance().GreenCoeficient8BPP;
+                        green = ApplicationGeneral.AppCurrentContext.GetInstance().GreenCoeficient8BPP / 10000;
 
                     try
                     {
@@ -2177,7 +2193,7 @@ namespace GarmeDor.WindowsNudger.Operations
                     {
                     }
                     if (blue < 0 || blue > 1)
-                        blue = ApplicationGeneral.AppCurrentContext.GetInstance().BlueCoeficient8BPP;
+                        blue = ApplicationGeneral.AppCurrentContext.GetInstance().BlueCoeficient8BPP / 10000;
                 }//if (gObj != null)
             }//if (param != null)
                 
@@ -2422,7 +2438,7 @@ namespace GarmeDor.WindowsNudger.Operations
                 return image;
             }//if (image.PixelFormat==PixelFormat.Format8bppIndexed)
 
-            if (method == AppDefs.METHODS_FOR_IMAGE_CONVERSION_TO_8BPP.BY_GRAYSCALE)
+            if (method == AppDefs.METHODS_FOR_IMAGE_CONVERSION_TO_8BPP.AForge_GrayScale)
             {
                 //First we have to convert the image to something that has at least 3 channels: in the case if Format24bppRgb the conversion to 8BPP can not work. Also, EncoderParameterValueType.
                 //if the image pixel format is 24BPP the EncoderParameterValueType.ValueTypeByte can not work for quality Encoder.Quality and encodings PNG, JPG are not possible.
@@ -2461,7 +2477,7 @@ namespace GarmeDor.WindowsNudger.Operations
                 image = AppImageConvertorOperations.ConvertBitmapFromXBPPToYBPP(image, PixelFormat.Format48bppRgb);
             }//if(!(pixelFormat.Equals("48BPP") || pixelFormat.Equals("64BPP")))
 
-            Grayscale filter = new Grayscale(AppCurrentContext.GetInstance().RedCoeficient8BPP, AppCurrentContext.GetInstance().GreenCoeficient8BPP, AppCurrentContext.GetInstance().BlueCoeficient8BPP);
+            Grayscale filter = new Grayscale(AppCurrentContext.GetInstance().RedCoeficient8BPP / 10000, AppCurrentContext.GetInstance().GreenCoeficient8BPP / 10000, AppCurrentContext.GetInstance().BlueCoeficient8BPP / 10000);
             image = filter.Apply(image);
 
             return image;

@@ -630,7 +630,7 @@ namespace GarmeDor.ScreenShapes
                 xmlChildElement.AppendChild(xmlSubChildElement);
 
                 xmlSubChildElement = xmlDoc.CreateElement("", "INCREMENT", "");
-                xmlSubChildElement.InnerText = Convert.ToInt32(appMyNumericUpDown.Increment).ToString();
+                xmlSubChildElement.InnerText = appMyNumericUpDown.Increment.ToString();
                 xmlChildElement.AppendChild(xmlSubChildElement);
 
                 xmlSubChildElement = xmlDoc.CreateElement("", "INTERCEPTARROWKEYS", "");

@@ -313,32 +313,32 @@ namespace GarmeDor.ScreenShapes
 
         private void ucWinFormsToolbox_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.WINFORMS_TOOLBOX);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.WINDOWS_FORMS_CONTROLS);
         }
 
         private void ucColorFilters_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.COLOR_FILTERS);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.IMAGE_FILTERS);
         }
 
         private void ucShapeController_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.SHAPE_CONTROLLER);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.SCENE_CONTROLER);
         }
 
         private void ucRotateControl_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.ROTATE_CONTROL);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.IMAGE_ROTATOR);
         }
 
         private void ucSettings_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.SETTINGS);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.SETTINGS_WINDOW);
         }
 
         private void ucLicense_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.LICENSE);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.LICENSE_WINDOW);
         }
 
         private void ucForum_ClickedUp(object sender, EventArgs e, object extra)
@@ -348,22 +348,22 @@ namespace GarmeDor.ScreenShapes
 
         private void ucHelpAndContact_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.HELP_AND_CONTACT);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.CONTACT_AND_HELP);
         }
 
         private void ucExit_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.EXIT);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.QUIT);
         }
 
         private void ucSaveSceneAsPNG_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.SAVE_SCENE_AS_PNG);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.SAVE_SCENE_AS_IMAGE);
         }
 
         private void ucTakeSnapshotFromUnderTheShape_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.TAKE_SNAPSHOT_FROM_UNDER_THE_SHAPE);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.TAKE_SCREENSHOT_BASED_ON_SHAPE);
         }
 
         private void ucEnterText_ClickedUp(object sender, EventArgs e, object extra)
@@ -373,7 +373,7 @@ namespace GarmeDor.ScreenShapes
 
         private void ucMapScene_ClickedUp(object sender, EventArgs e, object extra)
         {
-            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.MAP_SCENE);
+            CallMainCommand(ApplicationGeneral.AppDefs.CALL_COMMAND_FROM_MAIN.FULL_MAP);
         }
 
         private void ucMagnifier_ClickedUp(object sender, EventArgs e, object extra)

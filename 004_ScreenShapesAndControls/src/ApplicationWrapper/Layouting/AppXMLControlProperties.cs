@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using GarmeDor.ExtensionProjects;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.WrapperProjects;
 using System.Xml;
 
 namespace GarmeDor.ScreenShapes

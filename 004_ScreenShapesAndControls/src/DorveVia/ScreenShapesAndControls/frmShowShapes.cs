@@ -9,13 +9,11 @@ using System.Windows.Forms;
 
 
 using ApplicationGeneral;
-using ApplicationPrimaryWrapper;
 
 using GarmeDor.PrimaryProjects;
 
 using ApplicationWrapper;
 
-using ApplicationObjectOperations;
 
 
 #endregion
@@ -113,9 +111,9 @@ namespace GarmeDor.ScreenShapes
                     TrialLabels(true);
                 }
                 
-                ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.IN_LIST);
-                ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.BIG);
-                ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED);
+                ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.SHAPES);
+                ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.BIG_SHAPES);
+                ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED_SHAPES);
                 return true;
             }
             catch (Exception ex)
@@ -137,11 +135,11 @@ namespace GarmeDor.ScreenShapes
         {
             string dir = AppCurrentContext.GetInstance().FolderUserDefinedShapes;
 
-            if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.BIG)
+            if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.BIG_SHAPES)
             {
                 dir = AppCurrentContext.GetInstance().FolderUserDefinedBigShapes;
             }
-            else if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED)
+            else if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED_SHAPES)
             {
                 dir = AppCurrentContext.GetInstance().FolderUserDefinedRetrievedShapes;
             }
@@ -167,20 +165,20 @@ namespace GarmeDor.ScreenShapes
                             }
                             else
                             {
-                                appShape.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.CUSTOM;
+                                appShape.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS;
                                 appShape.PredefinedShape = AppDefs.PREDEFINED_SHAPE.NONE;
                                 appShape.FileName = Path.GetFileName(file);
                                 appShape.FullFilePath = file;
 
-                                if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.IN_LIST)
+                                if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.SHAPES)
                                 {
                                     gui.AddShapeToUserDefinedList(listView1, appShape);
                                 }
-                                else if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.BIG)
+                                else if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.BIG_SHAPES)
                                 {
                                     gui.AddShapeToUserDefinedList(listViewBig, appShape);
                                 }
-                                else if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED)
+                                else if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED_SHAPES)
                                 {
                                     gui.AddShapeToUserDefinedList(lstViewOnline, appShape);
                                 }
@@ -221,15 +219,15 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoEmptyCircle.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.CIRCLE_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
                 }
                 if (rdoEllipse.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.ELIPSE);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.ELLIPSE);
                 }
                 if (rdoEmptyEllipse.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.ELIPSE_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
                 }
                 if (rdoRectangle.Checked)
                 {
@@ -237,7 +235,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoEmptyRectangle.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.RECTANGLE_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
                 }
                 if (rdoRhombus.Checked)
                 {
@@ -245,7 +243,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoEmptyRhombus.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.RHOMBUS_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
                 }
                 if (rdoTriangleUp.Checked)
                 {
@@ -253,7 +251,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoEmptyTriangleUp.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
                 }
                 if (rdoTriangleDown.Checked)
                 {
@@ -261,7 +259,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoEmptyTriangleDown.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
                 }
                 if (rdoTriangleLeft.Checked)
                 {
@@ -269,7 +267,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoEmptyTriangleLeft.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
                 }
                 if (rdoTriangleRight.Checked)
                 {
@@ -277,7 +275,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoEmptyTriangleRight.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT_EMPTY);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
                 }
                 if (rdoVerticalLines.Checked)
                 {
@@ -289,7 +287,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoTrapezoid.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRAPEZOID_TOP);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRAPEZOID);
                 }
                 if (rdoTrapezoidLeft.Checked)
                 {
@@ -301,7 +299,7 @@ namespace GarmeDor.ScreenShapes
                 }
                 if (rdoTrapezoidDown.Checked)
                 {
-                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRAPEZOID_BOTTOM);
+                    predefinedShapes.Add(AppDefs.PREDEFINED_SHAPE.TRAPEZOID_DOWN);
                 }
                 if (rdoParallelogram.Checked)
                 {
@@ -328,7 +326,7 @@ namespace GarmeDor.ScreenShapes
                         if (ps != AppDefs.PREDEFINED_SHAPE.NONE)
                         {
                             AddShapeToScene(null, selectedColor, selectedSize, selectedLocation,
-                                            AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.REGULAR,
+                                            AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED,
                                             ps, null);
                         }
                     }
@@ -580,7 +578,7 @@ namespace GarmeDor.ScreenShapes
             }
             else
             {
-                frm.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.REGULAR;
+                frm.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
             }
 
             frm.PredefinedShape = predefinedShape;
@@ -639,7 +637,7 @@ namespace GarmeDor.ScreenShapes
 
                 foreach (Control c in controls)
                 {
-                    frm.AddControlToMe(c, true, true);
+                    frm.AddControlToMe(c, true, true, null);
                 }
             }
 

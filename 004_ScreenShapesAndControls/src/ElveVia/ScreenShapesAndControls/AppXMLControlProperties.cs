@@ -3,7 +3,6 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Drawing;
 
-using GarmeDor.GeneralObjects;
 using GarmeDor.PrimaryProjects;
 
 namespace GarmeDor.ScreenShapes
@@ -303,7 +302,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (incrementNode.InnerText != null)
                 {
-                    try { numericUpDownControl.Increment = Convert.ToInt32(incrementNode.InnerText); }
+                    try { numericUpDownControl.Increment = Convert.ToDecimal(incrementNode.InnerText); }
                     catch { }
                 }
             }
@@ -448,7 +447,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (maximumNode.InnerText != null)
                 {
-                    try { numericUpDownControl.Maximum = Convert.ToInt32(maximumNode.InnerText); }
+                    try { numericUpDownControl.Maximum = Convert.ToDecimal(maximumNode.InnerText); }
                     catch { }
                 }
             }
@@ -458,7 +457,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (minimumNode.InnerText != null)
                 {
-                    try { numericUpDownControl.Minimum = Convert.ToInt32(minimumNode.InnerText); }
+                    try { numericUpDownControl.Minimum = Convert.ToDecimal(minimumNode.InnerText); }
                     catch { }
                 }
             }

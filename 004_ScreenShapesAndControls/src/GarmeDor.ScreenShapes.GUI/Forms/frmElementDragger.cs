@@ -1,9 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using GarmeDor.ScreenShapes.Finals;
 using GarmeDor.ScreenShapes.UserControls;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.WinFormsAppWrapper;
 
 namespace GarmeDor.ScreenShapes
 {

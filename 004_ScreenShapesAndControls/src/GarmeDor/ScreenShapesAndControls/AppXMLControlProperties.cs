@@ -175,9 +175,9 @@ namespace GarmeDor.ScreenShapes
 
             padX = 0;
             padY = 0;
-            node = tabControlNode.SelectSingleNode("PADDINGX");
+            node = tabControlNode.SelectSingleNode("PADDING_X");
             if ((node != null) && (node.InnerText != null)) { try { padX = Convert.ToInt32(node.InnerText); } catch { } }
-            node = tabControlNode.SelectSingleNode("PADDINGY");
+            node = tabControlNode.SelectSingleNode("PADDING_Y");
             if ((node != null) && (node.InnerText != null)) { try { padY = Convert.ToInt32(node.InnerText); } catch { } }
             tabcontrol.Padding = new Point(padX, padY);
 

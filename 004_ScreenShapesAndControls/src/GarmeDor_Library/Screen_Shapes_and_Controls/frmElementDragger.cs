@@ -367,7 +367,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (this._showShapes != null)
                 {
-                    this._showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.RAW_NO_UI);
+                    this._showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.SCENE_NAME);
                 }
             }
             catch (Exception ex)
@@ -390,8 +390,8 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                this.TransparencyKey = Color.FromArgb(0,0,0,0);
-                this._isTransparencyKey = true;
+                this.TransparencyKey = Color.Empty;
+                this._isTransparencyKey = false;
                 this.Invalidate();
             }
             catch
@@ -425,7 +425,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (this._showShapes != null)
                 {
-                    this._showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.USER);
+                    this._showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.SELECT_FILE_NAME);
                 }
             }
             catch (Exception ex)
@@ -494,7 +494,7 @@ namespace GarmeDor.ScreenShapes
             {
                 bitmap = GarmeDor.ScreenShapes.Properties.Resources.diana;
             }
-            else if (setBackgroundImage == AppDefs.SET_BACKGROUND_IMAGE.COLOR_PRO)
+            else if (setBackgroundImage == AppDefs.SET_BACKGROUND_IMAGE.COLORPRO)
             {
                 bitmap = GarmeDor.ScreenShapes.Properties.Resources.colorProAdvert;
             }
@@ -502,7 +502,7 @@ namespace GarmeDor.ScreenShapes
             {
                 bitmap = GarmeDor.ScreenShapes.Properties.Resources.clipstoryAdvert;
             }
-            else if (setBackgroundImage == AppDefs.SET_BACKGROUND_IMAGE.DOMAIN_EXTRACTOR_BASIC)
+            else if (setBackgroundImage == AppDefs.SET_BACKGROUND_IMAGE.DOMAINE_EXTRACTOR_BASIC)
             {
                 bitmap = GarmeDor.ScreenShapes.Properties.Resources.domainExtractorBasicAdvert;
             }
@@ -547,7 +547,7 @@ namespace GarmeDor.ScreenShapes
 
         private void addColorProAsDefaultBackgroundImageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.SetBackgroundImageTo(AppDefs.SET_BACKGROUND_IMAGE.COLOR_PRO);
+            this.SetBackgroundImageTo(AppDefs.SET_BACKGROUND_IMAGE.COLORPRO);
         }
 
         private void addLineReaderAsDefaultBackgroundImageToolStripMenuItem_Click(object sender, EventArgs e)
@@ -582,7 +582,7 @@ namespace GarmeDor.ScreenShapes
 
         private void addDomainExtractorBasicAsDefaultBackgroundImageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.SetBackgroundImageTo(AppDefs.SET_BACKGROUND_IMAGE.DOMAIN_EXTRACTOR_BASIC);
+            this.SetBackgroundImageTo(AppDefs.SET_BACKGROUND_IMAGE.DOMAINE_EXTRACTOR_BASIC);
         }
 
         private void publishSceneToFacebookToolStripMenuItem_Click(object sender, EventArgs e)
@@ -591,7 +591,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (this._showShapes != null)
                 {
-                    Bitmap bitmap = this._showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.RAW_SKIP_LAST);
+                    Bitmap bitmap = this._showShapes.SaveSceneAsImage(AppDefs.SAVE_SCENE_AS_IMAGE.FACEBOOK_PUBLISH_PNG);
 
                     if (bitmap != null)
                     {
@@ -621,7 +621,7 @@ namespace GarmeDor.ScreenShapes
 
         private void parallelogramToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.ChangeShapeTo(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_PROPORTIONAL);
+            this.ChangeShapeTo(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM);
         }
 
         private void trapezoidToolStripMenuItem_Click(object sender, EventArgs e)
@@ -652,7 +652,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                bool allowDuplication = true;
+                bool allowDuplication = this._showShapes != null && this._showShapes.FrmMainForm != null;
 
                 if (this._showShapes != null && this._showShapes.FrmMainForm != null)
                 {
@@ -754,7 +754,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (this._showShapes != null)
             {
-                this._showShapes.SaveBackgroundImage(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.REGION_TRANSPARENCYKEY, this);
+                this._showShapes.SaveBackgroundImage(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_WITH_REGION_AND_TRANSPARENCY_KEY, this);
             }
         }
 

@@ -54,7 +54,6 @@ namespace GarmeDor.ScreenShapes
 			// 
 			// imgListGeneral2020
 			// 
-			this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
 			this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
 			this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
 			this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -165,20 +164,20 @@ namespace GarmeDor.ScreenShapes
             {
                 if (!_shapeForm.IsDisposed)
                 {
-                    if (_shapeForm.ChangeColorTo == AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND_CHANGE)
+                    if (_shapeForm.ChangeColorTo == AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND)
                     {
                         int al = ((ucColorWheelPicker)sender).Alpha;
 
                         _shapeForm.Alpha = al;
                         _shapeForm.SetBackgroundColor(this.ucColorWheelPicker1.Color);
-                        _shapeForm.ApplyPropertiesOnce();
+                        _shapeForm.ApplyPropertiesOnce(0, 0);
                         _shapeForm.Invalidate();
                     }
-                    else if (_shapeForm.ChangeColorTo == AppDefs.CHANGINING_COLOR_CHANGES.TEXTCOLOR_CHANGE)
+                    else if (_shapeForm.ChangeColorTo == AppDefs.CHANGINING_COLOR_CHANGES.TEXT)
                     {
                         _shapeForm.TextToShowColor = this.ucColorWheelPicker1.Color;
                         _shapeForm.ChangeBackColorOfTextPositioningControl(this.ucColorWheelPicker1.Color);
-                        _shapeForm.ApplyPropertiesOnce();
+                        _shapeForm.ApplyPropertiesOnce(0, 0);
                         _shapeForm.Invalidate();
                     }
                 }
@@ -216,7 +215,10 @@ namespace GarmeDor.ScreenShapes
 
 		private void frmColorPicker_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-            this.Close();
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
 		}
 	}
 }

@@ -4,7 +4,6 @@ using System;
 using System.Xml;
 using System.Drawing;
 using System.Windows.Forms;
-using GarmeDor.ApplicationMain;
 using GarmeDor.PrimaryProjects;
 
 #endregion

@@ -54,7 +54,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -171,7 +170,7 @@ namespace GarmeDor.ScreenShapes
             this.lblHowToAddUnitsValue.Name = "lblHowToAddUnitsValue";
             this.lblHowToAddUnitsValue.Size = new System.Drawing.Size(431, 105);
             this.lblHowToAddUnitsValue.TabIndex = 8;
-            this.lblHowToAddUnitsValue.Text = resources.GetString("lblHowToAddUnitsValue.Text");
+            this.lblHowToAddUnitsValue.Text = "Add a unit, enter its name and short name, then measure how many pixels make the given length in that unit.";
             // 
             // lblHowToAddUnits
             // 

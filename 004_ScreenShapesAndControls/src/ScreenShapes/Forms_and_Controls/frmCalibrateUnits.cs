@@ -3,8 +3,8 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationGeneral;
-using GarmeDor.ApplicationWrapper;
+using ApplicationGeneral;
+using ApplicationWrapper;
 
 
 namespace GarmeDor.ScreenShapes

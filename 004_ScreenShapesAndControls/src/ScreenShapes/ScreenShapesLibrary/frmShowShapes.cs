@@ -229,7 +229,10 @@ namespace GarmeDor.ScreenShapes
                                     HandleContainedControls(myTreeView, currentControl);
                                 }
                             }
-                            listControls.Add(control);
+                            if (control != null)
+                            {
+                                listControls.Add(control);
+                            }
                         }
                     }
                 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Window_Library.WindowLibrary;
 using ApplicationGeneral;
 using ApplicationWrapper;
 using GarmeDor.PrimaryProjects;
@@ -180,7 +179,7 @@ namespace GarmeDor.ScreenShapes
                     _textPositioningControl.Location = e.Location;
                     _textToShowPosition = _textPositioningControl.Location;
                 }
-                ApplyPropertiesOnce();
+                ApplyPropertiesOnce(0, 0);
                 _positionTextControl = false;
             }
 
@@ -197,7 +196,7 @@ namespace GarmeDor.ScreenShapes
 
                     _showShapes.FrmMainForm.GetImageFromOtherShape.ImageHolder.SetImage(ImageHolder.GetImage());
                     _showShapes.FrmMainForm.GetImageFromOtherShape.ImageHolder.SetFilteredImage(ImageHolder.GetFilteredImage());
-                    _showShapes.FrmMainForm.GetImageFromOtherShape.ApplyPropertiesOnce();
+                    _showShapes.FrmMainForm.GetImageFromOtherShape.ApplyPropertiesOnce(0, 0);
                     _showShapes.FrmMainForm.GetImageFromOtherShape=null;
                     
                 }
@@ -404,7 +403,7 @@ namespace GarmeDor.ScreenShapes
                     }
                     _imageHolder.SetImage((Bitmap)System.Drawing.Image.FromFile(open.FileName));
                     _imageHolder.SetFilteredImage((Bitmap)System.Drawing.Image.FromFile(open.FileName));
-                    ApplyPropertiesOnce();
+                    ApplyPropertiesOnce(0, 0);
                 }
             }
             catch (System.Exception ex)
@@ -423,9 +422,12 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                _imageHolder.SetImage(null);
-                _imageHolder.SetFilteredImage(null);
-                ApplyPropertiesOnce();
+                if (_imageHolder != null)
+                {
+                    _imageHolder.SetImage(null);
+                    _imageHolder.SetFilteredImage(null);
+                }
+                ApplyPropertiesOnce(0, 0);
             }
             catch (System.Exception ex)
             {
@@ -468,7 +470,7 @@ namespace GarmeDor.ScreenShapes
             }
             _imageHolder.SetImage(bitmap);
             _imageHolder.SetFilteredImage(new Bitmap(bitmap));
-            ApplyPropertiesOnce();
+            ApplyPropertiesOnce(0, 0);
         }
         
         private void circleToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -480,7 +482,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                _shapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED_SHAPE;
+                _shapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
                 _predefinedShape = changeTo;
                 BuildRegionFromPredefinedShape(_predefinedShape, true);
             }
@@ -688,7 +690,7 @@ namespace GarmeDor.ScreenShapes
             {
                 _colorFormColor = this.BackColor;
                 this.TransparencyKey = this.BackColor;
-                ApplyPropertiesOnce();
+                ApplyPropertiesOnce(0, 0);
                 this.Invalidate();
                 _isTransparencyKey = true;
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ScreenShapes.OperationsAndStorage;
 using GarmeDor.ScreenShapes.UserControls;
 using ApplicationGeneral;
 

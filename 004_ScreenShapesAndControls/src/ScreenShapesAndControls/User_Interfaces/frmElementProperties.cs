@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationGeneral;
+using ApplicationGeneral;
 
 namespace GarmeDor.ScreenShapes
 {
@@ -113,7 +113,7 @@ namespace GarmeDor.ScreenShapes
             lblTextFontSizeValue.Text = shape.TextToShowFontSize.ToString();
 
             lblAlphaValue.Text     =  (Math.Floor((double)shape.Opacity * 255)).ToString();
-            btnTextColor.BackColor = shape.BackColor;
+            btnTextColor.BackColor = shape.TextToShowColor;
 
             lblIsClickThroughValue.Text = shape.IsClickThrough ? "TRUE" : "FALSE";
             btnTransparencyKey.BackColor = shape.TransparencyKey;
@@ -247,7 +247,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");

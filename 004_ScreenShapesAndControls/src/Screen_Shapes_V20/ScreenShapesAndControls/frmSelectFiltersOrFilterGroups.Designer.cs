@@ -107,7 +107,6 @@ namespace GarmeDor.ScreenShapes
 			// 
 			// imgListGeneral2020
 			// 
-			this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
 			this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
 			this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
 			this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using GarmeDor.PrimaryProjects;
-using ApplicationPrimaryGeneral;
-using ApplicationPrimaryOperations;
 using AForge.Imaging.Filters;
 using ApplicationGeneral;
 using GarmeDor.WindowsNudger.Operations;

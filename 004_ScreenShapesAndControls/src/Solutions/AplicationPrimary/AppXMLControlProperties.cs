@@ -3,10 +3,7 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Design;
-using mshtml;
 using GarmeDor.PrimaryProjects;
-using AForge.Imaging;
-using AForge.Imaging.Formats;
 
 namespace GarmeDor.ScreenShapes
 {

@@ -1,9 +1,6 @@
 using System;
-using GarmeDor.ApplicationGeneral;
 using GarmeDor.WindowsNudger.Operations;
-using GarmeDor.WindowsNudger.Assistant;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.Internet;
 using System.Windows.Forms;
 
 namespace GarmeDor.ScreenShapes

@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Windows.Forms;
-using GarmeDor.ApplicationGeneral;
 using GarmeDor.PrimaryProjects;
 using GarmeDor.ScreenShapes;
 
@@ -37,6 +36,7 @@ namespace GarmeDor.ScreenShapes
                 AppMyPanel AppMyPanelLocal;
                 AppMyMonthCalendar AppMyMonthCalendarLocal;
                 AppMyTreeView AppMyTreeViewLocal;
+                AppMyTabControl AppMyTabControlLocal;
                 XmlNodeList xNodeControlsList;
  
                 xNodeControlsList = xNodeControls.SelectNodes("BUTTON");
@@ -220,6 +220,16 @@ namespace GarmeDor.ScreenShapes
                     }
                 }
 
+                xNodeControlsList = xNodeControls.SelectNodes("TABCONTROL");
+                if ((xNodeControlsList != null) && (xNodeControlsList.Count > 0))
+                {
+                    foreach (XmlNode myNode in xNodeControlsList)
+                    {
+                        AppMyTabControlLocal = appXMLControlProperties.RetrieveTabControlFromXMLNode(myNode);
+                        frmElementDraggerLocal.AddControlToMe(AppMyTabControlLocal, true, false, newParentControl);
+                    }
+                }
+
                 xNodeControlsList = xNodeControls.SelectNodes("MONTHCALENDAR");
                 if ((xNodeControlsList != null) && (xNodeControlsList.Count > 0))
                 {
@@ -239,6 +249,7 @@ namespace GarmeDor.ScreenShapes
                         frmElementDraggerLocal.AddControlToMe(AppMyTreeViewLocal, true, false, newParentControl);
                     }
                 }
+                frmElementDraggerLocal.Dispose();
 
             }
         }

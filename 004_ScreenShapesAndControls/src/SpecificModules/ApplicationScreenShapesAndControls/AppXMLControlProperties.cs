@@ -1,7 +1,5 @@
 using System;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationGeneral;
-using GarmeDor.WindowLibrary;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Xml;

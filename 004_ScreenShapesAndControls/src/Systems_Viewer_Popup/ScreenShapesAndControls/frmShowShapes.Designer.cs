@@ -188,7 +188,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -941,7 +940,7 @@ namespace GarmeDor.ScreenShapes
             // 
             // img09
             // 
-            this.img09.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("img09.ImageStream")));
+            this.img09.Images.AddStrip(new System.Drawing.Bitmap(this.img09.ImageSize.Width * 20, this.img09.ImageSize.Height));
             this.img09.TransparentColor = System.Drawing.Color.Transparent;
             this.img09.Images.SetKeyName(0, "up99.gif");
             this.img09.Images.SetKeyName(1, "down99.gif");
@@ -1829,158 +1828,6 @@ namespace GarmeDor.ScreenShapes
 
         }
 
-        #endregion
-
-        #region Controls
-
-        private System.Windows.Forms.Panel pnlMain;
-        private System.Windows.Forms.Panel pnlMiddle;
-        private System.Windows.Forms.Panel pnlMiddle1;
-        private TabControl tabShapes;
-        private TabPage tabPage1;
-        private Panel pnlTabPage1;
-        private ListView listView1;
-        private ColumnHeader colShapeName;
-        private ColumnHeader colShapeSize;
-        private Panel pblBelowTop;
-        private TabPage tabPage2;
-        private Panel pnlTabPage2;
-        private ListView listViewBig;
-        private ColumnHeader colShapeName2;
-        private ColumnHeader colShapeSize2;
-        private ColumnHeader colCornerLocation;
-        private ColumnHeader colCornerRequires;
-        private ColumnHeader colPointGroupsCount;
-        private ColumnHeader colCornerLocation2;
-        private ColumnHeader colCornerRequires2;
-        private ColumnHeader colPointGroupsCount2;
-        private Panel pnlHightPointCountShapesTop;
-        private GroupBox grpUserDefinedShapes;
-        private Panel pnlUserDefinedShapesMiddle;
-        private Panel pnlUserDefinedShapesTopBelow;
-        private Panel pnlUserDefinedShapesTop;
-        private Button btnDuplicateShape;
-        private Button btnAddUserDefinedToScene;
-        private Button btnRefreshCustomShapes;
-        private Button btnRemoveShape;
-        private GroupBox grpSelectShape;
-        private Button btnSelectPredefinedShapesCollapse2;
-        private Button btnSelectPredefinedShapesCollapse1;
-        private Button btnSelectPredefinedShapesCollapse;
-        private SplitContainer splitContainerShapes;
-        private Panel pnlSelectPredefinedShapes;
-		internal CheckBox rdoTrapezoidRight;
-		internal CheckBox rdoParallelogramUp;
-		internal CheckBox rdoTrapezoidDown;
-		internal CheckBox rdoParallelogramDown;
-		internal CheckBox rdoTrapezoidLeft;
-		internal CheckBox rdoParallelogramLeft;
-		internal CheckBox rdoTrapezoid;
-		internal CheckBox rdoParallelogram;
-		internal CheckBox rdoHorizontalLines;
-		internal CheckBox rdoVerticalLines;
-        private Button btnDeselectAll;
-        private Button btnSelectAll;
-        private Button btnAddPredefinedToScene;
-        private CheckBox rdoEmptyTriangleDown;
-        private CheckBox rdoCircle;
-        private CheckBox rdoTriangleLeft;
-        private CheckBox rdoEmptyCircle;
-        private CheckBox rdoTriangleDown;
-        private CheckBox rdoEllipse;
-        private CheckBox rdoEmptyTriangleLeft;
-        private CheckBox rdoEmptyEllipse;
-        private CheckBox rdoEmptyTriangleUp;
-        private CheckBox rdoRectangle;
-        private CheckBox rdoTriangleRight;
-        private CheckBox rdoEmptyRectangle;
-        private CheckBox rdoTriangleUp;
-        private CheckBox rdoRhombus;
-        private CheckBox rdoEmptyTriangleRight;
-        private CheckBox rdoEmptyRhombus;
-        private Panel pnlTopBelow;
-        private Panel pnlTop;
-        private Label lblTrial1;
-        private Label lblSelectColor;
-        private Button btnSelectColor;
-        private Label lblHowManyToAdd;
-        private NumericUpDown txtLocationY;
-        private NumericUpDown txtAddPredefinedToSceneTimes;
-        private Label lblLocationY;
-        private Label lblPredefinedTimes;
-        private NumericUpDown txtLocationX;
-        private Label lblSizeWidth;
-        private Label lblLocationX;
-        private NumericUpDown txtSizeWidth;
-        private NumericUpDown txtSizeHeight;
-        private Label lblSizeHeight;
-        private ContextMenuStrip ctxListView;
-        private ToolStripMenuItem addShapeToSceneToolStripMenuItem;
-        private ToolStripMenuItem addPredefinedShapeToToolStripMenuItem;
-        private ToolStripMenuItem addAllPredefinedShapesToSceneToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator4;
-        private ToolStripMenuItem circleToolStripMenuItem;
-        private ToolStripMenuItem emptyCircleToolStripMenuItem;
-        private ToolStripMenuItem ellipseToolStripMenuItem;
-        private ToolStripMenuItem emptyEllipseToolStripMenuItem;
-        private ToolStripMenuItem rectangleToolStripMenuItem;
-        private ToolStripMenuItem emptyRectangleToolStripMenuItem;
-        private ToolStripMenuItem rhombusToolStripMenuItem;
-        private ToolStripMenuItem emptyRhombusToolStripMenuItem;
-        private ToolStripMenuItem triangleUpToolStripMenuItem;
-        private ToolStripMenuItem emptyTriangleUpToolStripMenuItem;
-        private ToolStripMenuItem triangleDownToolStripMenuItem;
-        private ToolStripMenuItem emptyTriangleDownToolStripMenuItem;
-        private ToolStripMenuItem triangleLeftToolStripMenuItem;
-        private ToolStripMenuItem emptyTriangleLeftToolStripMenuItem;
-        private ToolStripMenuItem triangleRightToolStripMenuItem;
-        private ToolStripMenuItem emptyTriangleRightToolStripMenuItem;
-        private ToolStripMenuItem verticalLinesToolStripMenuItem;
-        private ToolStripMenuItem horizontalLinesToolStripMenuItem;
-        private ToolStripMenuItem parallelogramToolStripMenuItem;
-        private ToolStripMenuItem parallelogramLeftToolStripMenuItem;
-        private ToolStripMenuItem parallelogramDownToolStripMenuItem;
-        private ToolStripMenuItem parallelogramUpToolStripMenuItem;
-        private ToolStripMenuItem trapezoidToolStripMenuItem;
-        private ToolStripMenuItem trapezoidLeftToolStripMenuItem;
-        private ToolStripMenuItem trapezoidDownToolStripMenuItem;
-        private ToolStripMenuItem trapezoidRightToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator1;
-        private ToolStripMenuItem markForPublishingToolStripMenuItem;
-        private ToolStripMenuItem markSelectedForPublishingToolStripMenuItem;
-        private ToolStripMenuItem markAllForPublishingToolStripMenuItem;
-        private ToolStripMenuItem clearPublishingMarksToolStripMenuItem;
-        private ToolStripMenuItem clearSelectedForPublishingToolStripMenuItem;
-        private ToolStripMenuItem clearAllForPublishingToolStripMenuItem;
-        private ToolStripMenuItem openContainingFolderToolStripMenuItem;
-        private ToolStripMenuItem openActualFileToolStripMenuItem1;
-        private ToolStripMenuItem openActualShapeFileUsingDefaultProgramToolStripMenuItem;
-        private ToolStripMenuItem openActualShapeFileUsingNotepadToolStripMenuItem;
-        private ToolStripMenuItem openActualShapeFileUsingWordpadToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator2;
-        private ToolStripMenuItem reloadShapesToolStripMenuItem;
-        private ImageList img09;
-        private Button btnSelectShapeLocation1;
-        private Button btnSelectShapeLocation;
-        private Button btnUserDefinedShapesTop2;
-        private Button btnUserDefinedShapesTop;
-        private ContextMenuStrip ctxPanelNewShape;
-        private ToolStripMenuItem add4PointsIn4CornersToolStripMenuItem;
-        private ListView lstViewOnline;
-        private ColumnHeader colShapeName3;
-        private ColumnHeader colShapeSize3;
-        private ColumnHeader colCornerLocation3;
-        private ColumnHeader colCornerRequires3;
-        private ColumnHeader colPointGroupsCount3;
-        private Panel pnlOnlineShapes;
-        private ToolStripMenuItem editShapeToolStripMenuItem;
-        private ContextMenuStrip ctxVisualShape;
-        private ToolStripMenuItem addToSceneToolStripMenuItem;
-        private ToolStripMenuItem duplicateShapeToolStripMenuItem;
-        private ToolStripMenuItem removeShapeToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator3;
-        private TabPage tabPage3;
-        private ToolTip toolTip2;
         #endregion
     }
 }

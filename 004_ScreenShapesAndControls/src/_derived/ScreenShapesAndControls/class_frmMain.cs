@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using GarmeDor.PrimaryProjects;
 using GarmeDor.WindowsNudger.Operations;
 using GarmeDor.ScreenShapes.Properties;
-using GarmeDor.PrimaryProjects.AppPrimaryEventManager;
 using ApplicationGeneral;
-using ApplicationObjectOperations;
 using System.Threading;
 using System.IO;
-using GarmeDor.ExternalTools;
 using mshtml;
 
 namespace GarmeDor.ScreenShapes
@@ -81,6 +78,10 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
+                if (AppPrimaryCurrentContext.GetInstance().CheckForNewVersion)
+                {
+                    StartVersionCheck(string.Empty);
+                }
 
                 if (AppPrimaryCurrentContext.GetInstance().ApplicationStartMode == AppPrimaryDefs.APPLICATION_STARTUP_MODE.StartInTray)
                 {

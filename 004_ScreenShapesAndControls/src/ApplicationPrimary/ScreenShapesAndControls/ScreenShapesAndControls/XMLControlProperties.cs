@@ -1,6 +1,5 @@
 using System;
 
-using GarmeDor.Operations;
 using GarmeDor.PrimaryProjects;
 
 using System.Windows.Forms;
@@ -694,7 +693,7 @@ namespace GarmeDor.ScreenShapes
             XmlNode zoomFactorNode = richTextBoxControlNode.SelectSingleNode("ZOOMFACTOR");
             if (zoomFactorNode != null && zoomFactorNode.InnerText != null)
             {
-                appRichTextBox.ZoomFactor = (float)Convert.ToInt32(zoomFactorNode.InnerText);
+                appRichTextBox.ZoomFactor = Convert.ToSingle(zoomFactorNode.InnerText);
             }
 
             XmlNode zIndexNode = richTextBoxControlNode.SelectSingleNode("ZINDEX");

@@ -65,5 +65,7 @@ namespace GarmeDor.ScreenShapes
         public ReceiveInstructionDelegate _receiveInstructionsDelegate;
         private string _url;
         private Boolean alowEnterInControlMove = false;
+        private ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE _shapeType;
+        private ApplicationGeneral.AppDefs.PREDEFINED_SHAPE _predefinedShape;
     }
 }

@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using System.Windows.Forms;
-using GarmeDor.ApplicationPrimaryUserControls;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationObjectOperations;
 using System.Drawing;
 
 namespace GarmeDor.ScreenShapes
@@ -827,7 +825,7 @@ namespace GarmeDor.ScreenShapes
                 }
             }
 
-            XmlNode showWeekNumbersNode = monthCalendarControlNode.SelectSingleNode("SHOWWEEKSNUMBERS");
+            XmlNode showWeekNumbersNode = monthCalendarControlNode.SelectSingleNode("SHOWWEEKNUMBERS");
             if (showWeekNumbersNode != null)
             {
                 if (showWeekNumbersNode.InnerText != null)

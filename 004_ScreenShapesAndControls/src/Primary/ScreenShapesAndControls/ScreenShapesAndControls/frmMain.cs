@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using GarmeDor.ScreenShapes.Properties;
-using GarmeDor.PrimaryWrapper;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryUserControls;
-using GarmeDor.PrimaryOperations;
 using ApplicationWrapper;
-using ApplicationObjectOperations;
 using ApplicationGeneral;
 
 namespace GarmeDor.ScreenShapes
@@ -20,64 +16,64 @@ namespace GarmeDor.ScreenShapes
         {
             switch(command)
             {
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_TOOLTIPS:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.TOOLTIPS:
                     ucToolTips_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_PUBLISH_SCENE:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.PUBLISH:
                     ucPublish_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_DRAWING_TOOLBOX:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.DRAWING_TOOLBOX:
                     ucDrawingToolBox_ClickedUp(null, null, null);
 				    break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_WIN_FORMS_CONTROLS:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.WINDOWS_FORMS_CONTROLS:
                     ucWinFormsToolbox_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_COLOR_FILTERS:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.IMAGE_FILTERS:
                     ucColorFilters_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_SHAPE_CONTROLLER:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.SCENE_CONTROLER:
                     ucShapeController_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_ROTATE_SHAPES:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.IMAGE_ROTATOR:
                     ucRotateControl_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_SETTINGS:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.SETTINGS_WINDOW:
                     ucSettings_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_LICENSE:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.LICENSE_WINDOW:
                     ucLicense_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_ONLINE_SUPPORT:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.FORUM:
                     ucForum_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_HELP_AND_CONTACT:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.CONTACT_AND_HELP:
                     ucHelpAndContact_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_EXIT:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.QUIT:
                     ucExit_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_SAVE_SCENE_AS_PNG:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.SAVE_SCENE_AS_IMAGE:
                     ucSaveSceneAsPNG_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_TAKE_SNAPSHOT_UNDER_SHAPE:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.TAKE_SCREENSHOT_BASED_ON_SHAPE:
                     ucTakeSnapshotFromUnderTheShape_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_ENTER_TEXT:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.ENTER_TEXT:
                     ucEnterText_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_MAP_SCENE:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.FULL_MAP:
                     ucMapScene_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_MAGNIFIER_SHOW_HIDE:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.MAGNIFIER:
                     ucMagnifier_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_COLOR_PICKER_SHOW_HIDE:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_COLOR_PICKER:
                     ucQuickColorPicker_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_COLOR_PICKER_FORM_SHOW_HIDE:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.COLOR_PICKER:
                     ucColorPicker_ClickedUp(null, null, null);
                     break;
-                case AppDefs.CALL_COMMAND_FROM_MAIN.QUICK_START_CLEAR_ALL_SHAPES:
+                case AppDefs.CALL_COMMAND_FROM_MAIN.CLEAR_ALL_SHAPES:
                     ucClearAllShapes_ClickedUp(null, null, null);
                     break;
                 default:
@@ -227,7 +223,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_CIRCLE);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.CIRCLE);
             }
         }
 
@@ -235,7 +231,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_CIRCLE_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
             }
         }
 
@@ -243,7 +239,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_ELLIPSE);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.ELLIPSE);
             }
         }
 
@@ -251,7 +247,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_ELLIPSE_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
             }
         }
 
@@ -259,7 +255,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_RECTANGLE);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.RECTANGLE);
             }
         }
 
@@ -267,7 +263,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_RECTANGLE_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
             }
         }
 
@@ -275,7 +271,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_RHOMBUS);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.RHOMBUS);
             }
         }
 
@@ -283,7 +279,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_RHOMBUS_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
             }
         }
 
@@ -291,7 +287,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_UP);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP);
             }
         }
 
@@ -299,7 +295,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_UP_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
             }
         }
 
@@ -307,7 +303,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_DOWN);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN);
             }
         }
 
@@ -315,7 +311,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_DOWN_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
             }
         }
 
@@ -323,7 +319,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_LEFT);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT);
             }
         }
 
@@ -331,7 +327,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_LEFT_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
             }
         }
 
@@ -339,7 +335,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_RIGHT);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT);
             }
         }
 
@@ -347,7 +343,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRIANGLE_RIGHT_EMPTY);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
             }
         }
 
@@ -355,7 +351,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_LINES_VERTICAL);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.VERTICAL_LINES);
             }
         }
 
@@ -363,7 +359,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_LINES_HORIZONTAL);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.HORIZONTAL_LINES);
             }
         }
 
@@ -371,7 +367,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_PARALLELOGRAM);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM);
             }
         }
 
@@ -379,7 +375,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_PARALLELOGRAM_LEFT);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_LEFT);
             }
         }
 
@@ -387,7 +383,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_PARALLELOGRAM_DOWN);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_DOWN);
             }
         }
 
@@ -395,7 +391,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_PARALLELOGRAM_UP);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_UP);
             }
         }
 
@@ -403,7 +399,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRAPEZOID);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRAPEZOID);
             }
         }
 
@@ -411,7 +407,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRAPEZOID_LEFT);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRAPEZOID_LEFT);
             }
         }
 
@@ -419,7 +415,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRAPEZOID_DOWN);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRAPEZOID_DOWN);
             }
         }
 
@@ -427,7 +423,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (showShapes != null)
             {
-                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.PREDEFINED_SHAPE_TRAPEZOID_RIGHT);
+                showShapes.AddPredefinedShapeBasedOnFormLocationAndColorValues(AppDefs.PREDEFINED_SHAPE.TRAPEZOID_RIGHT);
             }
         }
         #endregion

@@ -1,3 +1,4 @@
+using GarmeDor.PrimaryProjects;
 namespace GarmeDor.ScreenShapes
 {
     public partial class frmShowShapes : GarmeDor.PrimaryProjects.AppGeneralForm
@@ -191,10 +192,10 @@ namespace GarmeDor.ScreenShapes
         private frmFontChooser _quickFontPicker;
         private System.Collections.Generic.List<frmElementDragger> _referencePoints;
         private object _clipboardStorage;
-        private object _clipboardStorageDraggable1;
-        private object _clipboardStorageDraggable2;
-        private object _clipboardStorageDraggableSizer;
-        private object _clipboardStorageContainerDraggables;
+        private System.Windows.Forms.Control _clipboardStorageDraggable1;
+        private System.Windows.Forms.Control _clipboardStorageDraggable2;
+        private System.Windows.Forms.Control _clipboardStorageDraggableSizer;
+        private System.Windows.Forms.Control _clipboardStorageContainerDraggables;
         private AppGuiFunction gui;
         private int _pointNumber;
         private string _groupGuid;

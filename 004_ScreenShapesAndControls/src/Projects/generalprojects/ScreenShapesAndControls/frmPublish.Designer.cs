@@ -100,7 +100,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -211,7 +210,7 @@ namespace GarmeDor.ScreenShapes
             this.lblDeploySceneFilesInAboveFolderInfo.Name = "lblDeploySceneFilesInAboveFolderInfo";
             this.lblDeploySceneFilesInAboveFolderInfo.Size = new System.Drawing.Size(612, 52);
             this.lblDeploySceneFilesInAboveFolderInfo.TabIndex = 158;
-            this.lblDeploySceneFilesInAboveFolderInfo.Text = resources.GetString("lblDeploySceneFilesInAboveFolderInfo.Text");
+            this.lblDeploySceneFilesInAboveFolderInfo.Text = "Check this if the scene files will be deployed in the above Web URL itself, not in a folder of their own under it.";
             // 
             // chkIWillPublishTheScenesInTheAboveFolder
             // 
@@ -231,7 +230,7 @@ namespace GarmeDor.ScreenShapes
             this.lblExplainReadyForWeb.Name = "lblExplainReadyForWeb";
             this.lblExplainReadyForWeb.Size = new System.Drawing.Size(396, 44);
             this.lblExplainReadyForWeb.TabIndex = 110;
-            this.lblExplainReadyForWeb.Text = resources.GetString("lblExplainReadyForWeb.Text");
+            this.lblExplainReadyForWeb.Text = "Ready for web deployment rewrites the shape and scene addresses inside the published files to the final Web URL given below.";
             // 
             // btnBrowsePublishDirectory
             // 

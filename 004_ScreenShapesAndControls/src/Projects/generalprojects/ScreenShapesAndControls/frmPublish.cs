@@ -9,7 +9,6 @@ using System.Transactions;
 using System.Data.SqlTypes;
 using System.IO;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.UserControls;
 using ApplicationWrapper;
 using ApplicationGeneral;
 using System.Xml;
@@ -392,7 +391,7 @@ namespace GarmeDor.ScreenShapes
 
                         foreach (AppShape appShape in _shapes)
                         {
-                            if(appShape.PredefinedShape == AppDefs.PREDEFINED_SHAPE.SHAPE_IS_NOT_PREDEFINED)
+                            if(appShape.PredefinedShape == AppDefs.PREDEFINED_SHAPE.NONE)
                             {
                                 XmlDocument doc = new XmlDocument();
                                 doc.LoadXml(output);
@@ -424,6 +423,7 @@ namespace GarmeDor.ScreenShapes
                             }
                         }
                     }
+                    Directory.CreateDirectory(currentSceneFolder);
                     currentSceneFileName = Path.Combine(currentSceneFolder, fileName);
                     bool created = fo.CreateTextFile(currentSceneFileName, output);
                     if (created == false && fo.Error.ErrorNumber != 0)

@@ -167,7 +167,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");
@@ -252,7 +251,7 @@ namespace GarmeDor.ScreenShapes
             this.pnlCreateNewShape.Name = "pnlCreateNewShape";
             this.pnlCreateNewShape.Size = new System.Drawing.Size(864, 624);
             this.pnlCreateNewShape.TabIndex = 100002;
-            this.toolTip1.SetToolTip(this.pnlCreateNewShape, resources.GetString("pnlCreateNewShape.ToolTip"));
+            this.toolTip1.SetToolTip(this.pnlCreateNewShape, "Click on the panel to add points to the new shape; drag the points to move them.");
             this.pnlCreateNewShape.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlCreateNewShape_Paint);
             this.pnlCreateNewShape.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pnlCreateNewShape_MouseMove);
             this.pnlCreateNewShape.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pnlCreateNewShape_MouseClick);
@@ -741,7 +740,7 @@ namespace GarmeDor.ScreenShapes
             // 
             // img09
             // 
-            this.img09.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("img09.ImageStream")));
+            this.img09.Images.AddStrip(new System.Drawing.Bitmap(this.img09.ImageSize.Width * 20, this.img09.ImageSize.Height));
             this.img09.TransparentColor = System.Drawing.Color.Transparent;
             this.img09.Images.SetKeyName(0, "up99.gif");
             this.img09.Images.SetKeyName(1, "down99.gif");

@@ -109,21 +109,21 @@ namespace GarmeDor.ScreenShapes
         private void originalImageToClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_showShapes != null){
-                _showShapes.SaveBackgroundImageToClipboard(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.OriginalImage, this);
+                _showShapes.SaveBackgroundImageToClipboard(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.ORIGINAL_TO_CLIPBOARD, this);
             }
         }
 
         private void filteredImageToClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_showShapes != null){
-                _showShapes.SaveBackgroundImageToClipboard(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FilteredImage, this);
+                _showShapes.SaveBackgroundImageToClipboard(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_TO_CLIPBOARD, this);
             }
         }
 
         private void filteredImageDependingOnRegionAndTranparencyKeyToClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_showShapes != null){
-                _showShapes.SaveBackgroundImageToClipboard(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FilteredImageDependingOnRegionAndTransparencyKey, this);
+                _showShapes.SaveBackgroundImageToClipboard(AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_WITH_REGION_AND_TRANSPARENCY_KEY_TO_CLIPBOARD, this);
             }
         }
 

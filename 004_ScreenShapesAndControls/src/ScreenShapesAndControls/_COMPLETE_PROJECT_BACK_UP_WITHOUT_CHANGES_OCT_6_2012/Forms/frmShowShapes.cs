@@ -5,8 +5,6 @@ using GarmeDor.PrimaryProjects;
 using GarmeDor.ScreenShapes.UserControls;
 using ApplicationWrapper;
 using ApplicationGeneral;
-using GarmeDor.ScreenShapes.Common.StartUp;
-using GarmeDor.ScreenShapes.UserControls.MenuControls;
 using System.Xml;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
@@ -14,8 +12,6 @@ using AForge.Imaging;
 using AForge.Imaging.Filters;
 using System.Drawing;
 using mshtml;
-using GarmeDor.PrimaryProjects.StartUp;
-using GarmeDor.PrimaryProjects.Interfaces;
 using System.IO;
 using System.Diagnostics;
 
@@ -331,18 +327,18 @@ namespace GarmeDor.ScreenShapes
 
                 bool fromSaved = false;
                 bool fromRetrieved = false;
-                ApplicationGeneral.AppDefs.SCENE_PROPERTIES_MODE lSceneMode = ApplicationGeneral.AppDefs.SCENE_PROPERTIES_MODE.CREATION;
+                ApplicationGeneral.AppDefs.SCENE_PROPERTIES_MODE lSceneMode = ApplicationGeneral.AppDefs.SCENE_PROPERTIES_MODE.NORMAL_SCENE;
                 if (lScene.FullFilePath.ToUpper().StartsWith(folderFavourites.ToUpper()))
                 {
                     fromSaved = true;
                     folder = folderFavourites;
-                    lSceneMode = AppDefs.SCENE_PROPERTIES_MODE.FAVOURITE;
+                    lSceneMode = AppDefs.SCENE_PROPERTIES_MODE.FAVOURITE_SCENES;
                 }
                 else if (lScene.FullFilePath.ToUpper().StartsWith(folderRetrievedScenes.ToUpper()))
                 {
                     fromRetrieved = true;
                     folder = folderRetrievedScenes;
-                    lSceneMode = AppDefs.SCENE_PROPERTIES_MODE.RETRIEVED;
+                    lSceneMode = AppDefs.SCENE_PROPERTIES_MODE.RETRIEVED_SCENES;
                 }
 
                 if (firstsave)
@@ -368,9 +364,6 @@ namespace GarmeDor.ScreenShapes
                         return;
                     }
                 }
-
-                // Create xml document for scene
-                XmlDocument lXmlDocument = gui.CreateXMLDocumentForScene(lScene);
 
                 // Attempt to save to the following path.
                 folder = Path.Combine(folder, lScene.SceneUniqueIdentifier);
@@ -412,6 +405,9 @@ namespace GarmeDor.ScreenShapes
                         lShp.BackGroundImageFullPath = "Pic" + PictureCounter + ".bmp";
                     }
                 }
+
+                // Create xml document for scene
+                XmlDocument lXmlDocument = gui.CreateXMLDocumentForScene(lScene);
 
                 // Save the file in the following directory.
                 string fullPath = Path.Combine(folder, lScene.FileName);

@@ -4,14 +4,8 @@ using System.Drawing;
 
 // Refer to all necesary classes.
 using GarmeDor.PrimaryProjects;
-using GarmeDor.TransferableImage;
-using GarmeDor.ControlExtender;
-using GarmeDor.Financial;
-using GarmeDor.ApplicationAreas;
-using GarmeDor.AppGeneral;
-using GarmeDor.ApplicationWrapper;
+using ApplicationWrapper;
 using System.Windows.Forms;
-using GarmeDor.ApplicationObjectOps;
 
 namespace GarmeDor.ScreenShapes
 {
@@ -22,32 +16,32 @@ namespace GarmeDor.ScreenShapes
             try
             {
                 List<ApplicationGeneral.AppDefs.PREDEFINED_SHAPE> list = new List<ApplicationGeneral.AppDefs.PREDEFINED_SHAPE>();
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Circle);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyCircle);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Rectangle);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyRectangle);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Ellipse);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyEllipse);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleUp);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleUp);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleDown);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleDown);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Rhombus);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyRhombus);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleLeft);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleLeft);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleRight);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleRight);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.VerticalLines);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HorizontalLines);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Parallelogram);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramLeft);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramDown);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramUp);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Trapezoid);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidLeft);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidDown);
-                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidRight);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.CIRCLE);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RECTANGLE);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ELLIPSE);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RHOMBUS);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.VERTICAL_LINES);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HORIZONTAL_LINES);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_LEFT);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_DOWN);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_UP);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_LEFT);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_DOWN);
+                list.Add(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_RIGHT);
 
                 if (!this._visualShapeContainerClicked)
                 {
@@ -63,7 +57,7 @@ namespace GarmeDor.ScreenShapes
 
                         this.splitContainerShapes.Panel2.Controls.Add(fes);
 
-                        fes.BuildRegionFromPredefinedShape(fes.PredefinedShape, true);
+                        fes.BuildRegionFromPredefinedShape(fes.PredefinedShape, true, false);
                         // Refresh the form to show the updated picture.
                         fes.Refresh();
                         fes.Invalidate();
@@ -88,7 +82,7 @@ namespace GarmeDor.ScreenShapes
                 Color color = btnSelectColor.BackColor;
                 Size size = new Size((int)txtSizeWidth.Value, (int)txtSizeHeight.Value);
                 Point location = new Point((int)txtLocationX.Value, (int)txtLocationY.Value);
-                AddShapeToScene(null, color, size, location, ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.NotApplicableToUserDefined, ((frmElementDragger)sourceControl).PredefinedShape, (ApplicationWrapper.AppShape)null);
+                AddShapeToScene(null, color, size, location, ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, ((frmElementDragger)sourceControl).PredefinedShape, (ApplicationWrapper.AppShape)null);
             }
         }
 
@@ -294,7 +288,7 @@ namespace GarmeDor.ScreenShapes
 
         private void circleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Circle);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.CIRCLE);
         }
 
         public void AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE predefinedShape)
@@ -302,164 +296,164 @@ namespace GarmeDor.ScreenShapes
             Color color = btnSelectColor.BackColor;
             Size size = new Size((int)txtSizeWidth.Value, (int)txtSizeHeight.Value);
             Point location = new Point((int)txtLocationX.Value, (int)txtLocationY.Value);
-            AddShapeToScene(null, color, size, location, ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.NotApplicableToUserDefined, predefinedShape, (ApplicationWrapper.AppShape)null);
+            AddShapeToScene(null, color, size, location, ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, predefinedShape, (ApplicationWrapper.AppShape)null);
         }
 
         private void emptyCircleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyCircle);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
         }
 
         private void ellipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Ellipse);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ELLIPSE);
         }
 
         private void emptyEllipseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyEllipse);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
         }
 
         private void rectangleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Rectangle);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RECTANGLE);
         }
 
         private void emptyRectangleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyRectangle);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
         }
 
         private void rhombusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Rhombus);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RHOMBUS);
         }
 
         private void emptyRhombusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyRhombus);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
         }
 
         private void triangleUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleUp);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP);
         }
 
         private void emptyTriangleUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleUp);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
         }
 
         private void triangleDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleDown);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN);
         }
 
         private void emptyTriangleDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleDown);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
         }
 
         private void triangleLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleLeft);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT);
         }
 
         private void emptyTriangleLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleLeft);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
         }
 
         private void triangleRightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleRight);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT);
         }
 
         private void emptyTriangleRightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleRight);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
         }
 
         private void verticalLinesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.VerticalLines);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.VERTICAL_LINES);
         }
 
         private void horizontalLinesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HorizontalLines);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HORIZONTAL_LINES);
         }
 
         private void parallelogramLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramLeft);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_LEFT);
         }
 
         private void parallelogramDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramDown);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_DOWN);
         }
 
         private void parallelogramUpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramUp);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_UP);
         }
 
         private void trapezoidToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Trapezoid);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID);
         }
 
         private void trapezoidLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidLeft);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_LEFT);
         }
 
         private void trapezoidDownToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidDown);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_DOWN);
         }
 
         private void trapezoidRightToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidRight);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_RIGHT);
         }
 
         private void parallelogramToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Parallelogram);
+            this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM);
         }
 
         public void addAllPredefinedShapesToSceneToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Circle);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyCircle);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Ellipse);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyEllipse);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Rectangle);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyRectangle);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Rhombus);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyRhombus);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleUp);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleUp);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleDown);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleDown);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleLeft);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleLeft);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TriangleRight);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EmptyTriangleRight);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.VerticalLines);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HorizontalLines);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Parallelogram);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramDown);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramLeft);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ParallelogramUp);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.Trapezoid);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidDown);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidLeft);
-                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TrapezoidRight);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.CIRCLE);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ELLIPSE);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RECTANGLE);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RHOMBUS);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.VERTICAL_LINES);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HORIZONTAL_LINES);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_DOWN);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_LEFT);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_UP);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_DOWN);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_LEFT);
+                this.AddPredefinedShapeBasedOnFormLocationAndColorValues(ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_RIGHT);
             }
             catch (Exception exc)
             {

@@ -4,7 +4,6 @@ using WNudger = GarmeDor.WindowsNudger;
 using GarmeDor.WindowsNudger.Operations;
 
 using System.Windows.Forms;
-using PUserControls = GarmeDor.PrimaryProjects.UserControls;
 
 namespace GarmeDor.ScreenShapes.Interfaces
 {

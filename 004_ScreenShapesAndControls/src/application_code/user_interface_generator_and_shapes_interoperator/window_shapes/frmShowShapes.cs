@@ -5,15 +5,11 @@ using GarmeDor.PrimaryProjects;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
-using GarmeDor.PrimaryProjects.Drawing;
 using System.Xml;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using ApplicationGeneral;
 using System.Drawing.Imaging;
-using ApplicationPrimaryOperations;
-using ApplicationPrimaryUserControls;
-using AForge.Imaging.ColorReduction;
 using ApplicationWrapper;
 using mshtml;
 using GarmeDor.ScreenShapes.UserControls;
@@ -39,11 +35,11 @@ namespace GarmeDor.ScreenShapes
                 }
 
                 // A check to see whether images are perhaps null
-                if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Original)
+                if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.ORIGINAL_TO_CLIPBOARD)
                 {
                     if (shape.ImageHolder.GetImage() == null) { isError = false; }
                 }
-                else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Effect || saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Effect_With_Mask)
+                else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_TO_CLIPBOARD || saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_WITH_REGION_AND_TRANSPARENCY_KEY_TO_CLIPBOARD)
                 {
                     if (shape.ImageHolder.GetFilteredImage() == null) { isError = false; }
                 }
@@ -55,15 +51,15 @@ namespace GarmeDor.ScreenShapes
                 }
 
                 // Set image to clipboard
-                if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Original)
+                if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.ORIGINAL_TO_CLIPBOARD)
                 {
                     Clipboard.SetImage(shape.ImageHolder.GetImage());
                 }
-                else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Effect)
+                else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_TO_CLIPBOARD)
                 {
                     Clipboard.SetImage(shape.ImageHolder.GetFilteredImage());
                 }
-                else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.Effect_With_Mask)
+                else if (saveMode == AppDefs.SAVE_BACKGROUND_IMAGE_MODE.FILTERED_WITH_REGION_AND_TRANSPARENCY_KEY_TO_CLIPBOARD)
                 {
                     if (shape.LastDrawnBitmap != null)
                     {
@@ -113,7 +109,7 @@ namespace GarmeDor.ScreenShapes
                                 // Compare the cut-out part of the image with the filtered image; only draw
                                 // a rectangular part of the image if that part of the rectangular image 
                                 // region "is visible"
-                                if (shape.Region.IsVisible(new Point(x, y)))
+                                if (shape.Region == null || shape.Region.IsVisible(new Point(x, y)))
                                 {
                                     Color pixel = clonedFilteredImage.GetPixel(x, y);
                                     // Handle opacity, alpha channel
@@ -193,17 +189,17 @@ namespace GarmeDor.ScreenShapes
                 if (listView == listView1)
                 {
                     listView1.Items.Clear();
-                    ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.Local);
+                    ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.SHAPES);
                 }
                 else if (listView == listViewBig)
                 {
                     listViewBig.Items.Clear();
-                    ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.LocalBig);
+                    ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.BIG_SHAPES);
                 }
                 else if (listView == lstViewOnline)
                 {
                     lstViewOnline.Items.Clear();
-                    ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.Online);
+                    ReadShapesAndShowThemIntoList(AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED_SHAPES);
                 }
             }
             catch (Exception dupe)
@@ -274,7 +270,7 @@ namespace GarmeDor.ScreenShapes
             Size size = new Size((int)txtSizeWidth.Value, (int)txtSizeHeight.Value);
             Point location = new Point((int)txtLocationX.Value, (int)txtLocationY.Value);
 
-            frmElementDragger dragger = AddShapeToScene(null, col, size, location, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.NotApplicable, AppDefs.PREDEFINED_SHAPE.NotApplicable, shape);
+            frmElementDragger dragger = AddShapeToScene(null, col, size, location, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS, AppDefs.PREDEFINED_SHAPE.NONE, shape);
             if (dragger != null)
             {
                 dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width + 1, dragger.Height);
@@ -291,7 +287,7 @@ namespace GarmeDor.ScreenShapes
             Size size = new Size((int)txtSizeWidth.Value, (int)txtSizeHeight.Value);
             Point location = new Point((int)txtLocationX.Value, (int)txtLocationY.Value);
             
-            frmElementDragger dragger = AddShapeToScene(null, col, size, location, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.NotApplicable, shapeType, null);
+            frmElementDragger dragger = AddShapeToScene(null, col, size, location, AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED, shapeType, null);
             if (dragger != null)
             {
                 dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width + 1, dragger.Height);
@@ -432,15 +428,15 @@ namespace GarmeDor.ScreenShapes
                 {
                     if (shape.FullFilePath != null && File.Exists(shape.FullFilePath))
                     {
-                        if (usingWhat == AppDefs.OPEN_SHAPE_FILE_USING.DefaultProgram)
+                        if (usingWhat == AppDefs.OPEN_SHAPE_FILE_USING.DEFAULT)
                         {
                             Process.Start(shape.FullFilePath);
                         }
-                        else if (usingWhat == AppDefs.OPEN_SHAPE_FILE_USING.Notepad)
+                        else if (usingWhat == AppDefs.OPEN_SHAPE_FILE_USING.NOTEPAD)
                         {
                             Process.Start("notepad.exe", "\"" + shape.FullFilePath + "\"");
                         }
-                        else if (usingWhat == AppDefs.OPEN_SHAPE_FILE_USING.Wordpad)
+                        else if (usingWhat == AppDefs.OPEN_SHAPE_FILE_USING.WORDPAD)
                         {
                             Process.Start("wordpad.exe", "\"" + shape.FullFilePath + "\"");
                         }
@@ -456,17 +452,17 @@ namespace GarmeDor.ScreenShapes
 
         private void openActualShapeFileUsingDefaultProgramToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenShapeFile(AppDefs.OPEN_SHAPE_FILE_USING.DefaultProgram);
+            OpenShapeFile(AppDefs.OPEN_SHAPE_FILE_USING.DEFAULT);
         }
 
         private void openActualShapeFileUsingNotepadToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenShapeFile(AppDefs.OPEN_SHAPE_FILE_USING.Notepad);
+            OpenShapeFile(AppDefs.OPEN_SHAPE_FILE_USING.NOTEPAD);
         }
 
         private void openActualShapeFileUsingWordpadToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenShapeFile(AppDefs.OPEN_SHAPE_FILE_USING.Wordpad);
+            OpenShapeFile(AppDefs.OPEN_SHAPE_FILE_USING.WORDPAD);
         }
 
         // ------ WINDOWS FORMS RELATED CODE ----------------------------------------------------------------------
@@ -595,10 +591,10 @@ namespace GarmeDor.ScreenShapes
         }
 
         public Object ClipboardStorage { get { return _clipboardStorage; } set { _clipboardStorage = value; } }
-        public Object ClipboardStorageDraggable1 { get { return _clipboardStorageDraggable1; } set { _clipboardStorageDraggable1 = value; } }
-        public Object ClipboardStorageDraggable2 { get { return _clipboardStorageDraggable2; } set { _clipboardStorageDraggable2 = value; } }
-        public Object ClipboardStorageDraggableSizer { get { return _clipboardStorageDraggableSizer; } set { _clipboardStorageDraggableSizer = value; } }
-        public Object ClipboardStorageContainerDraggables { get { return _clipboardStorageContainerDraggables; } set { _clipboardStorageContainerDraggables = value; } }
+        public Control ClipboardStorageDraggable1 { get { return _clipboardStorageDraggable1; } set { _clipboardStorageDraggable1 = value; } }
+        public Control ClipboardStorageDraggable2 { get { return _clipboardStorageDraggable2; } set { _clipboardStorageDraggable2 = value; } }
+        public Control ClipboardStorageDraggableSizer { get { return _clipboardStorageDraggableSizer; } set { _clipboardStorageDraggableSizer = value; } }
+        public Control ClipboardStorageContainerDraggables { get { return _clipboardStorageContainerDraggables; } set { _clipboardStorageContainerDraggables = value; } }
 
         private void splitContainer1_Panel2_Paint(object sender, PaintEventArgs e)
         {

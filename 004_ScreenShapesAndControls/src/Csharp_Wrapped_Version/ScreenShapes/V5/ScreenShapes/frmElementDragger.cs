@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using System.IO;
 using ApplicationWrapper;
 using GarmeDor.ScreenShapes.UserControls;
-using ApplicationObjectOperations;
 using AForge.Imaging.Filters;
 using Color = System.Drawing.Color;
 using Point = System.Drawing.Point;
@@ -64,7 +63,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Control sourceControl = ctxMenuAddedControl.SourceControl;
+                Control sourceControl = contextMenuStrip1.SourceControl;
                 if (sourceControl != null)
                 {
                     if (_showShapes.ClipboardStorage != null && _showShapes.ClipboardStorageDraggableSizer == null)
@@ -72,7 +71,7 @@ namespace GarmeDor.ScreenShapes
                         Control controlToPaste = (Control)_showShapes.ClipboardStorage;
                         if (controlToPaste != null && controlToPaste is IMyControl)
                         {
-                            AddControlToMe(controlToPaste, true, false, null);
+                            AddControlToMe(controlToPaste, true, true, null);
                         }
                     }
                     else if (_showShapes.ClipboardStorage != null && _showShapes.ClipboardStorageDraggableSizer != null)
@@ -80,7 +79,7 @@ namespace GarmeDor.ScreenShapes
                         Control controlToPaste = (Control)_showShapes.ClipboardStorage;
                         if (controlToPaste != null && controlToPaste is IMyControl)
                         {
-                            AddControlToMe(controlToPaste, true, false, null);
+                            AddControlToMe(controlToPaste, true, true, null);
                         }
 
                         if (_showShapes.ClipboardStorageContainerDraggables != null)
@@ -130,7 +129,7 @@ namespace GarmeDor.ScreenShapes
                     {
                         if (sourceControl.Parent.Parent is frmShowShapes || sourceControl.Parent.Parent is frmElementDragger)
                         {
-                            AddControlToMe((Control)duplicatedControl, true, false, null);
+                            AddControlToMe((Control)duplicatedControl, true, true, null);
                         }
                         else if (sourceControl.Parent.Parent is IMyControl)
                         {
@@ -479,7 +478,7 @@ namespace GarmeDor.ScreenShapes
 
         private void drawLinearGradientToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.LINEAR_GRADIENT_USING_WHOLE_SCREEN);
+            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.LINEAR);
         }
 
         public void DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE gradientType)
@@ -508,19 +507,19 @@ namespace GarmeDor.ScreenShapes
                         Pen gradientPen = new Pen(linearGradientBrushUsed);
 
                         Graphics gFilteredImage = Graphics.FromImage(_imageHolder.GetFilteredImage());
-                        if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.LINEAR_GRADIENT_USING_WHOLE_SCREEN)
+                        if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.LINEAR)
                         {
                             gFilteredImage.FillRectangle(linearGradientBrushUsed, 0, 0, Width, Height);
                         }
-                        else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.SQUARE_GRADIENT_FIRST_POINTER_TO_SECOND)
+                        else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.RECTANGULAR)
                         {
                             gFilteredImage.FillRectangle(linearGradientBrushUsed, firstPointer.Location.X, firstPointer.Location.Y, Math.Abs(secondPointer.Location.X - firstPointer.Location.X), Math.Abs(secondPointer.Location.Y - firstPointer.Location.Y));
                         }
-                        else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.CIRCLE_GRADIENT_FIRST_POINTER_TO_SECOND)
+                        else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.CIRCULAR)
                         {
                             gFilteredImage.FillEllipse(linearGradientBrushUsed, firstPointer.Location.X, firstPointer.Location.Y, Math.Abs(secondPointer.Location.X - firstPointer.Location.X), Math.Abs(secondPointer.Location.Y - firstPointer.Location.Y));
                         }
-                        else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.FULL_CIRCLE_GRADIENT_USING_WHOLE_SCREEN)
+                        else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.FULL_CIRCULAR)
                         {
                             gFilteredImage.FillEllipse(linearGradientBrushUsed, 0, 0, Width, Height);
                         }
@@ -587,17 +586,17 @@ namespace GarmeDor.ScreenShapes
 
         private void drawCircularGradientToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.CIRCLE_GRADIENT_FIRST_POINTER_TO_SECOND);
+            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.CIRCULAR);
         }
 
         private void drawRectangularGradientToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.SQUARE_GRADIENT_FIRST_POINTER_TO_SECOND);
+            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.RECTANGULAR);
         }
 
         private void drawFullCircularGradientToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.FULL_CIRCLE_GRADIENT_USING_WHOLE_SCREEN);
+            DrawGradient(DRAW_GRADIENT_OF_THIS_TYPE.FULL_CIRCULAR);
         }
 
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)

@@ -14,7 +14,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (_shapeType == ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED)
                 {
-                    if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ROUNDED_RECTANGLE)
+                    if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ELLIPSE)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddEllipse(0, 0, this.Width, this.Height);
@@ -31,7 +31,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.ROUNDED_RECTANGLE_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_ELLIPSE)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddEllipse(0, 0, this.Width, this.Height);
@@ -67,7 +67,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.CIRCLE_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_CIRCLE)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddEllipse(0, 0, this.Width, this.Height);
@@ -97,7 +97,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RECTANGLE_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RECTANGLE)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddRectangle(new System.Drawing.Rectangle(0, 0, this.Width, this.Height));
@@ -111,7 +111,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PENTAGON_POINTING_UP)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_UP)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(this.Width / 2, 0, this.Width, this.Height);
@@ -129,7 +129,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PENTAGON_POINTING_UP_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_UP)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(this.Width / 2, 0, this.Width, this.Height);
@@ -153,7 +153,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PENTAGON_POINTING_DOWN)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_DOWN)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, 0, this.Width, 0);
@@ -171,7 +171,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PENTAGON_POINTING_DOWN_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_DOWN)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, 0, this.Width, 0);
@@ -195,7 +195,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.DIAMOND)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.RHOMBUS)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(this.Width / 2, 0, this.Width, this.Height / 2);
@@ -215,7 +215,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.DIAMOND_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_RHOMBUS)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(this.Width / 2, 0, this.Width, this.Height / 2);
@@ -241,7 +241,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_POINTING_RIGHT)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, this.Height / 2, this.Width, 0);
@@ -259,7 +259,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = 1;
                         pictureBox1.Top = this.Height - 19;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_POINTING_RIGHT_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_LEFT)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, this.Height / 2, this.Width, 0);
@@ -283,7 +283,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = 1;
                         pictureBox1.Top = this.Height - 19;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_POINTING_LEFT)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(this.Width, this.Height / 2, 0, this.Height);
@@ -301,7 +301,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - 19;
                         pictureBox1.Top = this.Height - 19;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRIANGLE_POINTING_LEFT_BORDER_ONLY)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(this.Width, this.Height / 2, 0, this.Height);
@@ -325,7 +325,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - 19;
                         pictureBox1.Top = this.Height - 19;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FENCE)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.VERTICAL_LINES)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddRectangle(new System.Drawing.Rectangle(0, 0, 6, this.Height));
@@ -344,7 +344,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HORITAL_FENCE)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.HORIZONTAL_LINES)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddRectangle(new System.Drawing.Rectangle(0, 0, this.Width, 6));
@@ -363,7 +363,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_1)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, this.Height, this.Width / 4, 0);
@@ -376,7 +376,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height / 2 + 5 - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_2)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_LEFT)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, this.Height / 4, this.Width, 0);
@@ -389,7 +389,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height / 2 + 5 - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_3)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_RIGHT)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, 0, this.Width, this.Height / 4);
@@ -402,7 +402,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height / 2 + 5 - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_4)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.TRAPEZOID_DOWN)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, 0, this.Width, 0);
@@ -415,7 +415,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height / 2 + 5 - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_5)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, this.Height, this.Width / 4, 0);
@@ -428,7 +428,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height / 2 + 5 - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_6)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_LEFT)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, 0, 3 * (this.Width / 4), 0);
@@ -441,7 +441,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height / 2 + 5 - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_7)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_UP)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, this.Height / 4, 0, this.Height);
@@ -453,7 +453,7 @@ namespace GarmeDor.ScreenShapes
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
                         pictureBox1.Top = this.Height / 2 + 5 - _pictureBoxHeight + 1;
                     }
-                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.FLAG_TYPE_8)
+                    else if (predefinedShape == ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_DOWN)
                     {
                         System.Drawing.Drawing2D.GraphicsPath outerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         outerRec.AddLine(0, 0, this.Width, this.Height / 4);

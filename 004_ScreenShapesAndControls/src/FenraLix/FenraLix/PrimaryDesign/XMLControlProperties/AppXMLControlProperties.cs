@@ -18,7 +18,7 @@ namespace GarmeDor.ScreenShapes
             {
                 GarmeDor.PrimaryProjects.AppMyRichTextBox thisRichTextBox = (GarmeDor.PrimaryProjects.AppMyRichTextBox)control;
 
-                xmlRichTextBoxElement = xmlDoc.CreateElement("", "TEXTBOX", "");
+                xmlRichTextBoxElement = xmlDoc.CreateElement("", "RICHTEXTBOX", "");
                 xmlSecondChildElement.AppendChild(xmlRichTextBoxElement);
 
                 //Label the last <thisRichTextBox> node added to this current node(<obj>) with a node <ACCEPTSTAB>
@@ -360,7 +360,7 @@ namespace GarmeDor.ScreenShapes
 
                 //Label the last <thisRichTextBox> node added to this current node(<obj>) with a node <ZOOMFACTOR>
                 xmlRichTextBoxNode = xmlDoc.CreateElement("", "ZOOMFACTOR", "");
-                xmlRichTextBoxNode.InnerText = Convert.ToInt32(thisRichTextBox.ZoomFactor).ToString();
+                xmlRichTextBoxNode.InnerText = thisRichTextBox.ZoomFactor.ToString();
                 xmlRichTextBoxElement.AppendChild(xmlRichTextBoxNode);
 
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Drawing;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.PrimaryProjects.Programmability;
 
 namespace GarmeDor.ScreenShapes
 {

@@ -232,7 +232,7 @@ namespace GarmeDor.ScreenShapes
                             tabControlChildNode4.InnerText = thisTabPage.Name;
                             tabControlChildNode3.AppendChild(tabControlChildNode4);
 
-                            tabControlChildNode4 = xmlDoc.CreateElement(string.Empty, "TABPAGE_ACCESSIBLEDESCRIPTIOn", string.Empty);
+                            tabControlChildNode4 = xmlDoc.CreateElement(string.Empty, "TABPAGE_ACCESSIBLEDESCRIPTION", string.Empty);
                             tabControlChildNode4.InnerText = thisTabPage.AccessibleDescription;
                             tabControlChildNode3.AppendChild(tabControlChildNode4);
 
@@ -360,7 +360,7 @@ namespace GarmeDor.ScreenShapes
                             tabControlChildNode3.AppendChild(tabControlChildNode4);
 
                             tabControlChildNode4 = xmlDoc.CreateElement(string.Empty, "TABPAGE_IMAGEKEY", string.Empty);
-                            tabControlChildNode4.InnerText = thisTabPage.ImageKey.ToString();
+                            tabControlChildNode4.InnerText = thisTabPage.ImageKey;
                             tabControlChildNode3.AppendChild(tabControlChildNode4);
 
                             tabControlChildNode4 = xmlDoc.CreateElement(string.Empty, "TABPAGE_IMEMODE", string.Empty);

@@ -37,6 +37,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         private double _startAngle;
         private double _sweepAngle;
         private string _groupGuid;
+        private AppDefs.CREATE_SHAPES_SETTING_REGION_TO _createShapesSetRegionTo;
 
         protected override void Dispose(bool disposing)
         {
@@ -272,7 +273,7 @@ namespace GarmeDor.ScreenShapes.UserControls
             InitializeComponent();
 
             _groupGuid = String.Empty;
-            _createShapesSetRegionTo = AppDefs.CREATE_SHAPES_SETTING_REGION_TO.REGION_IS_CIRCLE;
+            _createShapesSetRegionTo = AppDefs.CREATE_SHAPES_SETTING_REGION_TO.ELLIPSE;
         }
 
         public void SetRegion()
@@ -283,7 +284,7 @@ namespace GarmeDor.ScreenShapes.UserControls
             this.Region = new Region(aPath);
             this.Refresh();
 
-            _createShapesSetRegionTo = AppDefs.CREATE_SHAPES_SETTING_REGION_TO.REGION_IS_CIRCLE;
+            _createShapesSetRegionTo = AppDefs.CREATE_SHAPES_SETTING_REGION_TO.ELLIPSE;
         }
 
         public void SetRegionToArc()
@@ -294,16 +295,16 @@ namespace GarmeDor.ScreenShapes.UserControls
             this.Region = new Region(aPath);
             this.Refresh();
 
-            _createShapesSetRegionTo = AppDefs.CREATE_SHAPES_SETTING_REGION_TO.REGION_IS_ARC;
+            _createShapesSetRegionTo = AppDefs.CREATE_SHAPES_SETTING_REGION_TO.ARC;
         }
 
         public void SetRegionAccordingly()
         {
-            if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.REGION_IS_ARC)
+            if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.ARC)
             {
                 SetRegionToArc();
             }
-            else if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.REGION_IS_CIRCLE)
+            else if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.ELLIPSE)
             {
                 SetRegion();
             }
@@ -314,11 +315,11 @@ namespace GarmeDor.ScreenShapes.UserControls
             BottomRightPictureBox.Top = Height / 2 - 10;
             BottomRightPictureBox.Left = Width / 2 - 10;
 
-            if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.REGION_IS_ARC)
+            if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.ARC)
             {
                 SetRegionToArc();
             }
-            else if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.REGION_IS_CIRCLE)
+            else if (_createShapesSetRegionTo == AppDefs.CREATE_SHAPES_SETTING_REGION_TO.ELLIPSE)
             {
                 SetRegion();
             }
@@ -436,7 +437,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.EXCLUDED_AREA_ACCORDING_TO_THIS_REGION_ONLY);
+                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.CURRENT_REGION);
             }
         }
 
@@ -444,7 +445,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.EXCLUDED_AREA_ACCORDING_TO_ALL_REGIONS);
+                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.ALL_REGIONS);
             }
         }
 
@@ -452,7 +453,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.COLORS_FROM_SELECTED_REGION);
+                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.CURRENT_REGION);
             }
         }
 
@@ -460,7 +461,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.COLORS_FROM_ALL_REGIONS);
+                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.ALL_REGIONS);
             }
         }
 
@@ -468,7 +469,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.INCLUDED_AREA_ACCORDING_TO_THIS_REGION_ONLY);
+                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.OUTSIDE_CURRENT_REGION);
             }
         }
 
@@ -476,7 +477,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.INCLUDED_AREA_ACCORDING_TO_ALL_REGIONS);
+                _createShapes.MakeShapeFromPicture(this, AppDefs.MAKE_SHAPE_FROM_PICTURE_CONSIDER_THIS_REGION.OUTSIDE_ALL_REGIONS);
             }
         }
 
@@ -484,7 +485,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.COLORS_OUTSIDE_SELECTED_REGION);
+                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.OUTSIDE_CURRENT_REGION);
             }
         }
 
@@ -492,7 +493,7 @@ namespace GarmeDor.ScreenShapes.UserControls
         {
             if (_createShapes != null)
             {
-                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.COLORS_FROM_OUTSIDE_ALL_REGIONS);
+                _createShapes.RetrieveColorsFromRegion(this, AppDefs.RETRIEVE_COLORS_FROM.OUTSIDE_ALL_REGIONS);
             }
         }
 

@@ -46,7 +46,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.SMALL_SHAPE)
+                if (shapePropertiesMode == AppDefs.SHAPE_PROPERTIES_MODE.SHAPES)
                 {
                     txtFolderName.Text = AppCurrentContext.GetInstance().FolderUserDefinedShapes;
                 }
@@ -182,7 +182,7 @@ namespace GarmeDor.ScreenShapes
                 if (_shape == null) //new shape
                 {
                     //the file cannot exist 
-                    string fullPathOfSourceFileToCheck = System.IO.Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedShapes, this.txtFileName.Text);
+                    string fullPathOfSourceFileToCheck = System.IO.Path.Combine(this.txtFolderName.Text, this.txtFileName.Text);
                     if (System.IO.File.Exists(fullPathOfSourceFileToCheck))
                     {
                         this.error = new AppError(AppDefs.ERROR_GUI_FILE_NAME_ALREADY_EXISTS,
@@ -199,7 +199,7 @@ namespace GarmeDor.ScreenShapes
                     //the file can exist if the unique identifier is the same
                     //when file exists, we need to get the whole file:
                     //<shape_unique_identifier>
-                    string fullPathOfSourceFileToCheck = System.IO.Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedShapes, this.txtFileName.Text);
+                    string fullPathOfSourceFileToCheck = System.IO.Path.Combine(this.txtFolderName.Text, this.txtFileName.Text);
                     if (System.IO.File.Exists(fullPathOfSourceFileToCheck))
                     {
                         AppFileOperations fileOperations1 = new AppFileOperations();
@@ -255,7 +255,7 @@ namespace GarmeDor.ScreenShapes
                 error.HandleError(true, false);
                 if (error.IsOkOrCancel)
                 {
-                    this.txtFileName.Text = System.Guid.NewGuid().ToString();
+                    this.txtFileName.Text = System.Guid.NewGuid().ToString() + ".xml";
                 }
             }
             catch
@@ -350,7 +350,6 @@ namespace GarmeDor.ScreenShapes
             // 
             // imgListGeneral2020
             // 
-            this.imgListGeneral2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListGeneral2020.ImageStream")));
             this.imgListGeneral2020.Images.SetKeyName(0, "infoToolTip.gif");
             this.imgListGeneral2020.Images.SetKeyName(1, "run.gif");
             this.imgListGeneral2020.Images.SetKeyName(2, "reset.gif");

@@ -206,10 +206,13 @@ namespace GarmeDor.ScreenShapes
                         {
                             if (lstItem.Tag is ApplicationWrapper.AppShape)
                             {
-                                frmElementDragger formShape = AddShapeToScene(null, color, size, point, ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.TOHAST_SHAPE,
-                                    ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.PREDEFINE_NOT_DEFINED, (ApplicationWrapper.AppShape)lstItem.Tag);
-                                formShape.Width += 1;
-                                formShape.Width = formShape.Width;
+                                frmElementDragger formShape = AddShapeToScene(null, color, size, point, ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS,
+                                    ApplicationGeneral.AppDefs.PREDEFINED_SHAPE.NONE, (ApplicationWrapper.AppShape)lstItem.Tag);
+                                if (formShape != null)
+                                {
+                                    formShape.Width += 1;
+                                    formShape.Width -= 1;
+                                }
                             }
                         }
                     }
@@ -291,21 +294,21 @@ namespace GarmeDor.ScreenShapes
                 if (tabShapes.SelectedTab == tabPage1)
                 {
                     listView1.Items.Clear();
-                    ReadShapesAndShowThemIntoList(ApplicationGeneral.AppDefs.SHAPE_PROPERTIES_MODE.SHAPE_PROPERTIES_MODE_NORMAL);
+                    ReadShapesAndShowThemIntoList(ApplicationGeneral.AppDefs.SHAPE_PROPERTIES_MODE.SHAPES);
                 }
                 else
                 {
                     if (tabShapes.SelectedTab == tabPage2)
                     {
                         listViewBig.Items.Clear();
-                        ReadShapesAndShowThemIntoList(ApplicationGeneral.AppDefs.SHAPE_PROPERTIES_MODE.SHAPE_PROPERTIES_MODE_BIG);
+                        ReadShapesAndShowThemIntoList(ApplicationGeneral.AppDefs.SHAPE_PROPERTIES_MODE.BIG_SHAPES);
                     }
                     else
                     {
                         if (tabShapes.SelectedTab == tabPage3)
                         {
                             lstViewOnline.Items.Clear();
-                            ReadShapesAndShowThemIntoList(ApplicationGeneral.AppDefs.SHAPE_PROPERTIES_MODE.SHAPE_PROPERTIES_MODE_ONLINE);
+                            ReadShapesAndShowThemIntoList(ApplicationGeneral.AppDefs.SHAPE_PROPERTIES_MODE.RETRIEVED_SHAPES);
                         }
                     }
                 }
@@ -542,11 +545,11 @@ namespace GarmeDor.ScreenShapes
                 {
                     if (_lastClickedShape != null)
                     {
-                        if (_lastClickedShape.ChangeColorTo == ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND_COLOR)
+                        if (_lastClickedShape.ChangeColorTo == ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.BACKGROUND)
                         {
                             _lastClickedShape.SetBackgroundColor(_quickColorPicker.SelectedColor);
                         }
-                        else if (_lastClickedShape.ChangeColorTo == ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.TEXT_COLOR)
+                        else if (_lastClickedShape.ChangeColorTo == ApplicationGeneral.AppDefs.CHANGINING_COLOR_CHANGES.TEXT)
                         {
                             _lastClickedShape.TextToShowColor = _quickColorPicker.SelectedColor;
                             _lastClickedShape.ChangeBackColorOfTextPositioningControl(_quickColorPicker.SelectedColor);

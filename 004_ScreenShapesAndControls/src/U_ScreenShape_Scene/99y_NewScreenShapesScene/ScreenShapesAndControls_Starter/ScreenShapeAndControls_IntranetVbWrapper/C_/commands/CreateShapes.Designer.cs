@@ -90,7 +90,6 @@ namespace GarmeDor.ScreenShapes
         private System.Windows.Forms.Label lblTrial1;
         private System.Windows.Forms.Button btnCloseTab;
         private System.Windows.Forms.Panel pnlTopBelow;
-        private System.Windows.Forms.ImageList img09;
         private System.Windows.Forms.Button btnSelectShapeLocation;
         private System.Windows.Forms.Button btnSelectShapeLocation1;
         private System.Windows.Forms.Panel pnlCreateNewShape;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using mshtml;
 
 using ApplicationWrapper;
-using ApplicationObjectOperations;
-using ApplicationPrimaryWrapper;
 using System.Drawing.Imaging;
 using GarmeDor.PrimaryProjects;
 using GarmeDor.ScreenShapes.UserControls;

@@ -1,0 +1,34 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GarmeDor.PrimaryProjects
+{
+    /// <summary>
+    /// Takes pictures of the screen
+    /// </summary>
+    public static class AppCaptureScreen
+    {
+        /// <summary>
+        /// The whole desktop (all screens)
+        /// </summary>
+        public static Bitmap GetDesktopImage()
+        {
+            Rectangle desktop = SystemInformation.VirtualScreen;
+            return GetDesktopImageXY(desktop.X, desktop.Y, 0, 0, desktop.Size);
+        }
+
+        /// <summary>
+        /// A part of the desktop of the given size, whose top left corner is offSetX, offSetY
+        /// left of and above the screen point x, y
+        /// </summary>
+        public static Bitmap GetDesktopImageXY(int x, int y, int offSetX, int offSetY, Size size)
+        {
+            Bitmap image = new Bitmap(size.Width, size.Height);
+            using (Graphics graphics = Graphics.FromImage(image))
+            {
+                graphics.CopyFromScreen(x - offSetX, y - offSetY, 0, 0, size);
+            }
+            return image;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System.Collections;
+using System.Windows.Forms;
+
+namespace GarmeDor.ScreenShapes
+{
+    //Class to sort user filters based on system filters in list view
+    public class AppUserBasedOnSystemListViewItemSorter : IComparer 
+    {
+        private int ColumnToSort;
+        private SortOrder OrderOfSort;
+        private CaseInsensitiveComparer ObjectCompare;
+
+        public AppUserBasedOnSystemListViewItemSorter() {
+            
+            // Initialize the column to '0' and sort order to 'none'
+            ColumnToSort = 0;
+            OrderOfSort = SortOrder.None;
+            ObjectCompare = new CaseInsensitiveComparer();
+        }
+
+        public int Compare(object x, object y) 
+        {
+            int compareResult;
+            ListViewItem listviewX, listviewY;
+
+            // Cast the objects to be compared to ListViewItem objects
+            listviewX = (ListViewItem)x;
+            listviewY = (ListViewItem)y;
+
+            compareResult = ObjectCompare.Compare(listviewX.SubItems[ColumnToSort].Text, listviewY.SubItems[ColumnToSort].Text);
+
+            // Calculate correct return value based on object comparison
+            if (OrderOfSort == SortOrder.Ascending) 
+            {
+                return compareResult;
+            }
+            else if (OrderOfSort == SortOrder.Descending) 
+            {
+                return (-compareResult);
+            }
+            else 
+            {
+                return 0;
+            }
+        }
+
+        public int SortColumn 
+        {
+            set 
+            {
+                ColumnToSort = value;
+            }
+            get 
+            {
+                return ColumnToSort;
+            }
+        }
+
+        public SortOrder Order 
+        {
+            set 
+            {
+                OrderOfSort = value;
+            }
+            get 
+            {
+                return OrderOfSort;
+            }
+        }
+    }
+}

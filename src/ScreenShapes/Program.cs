@@ -1,0 +1,49 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using ApplicationGeneral;
+using GarmeDor.PrimaryProjects;
+
+namespace GarmeDor.ScreenShapes
+{
+    /// <summary>
+    /// The program's start: working folder, settings, then the main window.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            // every folder of AppCurrentContext is built from the working folder
+            AppPrimaryCurrentContext.GetInstance().WorkingFolder =
+                Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ScreenShapes");
+
+            AppCurrentContext context = AppCurrentContext.GetInstance();
+            foreach (string folder in new string[] { context.FolderUserDefinedShapes, context.FolderUserDefinedBigShapes,
+                context.FolderUserDefinedScenes, context.FolderUserDefinedFavouriteScenes, context.FolderUserDefinedRetrievedScenes,
+                context.FolderUserDefinedRetrievedShapes, context.TempFolderForScreenShapes, context.FolderSkins,
+                context.StorageForLocalTemporaryFolder })
+            {
+                Directory.CreateDirectory(folder);
+            }
+
+            AppSettingsOperations settingsOperations = new AppSettingsOperations();
+            if (!settingsOperations.LoadSettings())
+            {
+                settingsOperations.Error.HandleError(true, false);
+            }
+            AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
+
+            frmMain main = new frmMain();
+            if (!main.InitializeForm())
+            {
+                main.Error.HandleError(true, false);
+                return;
+            }
+            Application.Run(main);
+        }
+    }
+}
