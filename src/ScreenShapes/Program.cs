@@ -9,7 +9,7 @@ namespace GarmeDor.ScreenShapes
     /// <summary>
     /// The program's start: working folder, settings, then the main window.
     /// </summary>
-    static class Program
+    public static class Program
     {
         [STAThread]
         static void Main()
@@ -17,9 +17,24 @@ namespace GarmeDor.ScreenShapes
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // every folder of AppCurrentContext is built from the working folder
-            AppPrimaryCurrentContext.GetInstance().WorkingFolder =
-                Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ScreenShapes");
+            PrepareWorkingFolder(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ScreenShapes"));
+
+            frmMain main = new frmMain();
+            if (!main.InitializeForm())
+            {
+                main.Error.HandleError(true, false);
+                return;
+            }
+            Application.Run(main);
+        }
+
+        /// <summary>
+        /// PrepareWorkingFolder: every folder of AppCurrentContext is built from the working folder,
+        /// so it is set first; then the folders are made and the settings loaded
+        /// </summary>
+        public static void PrepareWorkingFolder(string workingFolder)
+        {
+            AppPrimaryCurrentContext.GetInstance().WorkingFolder = workingFolder;
 
             AppCurrentContext context = AppCurrentContext.GetInstance();
             foreach (string folder in new string[] { context.FolderUserDefinedShapes, context.FolderUserDefinedBigShapes,
@@ -36,14 +51,6 @@ namespace GarmeDor.ScreenShapes
                 settingsOperations.Error.HandleError(true, false);
             }
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
-
-            frmMain main = new frmMain();
-            if (!main.InitializeForm())
-            {
-                main.Error.HandleError(true, false);
-                return;
-            }
-            Application.Run(main);
         }
     }
 }
