@@ -1516,7 +1516,6 @@ namespace GarmeDor.ScreenShapes
             this.ClientSize = new System.Drawing.Size(64, 55);
             this.ContextMenuStrip = this.contextMenuStrip1;
             this.Controls.Add(this.pictureBox1);
-            this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmElementDragger";
             this.ShowInTaskbar = false;
