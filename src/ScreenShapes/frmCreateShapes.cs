@@ -316,13 +316,14 @@ namespace GarmeDor.ScreenShapes
         }
 
         /// <summary>
-        /// Lets the user name the shape and its file (a shape that has a file is edited);
-        /// true if the user accepted.
+        /// Lets the user name the shape and its file (a shape that has a file is edited: it is renamed,
+        /// its file written under the new name and the old file removed); true if the user accepted.
         /// </summary>
         private bool ShowShapeProperties(AppShape shape)
         {
             frmShapeProperties frmProperties = new frmShapeProperties();
             AppDefs.SHAPE_PROPERTIES_MODE mode = AppDefs.SHAPE_PROPERTIES_MODE.SHAPES;
+            string originalFullFilePath = shape.FullFilePath;
 
             if (!string.IsNullOrEmpty(shape.FullFilePath))
             {
@@ -348,6 +349,11 @@ namespace GarmeDor.ScreenShapes
             shape.FileName = frmProperties.FileName;
             shape.FullFilePath = frmProperties.FullFilePath;
             shape.UniqueIdentifier = frmProperties.UniqueIdentifier;
+
+            if (!string.IsNullOrEmpty(originalFullFilePath) && File.Exists(originalFullFilePath))
+            {
+                SaveShapeToUserDefinedList(shape, originalFullFilePath);
+            }
             return true;
         }
 
@@ -392,10 +398,16 @@ namespace GarmeDor.ScreenShapes
             btnAddShape_Click(sender, e);
         }
 
-        /// <summary>
-        /// Writes the shape's file (the folder its properties chose) and reloads that list of the 'Shapes' window.
-        /// </summary>
         private void SaveShapeToUserDefinedList(AppShape shape)
+        {
+            SaveShapeToUserDefinedList(shape, null);
+        }
+
+        /// <summary>
+        /// Writes the shape's file (the folder its properties chose), removes the file it replaces (the old file
+        /// of a renamed shape) and reloads those lists of the 'Shapes' window.
+        /// </summary>
+        private void SaveShapeToUserDefinedList(AppShape shape, string replacedFullFilePath)
         {
             string folder = Path.GetDirectoryName(shape.FullFilePath);
             if (!Directory.Exists(folder))
@@ -406,6 +418,22 @@ namespace GarmeDor.ScreenShapes
             XmlDocument doc = gui.CreateXMLDocumentForAppShape(shape);
             doc.Save(shape.FullFilePath);
 
+            if (!string.IsNullOrEmpty(replacedFullFilePath) && !IsSameFolder(replacedFullFilePath, shape.FullFilePath))
+            {
+                File.Delete(replacedFullFilePath);
+                if (!IsSameFolder(Path.GetDirectoryName(replacedFullFilePath), folder))
+                {
+                    ReloadUserDefinedList(Path.GetDirectoryName(replacedFullFilePath));
+                }
+            }
+            ReloadUserDefinedList(folder);
+        }
+
+        /// <summary>
+        /// Reloads the list of the 'Shapes' window that shows the shapes of the folder.
+        /// </summary>
+        private void ReloadUserDefinedList(string folder)
+        {
             if (_frmShowShapes != null)
             {
                 AppCurrentContext cc = AppCurrentContext.GetInstance();
