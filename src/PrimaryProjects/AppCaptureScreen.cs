@@ -19,14 +19,20 @@ namespace GarmeDor.PrimaryProjects
 
         /// <summary>
         /// A part of the desktop of the given size, whose top left corner is offSetX, offSetY
-        /// left of and above the screen point x, y
+        /// left of and above the screen point x, y; what lies off the screen stays black
         /// </summary>
         public static Bitmap GetDesktopImageXY(int x, int y, int offSetX, int offSetY, Size size)
         {
             Bitmap image = new Bitmap(size.Width, size.Height);
+            Rectangle source = new Rectangle(x - offSetX, y - offSetY, size.Width, size.Height);
+            Rectangle onScreen = Rectangle.Intersect(source, SystemInformation.VirtualScreen);
             using (Graphics graphics = Graphics.FromImage(image))
             {
-                graphics.CopyFromScreen(x - offSetX, y - offSetY, 0, 0, size);
+                graphics.Clear(Color.Black);
+                if (!onScreen.IsEmpty)
+                {
+                    graphics.CopyFromScreen(onScreen.X, onScreen.Y, onScreen.X - source.X, onScreen.Y - source.Y, onScreen.Size);
+                }
             }
             return image;
         }

@@ -311,7 +311,7 @@ namespace GarmeDor.ScreenShapes
                             {
                                 if (this._myOwnDividerOperations.FrmCreateShapes.IsDisposed == false)
                                 {
-                                    this._myOwnDividerOperations.FrmCreateShapes.Invoke(this._myOwnDividerOperations.FrmCreateShapes._receiveInstructionsDelegate, "REDRAW_BACK_IMAGE");
+                                    this._myOwnDividerOperations.FrmCreateShapes.Invoke(this._myOwnDividerOperations.FrmCreateShapes._receiveInstructionsDelegate, "REDRAW_BACK_IMAGE", null, null, null);
                                 }
                             }
                         }
@@ -321,7 +321,7 @@ namespace GarmeDor.ScreenShapes
                             {
                                 if (this._myOwnDividerOperations.FrmElementDragger.IsDisposed == false)
                                 {
-                                    this._myOwnDividerOperations.FrmElementDragger.Invoke(this._myOwnDividerOperations.FrmElementDragger._receiveInstructionsDelegate, "REDRAW_BACK_IMAGE");
+                                    this._myOwnDividerOperations.FrmElementDragger.Invoke(this._myOwnDividerOperations.FrmElementDragger._receiveInstructionsDelegate, "REDRAW_BACK_IMAGE", null, null, null);
                                 }
                             }
                         }
