@@ -28,6 +28,7 @@ namespace GarmeDor.ScreenShapes
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.btnNorthWest = new System.Windows.Forms.Button();
             this.btnNorth = new System.Windows.Forms.Button();
             this.btnNorthEast = new System.Windows.Forms.Button();
@@ -38,6 +39,7 @@ namespace GarmeDor.ScreenShapes
             this.btnSouthEast = new System.Windows.Forms.Button();
             this.nudMoveBy = new System.Windows.Forms.NumericUpDown();
             this.lblMoveBy = new System.Windows.Forms.Label();
+            this.timerHeldDown = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.nudMoveBy)).BeginInit();
             this.SuspendLayout();
             // 
@@ -177,6 +179,11 @@ namespace GarmeDor.ScreenShapes
             0,
             0});
             // 
+            // timerHeldDown
+            // 
+            this.timerHeldDown.Interval = 400;
+            this.timerHeldDown.Tick += new System.EventHandler(this.timerHeldDown_Tick);
+            // 
             // frmSceneController
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -219,5 +226,6 @@ namespace GarmeDor.ScreenShapes
         private System.Windows.Forms.Button btnSouthEast;
         private System.Windows.Forms.NumericUpDown nudMoveBy;
         private System.Windows.Forms.Label lblMoveBy;
+        private System.Windows.Forms.Timer timerHeldDown;
     }
 }

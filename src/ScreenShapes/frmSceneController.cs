@@ -7,7 +7,7 @@ namespace GarmeDor.ScreenShapes
 {
     /// <summary>
     /// <para>Scene controller: eight arrow buttons that move all the shapes of the scene. A click
-    /// moves them once by "Move by" pixels; while a button is held down the scene controller
+    /// moves them once by "Move by" pixels; once a button has been held down a moment the scene controller
     /// thread (AppSceneControllerInfo) keeps moving them in that direction.</para>
     /// </summary>
     public partial class frmSceneController : AppGeneralForm
@@ -15,6 +15,9 @@ namespace GarmeDor.ScreenShapes
         #region Private data
 
         private frmMain _frmMainForm;
+        private bool _buttonHeldDown;
+        private AppDefs.SCENE_MOVEMENT_MODE _heldMode;
+        private int _heldMoveBy;
 
         #endregion
 
@@ -49,17 +52,17 @@ namespace GarmeDor.ScreenShapes
 
             try
             {
-                AppDefs.SCENE_MOVEMENT_MODE mode = (AppDefs.SCENE_MOVEMENT_MODE)((Control)sender).Tag;
-                int moveBy = (int)nudMoveBy.Value;
+                _heldMode = (AppDefs.SCENE_MOVEMENT_MODE)((Control)sender).Tag;
+                _heldMoveBy = (int)nudMoveBy.Value;
+                _buttonHeldDown = true;
 
-                // one step now
-                _frmMainForm._sceneControllerDelegate(mode, moveBy, null, null, null, null, null);
+                // one step now (it lets pending events run, so a quick click may already be released)
+                _frmMainForm._sceneControllerDelegate(_heldMode, _heldMoveBy, null, null, null, null, null);
 
-                // and more steps while the button is held down
-                if (_frmMainForm.SceneControllerInfo != null)
+                // and more steps once the button has been held down a moment
+                if (_buttonHeldDown)
                 {
-                    _frmMainForm.SceneControllerInfo.MoveBy = moveBy;
-                    _frmMainForm.SceneControllerInfo.SceneMovementMode = mode;
+                    timerHeldDown.Start();
                 }
             }
             catch (Exception ex)
@@ -72,8 +75,22 @@ namespace GarmeDor.ScreenShapes
             }
         }
 
+        private void timerHeldDown_Tick(object sender, EventArgs e)
+        {
+            timerHeldDown.Stop();
+
+            // the scene controller thread keeps moving the shapes until the button is released
+            if (_buttonHeldDown && _frmMainForm != null && _frmMainForm.SceneControllerInfo != null)
+            {
+                _frmMainForm.SceneControllerInfo.MoveBy = _heldMoveBy;
+                _frmMainForm.SceneControllerInfo.SceneMovementMode = _heldMode;
+            }
+        }
+
         private void btnDirection_MouseUp(object sender, MouseEventArgs e)
         {
+            _buttonHeldDown = false;
+            timerHeldDown.Stop();
             StopMoving();
         }
 

@@ -35,7 +35,6 @@ namespace GarmeDor.ScreenShapes
             {
                 while (_quitThread == false)
                 {
-                    Application.DoEvents();
                     Thread.Sleep(1);
 
                     try
