@@ -137,7 +137,12 @@ namespace GarmeDor.PrimaryProjects
                         _magnifierForm.Hide();
                     }
 
-                    Application.DoEvents();
+                    // only the magnifier window has messages on this thread (pumping without it
+                    // races the main thread for the X connection under Mono)
+                    if (_magnifierForm != null)
+                    {
+                        Application.DoEvents();
+                    }
                     Thread.Sleep(LOOP_SLEEP);
                 }
             }
