@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using ApplicationGeneral;
 
 namespace GarmeDor.PrimaryProjects
 {
@@ -17,6 +18,7 @@ namespace GarmeDor.PrimaryProjects
         private AppPrimaryDefs.APPLICATION_STARTUP_MODE _applicationStartMode;
         private string _settingsApplicationStartMode;
         private bool _checkForNewVersion;
+        private string _versionCheckPage;
         private string _primaryA;
         private bool _toolTipsActivated;
         private bool _startUpShortcutExists;
@@ -34,6 +36,7 @@ namespace GarmeDor.PrimaryProjects
             _applicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.StartInNormalWindow;
             _settingsApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE_NORMAL;
             _checkForNewVersion = false;
+            _versionCheckPage = AppDefs.A_V_C_P;
             _primaryA = string.Empty;
             _toolTipsActivated = true;
             _startUpShortcutExists = false;
@@ -88,6 +91,15 @@ namespace GarmeDor.PrimaryProjects
         {
             get { return _checkForNewVersion; }
             set { _checkForNewVersion = value; }
+        }
+
+        /// <summary>
+        /// Address of the page answering the version check ("x.y.z,..."); AppDefs.A_V_C_P unless the application settings name another
+        /// </summary>
+        public string VersionCheckPage
+        {
+            get { return _versionCheckPage; }
+            set { _versionCheckPage = value; }
         }
 
         /// <summary>

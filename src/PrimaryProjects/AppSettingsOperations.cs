@@ -48,6 +48,10 @@ namespace GarmeDor.PrimaryProjects
                     {
                         primaryContext.CheckForNewVersion = boolValue;
                     }
+                    else if (setting.Key.Equals(AppDefs.APPLICATION_SETTINGS_VERSION_CHECK_PAGE))
+                    {
+                        primaryContext.VersionCheckPage = setting.Value;
+                    }
                     else if (setting.Key.Equals(AppDefs.APPLICATION_SETTINGS_START_UP_MODE))
                     {
                         primaryContext.SettingsApplicationStartMode = setting.Value;
@@ -175,7 +179,8 @@ namespace GarmeDor.PrimaryProjects
 
             return WriteSettingsFile(AppDefs.FILES_APPLICATION_SETTINGS_FILE,
                 AppDefs.APPLICATION_SETTINGS_CHECK_FOR_NEW_VERSION + separator + primaryContext.CheckForNewVersion,
-                AppDefs.APPLICATION_SETTINGS_START_UP_MODE + separator + primaryContext.SettingsApplicationStartMode);
+                AppDefs.APPLICATION_SETTINGS_START_UP_MODE + separator + primaryContext.SettingsApplicationStartMode,
+                AppDefs.APPLICATION_SETTINGS_VERSION_CHECK_PAGE + separator + primaryContext.VersionCheckPage);
         }
 
         public bool SaveWorkflowSettings()

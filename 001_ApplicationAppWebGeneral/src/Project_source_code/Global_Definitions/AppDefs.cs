@@ -526,6 +526,7 @@ namespace ApplicationGeneral
         // Application settings
         public static string APPLICATION_SETTINGS_CHECK_FOR_NEW_VERSION = "CHECK_FOR_NEW_VERSION";
         public static string APPLICATION_SETTINGS_START_UP_MODE = "APPLICATION_START_UP_MODE";
+        public static string APPLICATION_SETTINGS_VERSION_CHECK_PAGE = "VERSION_CHECK_PAGE";
 
         // workflow settings
         public static string WORKFLOW_SETTINGS_SHOW_WINFORMS_CONTROLS_IN_SAVED_IMAGE = "SHOW_WINFORMS_CONTROLS_IN_SAVED_IMAGE";

@@ -44,7 +44,7 @@ namespace GarmeDor.ScreenShapes
             try
             {
                 AppFileOperations appWinForm = new AppFileOperations();
-                string sWebVersionCheckExpectedData = ApplicationGeneral.AppDefs.A_V_C_P;
+                string sWebVersionCheckExpectedData = AppPrimaryCurrentContext.GetInstance().VersionCheckPage;
                 string sCheckResponse = appWinForm.DownloadFileFromWebAsString(sWebVersionCheckExpectedData,
                                                                             System.Int32.MaxValue,
                                                                             null);

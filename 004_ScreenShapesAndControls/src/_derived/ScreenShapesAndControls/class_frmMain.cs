@@ -375,9 +375,9 @@ namespace GarmeDor.ScreenShapes
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
             AppShortcutOperations shortcutOperationsX = new AppShortcutOperations();
             bool bResult = shortcutOperationsX.CreateShortcut(startUpFolderX, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME, AppPrimaryCurrentContext.GetInstance().ApplicationStartMode);
-            if (!bResult && error.ErrorNumber != 0)
+            if (!bResult && shortcutOperationsX.Error.ErrorNumber != 0)
             {
-                error.HandleError(true, false);
+                shortcutOperationsX.Error.HandleError(true, false);
                 return;
             }
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
