@@ -618,11 +618,11 @@ namespace GarmeDor.ScreenShapes
                     }
                 }
                 catch { }
-                tabMain.TabPages.Remove(tabPageToRemove);
                 if (nextTab != null)
                     tabMain.SelectedTab = nextTab;
                 else if (previousTab != null)
                     tabMain.SelectedTab = previousTab;
+                tabMain.TabPages.Remove(tabPageToRemove);
             }
         }
         public void EnableToolTipsOnATabPage(TabPage tabPage, bool enable)
