@@ -26,7 +26,13 @@ namespace GarmeDor.PrimaryProjects
             Bitmap image = new Bitmap(size.Width, size.Height);
             using (Graphics graphics = Graphics.FromImage(image))
             {
-                graphics.CopyFromScreen(x - offSetX, y - offSetY, 0, 0, size);
+                // only the part on the screen is copied (the rest stays empty, as off the screen on Windows)
+                Rectangle area = new Rectangle(x - offSetX, y - offSetY, size.Width, size.Height);
+                Rectangle onScreen = Rectangle.Intersect(area, SystemInformation.VirtualScreen);
+                if (onScreen.Width > 0 && onScreen.Height > 0)
+                {
+                    graphics.CopyFromScreen(onScreen.X, onScreen.Y, onScreen.X - area.X, onScreen.Y - area.Y, onScreen.Size);
+                }
             }
             return image;
         }

@@ -122,6 +122,13 @@ namespace GarmeDor.PrimaryProjects
                 {
                     ClickedUp(this, e, Tag);
                 }
+
+                // a window the click opened (a dialog) took the mouse without a MouseLeave
+                if (!IsDisposed && !ClientRectangle.Contains(PointToClient(MousePosition)))
+                {
+                    _mouseOver = false;
+                    Invalidate();
+                }
             }
         }
 

@@ -134,7 +134,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                if (!pnlTopMenu.Visible)
+                if (btnUpDownMenu.ImageIndex == 1)
                 {
                     btnUpDownMenu.ImageIndex = 0;
                     pnlTopMenu.Visible = true;
@@ -246,7 +246,7 @@ namespace GarmeDor.ScreenShapes
                 {
                     AppPrimaryCurrentContext.GetInstance().MouseAndKeyBoardHook.Stop();
                 }
-                AppCurrentContext.GetInstance().Big_Icons_Or_Small_Icons = pnlTopMenu.Visible;
+                AppCurrentContext.GetInstance().Big_Icons_Or_Small_Icons = btnUpDownMenu.ImageIndex == 0;
                 AppCurrentContext.GetInstance().VisualShapeSplitterDistance = showShapes.VisualShapeSplitterDistance;
                 AppCurrentContext.GetInstance().Show_Or_Hide_Collapsible_Panels = _showHide;
                 AppSettingsOperations settingsOperationsX = new AppSettingsOperations();
