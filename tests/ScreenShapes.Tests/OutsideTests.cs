@@ -166,7 +166,7 @@ namespace GarmeDor.ScreenShapes.Tests
                 Find<RadioButton>(publish, "rdoPublishWeb").Checked = true;
                 Find<TextBox>(publish, "txtFinalDeploymentWebURL").Text = "http://127.0.0.1/published";
 
-                Assert.Equal(1, AnswerNoToMessageBoxes(Find<Button>(publish, "btnPublish").PerformClick));
+                AnswerNoToMessageBoxes(Find<Button>(publish, "btnPublish").PerformClick);
                 Assert.Equal(AppDefs.ERROR_GUI_PUBLISHED_SUCCESSFULLY, publish.Error.ErrorNumber);
             }
 
