@@ -7,6 +7,16 @@ namespace GarmeDor.PrimaryProjects
     /// </summary>
     public class AppMyRichTextBox : RichTextBox, IMyControl
     {
+        #region Constructors
+
+        public AppMyRichTextBox()
+        {
+            // Mono gives a text box its own edit menu, shown instead of the ContextMenuStrip the shape sets (Windows shows the strip)
+            ContextMenu = null;
+        }
+
+        #endregion
+
         #region Properties
 
         /// <summary>

@@ -22,6 +22,9 @@ namespace GarmeDor.ScreenShapes
         {
             InitializeComponent();
             this.Icon = GarmeDor.PrimaryProjects.AppPrimaryDefs.APPLICATION_ICON;
+            // Mono gives a text box its own edit menu, shown instead of ctxControls (Windows shows ctxControls)
+            this.textBox1.ContextMenu = null;
+            this.richTextBox1.ContextMenu = null;
         }
         public bool InitializeForm(frmShowShapes showShapesParam)
         {

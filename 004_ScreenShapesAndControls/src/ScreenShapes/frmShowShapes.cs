@@ -21,8 +21,7 @@ namespace GarmeDor.ScreenShapes
                     {
                         if (c1 is AppMyButton)
                         {
-                            AppMyButton amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyButtonProperties((AppMyButton)c1);
+                            AppMyButton amd = (AppMyButton)c1; // the original: a copy has no children to pass on
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -30,8 +29,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyCheckbox)
                         {
-                            AppMyCheckbox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyCheckBoxProperties((AppMyCheckbox)c1);
+                            AppMyCheckbox amd = (AppMyCheckbox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -39,8 +37,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyRadioButton)
                         {
-                            AppMyRadioButton amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyRadioButtonProperties((AppMyRadioButton)c1);
+                            AppMyRadioButton amd = (AppMyRadioButton)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -48,8 +45,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyCombobox)
                         {
-                            AppMyCombobox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyComboBoxProperties((AppMyCombobox)c1);
+                            AppMyCombobox amd = (AppMyCombobox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -57,8 +53,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyDateTimePicker)
                         {
-                            AppMyDateTimePicker amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyDateTimePickerProperties((AppMyDateTimePicker)c1);
+                            AppMyDateTimePicker amd = (AppMyDateTimePicker)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -66,8 +61,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyHScrollBar)
                         {
-                            AppMyHScrollBar amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyMyHScrollBarProperties((AppMyHScrollBar)c1);
+                            AppMyHScrollBar amd = (AppMyHScrollBar)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -75,8 +69,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyVScrollBar)
                         {
-                            AppMyVScrollBar amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyMyVScrollBarProperties((AppMyVScrollBar)c1);
+                            AppMyVScrollBar amd = (AppMyVScrollBar)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -84,8 +77,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyLinkLabel)
                         {
-                            AppMyLinkLabel amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyMyLinkLabelProperties((AppMyLinkLabel)c1);
+                            AppMyLinkLabel amd = (AppMyLinkLabel)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -93,8 +85,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyLabel)
                         {
-                            AppMyLabel amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyMyLabelProperties((AppMyLabel)c1);
+                            AppMyLabel amd = (AppMyLabel)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -102,8 +93,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyProgressBar)
                         {
-                            AppMyProgressBar amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyProgressBarProperties((AppMyProgressBar)c1);
+                            AppMyProgressBar amd = (AppMyProgressBar)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -111,8 +101,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyTextBox)
                         {
-                            AppMyTextBox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyTextBoxProperties((AppMyTextBox)c1);
+                            AppMyTextBox amd = (AppMyTextBox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -120,8 +109,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyRichTextBox)
                         {
-                            AppMyRichTextBox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyRichTextBoxProperties((AppMyRichTextBox)c1);
+                            AppMyRichTextBox amd = (AppMyRichTextBox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -129,8 +117,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyCheckedListBox)
                         {
-                            AppMyCheckedListBox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyMyCheckedListBoxProperties((AppMyCheckedListBox)c1);
+                            AppMyCheckedListBox amd = (AppMyCheckedListBox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -138,8 +125,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyListBox)
                         {
-                            AppMyListBox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyListBoxProperties((AppMyListBox)c1);
+                            AppMyListBox amd = (AppMyListBox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -147,8 +133,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyGroupBox)
                         {
-                            AppMyGroupBox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyGroupBoxProperties((AppMyGroupBox)c1);
+                            AppMyGroupBox amd = (AppMyGroupBox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -156,8 +141,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyNumericUpDown)
                         {
-                            AppMyNumericUpDown amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyNumericUpDownProperties((AppMyNumericUpDown)c1);
+                            AppMyNumericUpDown amd = (AppMyNumericUpDown)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -165,8 +149,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyPictureBox)
                         {
-                            AppMyPictureBox amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyPictureBoxProperties((AppMyPictureBox)c1);
+                            AppMyPictureBox amd = (AppMyPictureBox)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -174,8 +157,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyPanel)
                         {
-                            AppMyPanel amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyPanelProperties((AppMyPanel)c1);
+                            AppMyPanel amd = (AppMyPanel)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -183,8 +165,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyTabControl)
                         {
-                            AppMyTabControl amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyTabControlProperties((AppMyTabControl)c1);
+                            AppMyTabControl amd = (AppMyTabControl)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -192,8 +173,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyMonthCalendar)
                         {
-                            AppMyMonthCalendar amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyMonthCalendarProperties((AppMyMonthCalendar)c1);
+                            AppMyMonthCalendar amd = (AppMyMonthCalendar)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);
@@ -201,8 +181,7 @@ namespace GarmeDor.ScreenShapes
 
                         if (c1 is AppMyTreeView)
                         {
-                            AppMyTreeView amd = GarmeDor.PrimaryProjects.AppWinFormsControlOperations
-                                .CopyTreeViewProperties((AppMyTreeView)c1);
+                            AppMyTreeView amd = (AppMyTreeView)c1;
                             amd.ActualLocationX = c1.Parent.Location.X;
                             amd.ActualLocationY = c1.Parent.Location.Y;
                             ced.AddControlToMe(amd, true, false, theParentControl);

@@ -48,7 +48,7 @@ namespace GarmeDor.ScreenShapes.UserControls
             // ucDraggableWinFormsUserControl
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.Controls.Add(this.pictureBox1);
             this.Name = "ucDraggableWinFormsUserControl";
             this.Size = new System.Drawing.Size(20, 20);

@@ -39,109 +39,115 @@ namespace GarmeDor.ScreenShapes
                 {
                     foreach (Control loopControlFromUCDraggable in loopControl.Controls)
                     {
+                        // the original is passed on (a copy has no children): AddControlToMe copies it with its children, at its wrapper's place
+                        if (loopControlFromUCDraggable is IMyControl)
+                        {
+                            ((IMyControl)loopControlFromUCDraggable).ActualLocationX = loopControl.Location.X;
+                            ((IMyControl)loopControlFromUCDraggable).ActualLocationY = loopControl.Location.Y;
+                        }
                         if (loopControlFromUCDraggable is AppMyButton)
                         {
-                            AppMyButton newControl = AppWinFormsControlOperations.CopyButtonProperties((AppMyButton)loopControlFromUCDraggable);
+                            AppMyButton newControl = (AppMyButton)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyCheckbox)
                         {
-                            AppMyCheckbox newControl = AppWinFormsControlOperations.CopyCheckBoxProperties((AppMyCheckbox)loopControlFromUCDraggable);
+                            AppMyCheckbox newControl = (AppMyCheckbox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyRadioButton)
                         {
-                            AppMyRadioButton newControl = AppWinFormsControlOperations.CopyRadioButtonProperties((AppMyRadioButton)loopControlFromUCDraggable);
+                            AppMyRadioButton newControl = (AppMyRadioButton)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyCombobox)
                         {
-                            AppMyCombobox newControl = AppWinFormsControlOperations.CopyComboBoxProperties((AppMyCombobox)loopControlFromUCDraggable);
+                            AppMyCombobox newControl = (AppMyCombobox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyDateTimePicker)
                         {
-                            AppMyDateTimePicker newControl = AppWinFormsControlOperations.CopyDateTimePickerProperties((AppMyDateTimePicker)loopControlFromUCDraggable);
+                            AppMyDateTimePicker newControl = (AppMyDateTimePicker)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyHScrollBar)
                         {
-                            AppMyHScrollBar newControl = AppWinFormsControlOperations.CopyMyHScrollBarProperties((AppMyHScrollBar)loopControlFromUCDraggable);
+                            AppMyHScrollBar newControl = (AppMyHScrollBar)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyVScrollBar)
                         {
-                            AppMyVScrollBar newControl = AppWinFormsControlOperations.CopyMyVScrollBarProperties((AppMyVScrollBar)loopControlFromUCDraggable);
+                            AppMyVScrollBar newControl = (AppMyVScrollBar)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyLinkLabel)
                         {
-                            AppMyLinkLabel newControl = AppWinFormsControlOperations.CopyMyLinkLabelProperties((AppMyLinkLabel)loopControlFromUCDraggable);
+                            AppMyLinkLabel newControl = (AppMyLinkLabel)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyLabel)
                         {
-                            AppMyLabel newControl = AppWinFormsControlOperations.CopyMyLabelProperties((AppMyLabel)loopControlFromUCDraggable);
+                            AppMyLabel newControl = (AppMyLabel)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyProgressBar)
                         {
-                            AppMyProgressBar newControl = AppWinFormsControlOperations.CopyProgressBarProperties((AppMyProgressBar)loopControlFromUCDraggable);
+                            AppMyProgressBar newControl = (AppMyProgressBar)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyTextBox)
                         {
-                            AppMyTextBox newControl = AppWinFormsControlOperations.CopyTextBoxProperties((AppMyTextBox)loopControlFromUCDraggable);
+                            AppMyTextBox newControl = (AppMyTextBox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyRichTextBox)
                         {
-                            AppMyRichTextBox newControl = AppWinFormsControlOperations.CopyRichTextBoxProperties((AppMyRichTextBox)loopControlFromUCDraggable);
+                            AppMyRichTextBox newControl = (AppMyRichTextBox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyCheckedListBox)
                         {
-                            AppMyCheckedListBox newControl = AppWinFormsControlOperations.CopyMyCheckedListBoxProperties((AppMyCheckedListBox)loopControlFromUCDraggable);
+                            AppMyCheckedListBox newControl = (AppMyCheckedListBox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyListBox)
                         {
-                            AppMyListBox newControl = AppWinFormsControlOperations.CopyListBoxProperties((AppMyListBox)loopControlFromUCDraggable);
+                            AppMyListBox newControl = (AppMyListBox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyGroupBox)
                         {
-                            AppMyGroupBox newControl = AppWinFormsControlOperations.CopyGroupBoxProperties((AppMyGroupBox)loopControlFromUCDraggable);
+                            AppMyGroupBox newControl = (AppMyGroupBox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyNumericUpDown)
                         {
-                            AppMyNumericUpDown newControl = AppWinFormsControlOperations.CopyNumericUpDownProperties((AppMyNumericUpDown)loopControlFromUCDraggable);
+                            AppMyNumericUpDown newControl = (AppMyNumericUpDown)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyPictureBox)
                         {
-                            AppMyPictureBox newControl = AppWinFormsControlOperations.CopyPictureBoxProperties((AppMyPictureBox)loopControlFromUCDraggable);
+                            AppMyPictureBox newControl = (AppMyPictureBox)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyPanel)
                         {
-                            AppMyPanel newControl = AppWinFormsControlOperations.CopyPanelProperties((AppMyPanel)loopControlFromUCDraggable);
+                            AppMyPanel newControl = (AppMyPanel)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyTabControl)
                         {
-                            AppMyTabControl newControl = AppWinFormsControlOperations.CopyTabControlProperties((AppMyTabControl)loopControlFromUCDraggable);
+                            AppMyTabControl newControl = (AppMyTabControl)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyMonthCalendar)
                         {
-                            AppMyMonthCalendar newControl = AppWinFormsControlOperations.CopyMonthCalendarProperties((AppMyMonthCalendar)loopControlFromUCDraggable);
+                            AppMyMonthCalendar newControl = (AppMyMonthCalendar)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
                         if (loopControlFromUCDraggable is AppMyTreeView)
                         {
-                            AppMyTreeView newControl = AppWinFormsControlOperations.CopyTreeViewProperties((AppMyTreeView)loopControlFromUCDraggable);
+                            AppMyTreeView newControl = (AppMyTreeView)loopControlFromUCDraggable;
                             this.AddControlToMe(newControl, true, false, theParentControl);
                         }
 

@@ -262,7 +262,7 @@ namespace GarmeDor.ScreenShapes
         {
             foreach (Control ctrl1 in sender.Controls)
             {
-                if (ctrl1 is ucDraggableSimple)
+                if (ctrl1 is ucDraggableWinFormsUserControl)
                 {
                     foreach (Control ctrl2 in ctrl1.Controls)
                     {
