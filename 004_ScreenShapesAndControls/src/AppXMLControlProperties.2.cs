@@ -384,7 +384,7 @@ namespace GarmeDor.ScreenShapes {
 			XmlNode passwordCharNode = textBoxControlNode.SelectSingleNode("PASSWORDCHAR");
 			if (passwordCharNode != null && passwordCharNode.InnerText != null) {
 				try {
-					newTextBox.PasswordChar = Convert.ToChar(Convert.ToInt32(passwordCharNode.InnerText));
+					newTextBox.PasswordChar = Convert.ToChar(passwordCharNode.InnerText);
 				} catch {
 				}
 			}

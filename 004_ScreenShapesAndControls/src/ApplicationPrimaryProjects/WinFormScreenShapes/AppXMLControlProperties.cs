@@ -419,7 +419,7 @@ namespace GarmeDor.ScreenShapes
                 xmlChildElement.AppendChild(xmlSubChildElement);
 
                 xmlSubChildElement = xmlDoc.CreateElement("", "PASSWORDCHAR", "");
-                xmlSubChildElement.InnerText = Convert.ToInt32(appMyTextBox.PasswordChar).ToString(); // as a number: the default NUL is not a legal XML character
+                xmlSubChildElement.InnerText = appMyTextBox.PasswordChar.ToString();
                 xmlChildElement.AppendChild(xmlSubChildElement);
 
                 xmlSubChildElement = xmlDoc.CreateElement("", "READONLY", "");

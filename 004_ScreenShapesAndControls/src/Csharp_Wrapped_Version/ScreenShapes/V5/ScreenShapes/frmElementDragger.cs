@@ -131,7 +131,7 @@ namespace GarmeDor.ScreenShapes
                         {
                             AddControlToMe((Control)duplicatedControl, true, true, null);
                         }
-                        else if (sourceControl.Parent.Parent is IMyControl)
+                        else if (sourceControl.Parent.Parent is IMyControl || sourceControl.Parent.Parent is TabPage)
                         {
                             AddControlToMe((Control)duplicatedControl, true, false, sourceControl.Parent.Parent);
                         }
