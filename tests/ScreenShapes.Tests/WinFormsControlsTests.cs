@@ -265,18 +265,19 @@ namespace GarmeDor.ScreenShapes.Tests
 
         /// <summary>
         /// A panel holding a tab control with a label in its second page, placed as the shape places them
+        /// (filling their frames, as the toolbox makes them)
         /// </summary>
         private static AppMyPanel PlaceNestedControls(frmElementDragger shape)
         {
-            shape.AddControlToMe(new AppMyPanel { Size = new Size(130, 120) }, true, true, null);
+            shape.AddControlToMe(new AppMyPanel { Dock = DockStyle.Fill, Size = new Size(130, 120) }, true, true, null);
             AppMyPanel panel = (AppMyPanel)Assert.Single(PlacedControls(shape));
-            AppMyTabControl tab = new AppMyTabControl { Size = new Size(110, 90), ActualLocationX = 5, ActualLocationY = 6 };
+            AppMyTabControl tab = new AppMyTabControl { Dock = DockStyle.Fill, Size = new Size(110, 90), ActualLocationX = 5, ActualLocationY = 6 };
             tab.TabPages.Add("One");
             tab.TabPages.Add("Two");
             shape.AddControlToMe(tab, true, false, panel);
             AppMyTabControl placedTab = (AppMyTabControl)Assert.Single(PlacedControls(panel));
             placedTab.SelectedIndex = 1;
-            shape.AddControlToMe(new AppMyLabel { Text = "Inside", Size = new Size(60, 20), ActualLocationX = 7, ActualLocationY = 8 }, true, false, placedTab);
+            shape.AddControlToMe(new AppMyLabel { Text = "Inside", Dock = DockStyle.Fill, Size = new Size(60, 20), ActualLocationX = 7, ActualLocationY = 8 }, true, false, placedTab);
             placedTab.SelectedIndex = 0;
             return panel;
         }
@@ -284,6 +285,7 @@ namespace GarmeDor.ScreenShapes.Tests
         private static void AssertNestedControls(Control panel)
         {
             Assert.IsType<AppMyPanel>(panel);
+            Assert.Equal(new Size(130, 120), panel.Size);
             AppMyTabControl tab = Assert.IsType<AppMyTabControl>(Assert.Single(PlacedControls(panel)));
             Assert.Equal(new[] { "One", "Two" }, tab.TabPages.Cast<TabPage>().Select(page => page.Text));
             Assert.Empty(PlacedControls(tab.TabPages[0]));
