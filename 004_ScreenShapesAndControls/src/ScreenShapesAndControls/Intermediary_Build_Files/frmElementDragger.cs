@@ -432,9 +432,9 @@ namespace GarmeDor.ScreenShapes
             catch (System.Exception ex)
             {
                 error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_CLEAR_BACKGROUND_IMAGE,
-                    AppDefs.ERROR_GUI_COULD_NOT_SET_BACKGROUND_IMAGE_DETAILS, 
+                    AppDefs.ERROR_GUI_COULD_NOT_CLEAR_BACKGROUND_IMAGE_DETAILS, 
                     ex.Message + " " + ex.StackTrace,
-                    AppDefs.ERROR_GUI_COULD_NOT_SET_BACKGROUND_IMAGE_TEXT);
+                    AppDefs.ERROR_GUI_COULD_NOT_CLEAR_BACKGROUND_IMAGE_TEXT);
                 error.HandleError();
                 
                 return;
