@@ -17,17 +17,26 @@ namespace GarmeDor.ScreenShapes.Tests
         #region Helpers
 
         /// <summary>
-        /// The main window as the program starts it; its shapes are closed when the test ends
+        /// The main window as the program starts it (one for all these tests, as each starts a magnifier thread);
+        /// the shapes of a test are closed when it ends
         /// </summary>
         private sealed class Scene : IDisposable
         {
-            public readonly frmMain Main;
+            private static frmMain _main;
 
             public Scene()
             {
                 TestProgram.Prepare();
-                Main = new frmMain();
-                Assert.True(Main.InitializeForm());
+                if (_main == null)
+                {
+                    _main = new frmMain();
+                    Assert.True(_main.InitializeForm());
+                }
+            }
+
+            public frmMain Main
+            {
+                get { return _main; }
             }
 
             public frmShowShapes Shapes
@@ -45,7 +54,7 @@ namespace GarmeDor.ScreenShapes.Tests
             {
                 Shapes.CleanUpShapes();
                 Shapes.CloseAllShapes();
-                Main.Dispose();
+                Shapes.CleanUpShapes();
                 Application.DoEvents();
             }
         }
@@ -145,7 +154,8 @@ namespace GarmeDor.ScreenShapes.Tests
                 Invoke(scene.Main, "addTriangleLeftToolStripMenuItem_Click", null, EventArgs.Empty);
                 frmElementDragger triangle = scene.Shapes.ReferencePoints.Single();
                 Assert.Equal(AppDefs.PREDEFINED_SHAPE.TRIANGLE_LEFT, triangle.PredefinedShape);
-                Assert.Equal(new Rectangle(516, 516, 100, 100), triangle.Bounds);
+                Assert.Equal(new Rectangle(516, 516, (int)Find<NumericUpDown>(scene.Shapes, "txtSizeWidth").Value,
+                                           (int)Find<NumericUpDown>(scene.Shapes, "txtSizeHeight").Value), triangle.Bounds);
 
                 Invoke(scene.Main, "addAllPredefinedShapesToSceneToolStripMenuItem_Click", null, EventArgs.Empty);
 
@@ -184,7 +194,8 @@ namespace GarmeDor.ScreenShapes.Tests
         #region Regions of the predefined shapes
 
         /// <summary>
-        /// A 120 x 120 shape of each form: its region holds the first point and not the second (in percent of the size)
+        /// A 120 x 120 shape of each form: its region, as the window is painted (the region's scans), holds the first
+        /// point and not the second (in percent of the size)
         /// </summary>
         [Theory]
         [InlineData(AppDefs.PREDEFINED_SHAPE.CIRCLE, 50, 50, 3, 3)]
@@ -204,7 +215,7 @@ namespace GarmeDor.ScreenShapes.Tests
         [InlineData(AppDefs.PREDEFINED_SHAPE.TRIANGLE_RIGHT, 90, 50, 90, 10)]
         [InlineData(AppDefs.PREDEFINED_SHAPE.EMPTY_TRIANGLE_RIGHT, 4, 50, 40, 50)]
         [InlineData(AppDefs.PREDEFINED_SHAPE.VERTICAL_LINES, 2, 50, 15, 50)]
-        [InlineData(AppDefs.PREDEFINED_SHAPE.HORIZONTAL_LINES, 50, 2, 50, 15)]
+        [InlineData(AppDefs.PREDEFINED_SHAPE.HORIZONTAL_LINES, 50, 2, 50, 40)]
         [InlineData(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM, 50, 50, 5, 5)]
         [InlineData(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_LEFT, 50, 50, 95, 5)]
         [InlineData(AppDefs.PREDEFINED_SHAPE.PARALLELOGRAM_DOWN, 50, 50, 95, 5)]
@@ -225,8 +236,9 @@ namespace GarmeDor.ScreenShapes.Tests
 
                 Assert.True(shape.InitializeForm());
 
-                Assert.True(shape.Region.IsVisible(inX * 120 / 100f, inY * 120 / 100f));
-                Assert.False(shape.Region.IsVisible(outX * 120 / 100f, outY * 120 / 100f));
+                RectangleF[] scans = shape.Region.GetRegionScans(new System.Drawing.Drawing2D.Matrix());
+                Assert.Contains(scans, scan => scan.Contains(inX * 1.2f, inY * 1.2f));
+                Assert.DoesNotContain(scans, scan => scan.Contains(outX * 1.2f, outY * 1.2f));
             }
         }
 

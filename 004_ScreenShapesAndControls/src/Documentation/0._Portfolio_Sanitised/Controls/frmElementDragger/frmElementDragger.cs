@@ -117,6 +117,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width / 2, 0, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, 0, this.Height);
                         outerRec.AddLine(0, this.Height, this.Width / 2, 0);
+                        outerRec.CloseFigure();
 
                         if (withCorner)
                         {
@@ -135,6 +136,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width / 2, 0, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, 0, this.Height);
                         outerRec.AddLine(0, this.Height, this.Width / 2, 0);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Drawing2D.GraphicsPath innerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         innerRec.AddLine(this.Width / 2, _marginOffset, this.Width - _marginOffset, this.Height - _marginOffset);
@@ -159,6 +161,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(0, 0, this.Width, 0);
                         outerRec.AddLine(this.Width, 0, this.Width / 2, this.Height);
                         outerRec.AddLine(this.Width / 2, this.Height, 0, 0);
+                        outerRec.CloseFigure();
 
                         if (withCorner)
                         {
@@ -177,6 +180,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(0, 0, this.Width, 0);
                         outerRec.AddLine(this.Width, 0, this.Width / 2, this.Height);
                         outerRec.AddLine(this.Width / 2, this.Height, 0, 0);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Drawing2D.GraphicsPath innerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         innerRec.AddLine(_marginOffset, _marginOffset, this.Width - _marginOffset, _marginOffset);
@@ -202,6 +206,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width, this.Height / 2, this.Width / 2, this.Height);
                         outerRec.AddLine(this.Width / 2, this.Height, 0, this.Height / 2);
                         outerRec.AddLine(0, this.Height / 2, this.Width / 2, 0);
+                        outerRec.CloseFigure();
 
 
                         if (withCorner)
@@ -222,6 +227,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width, this.Height / 2, this.Width / 2, this.Height);
                         outerRec.AddLine(this.Width / 2, this.Height, 0, this.Height / 2);
                         outerRec.AddLine(0, this.Height / 2, this.Width / 2, 0);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Drawing2D.GraphicsPath innerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         innerRec.AddLine(this.Width / 2, _marginOffset, this.Width - _marginOffset, this.Height / 2);
@@ -247,6 +253,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(0, this.Height / 2, this.Width, 0);
                         outerRec.AddLine(this.Width, 0, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, 0, this.Height / 2);
+                        outerRec.CloseFigure();
 
                         if (withCorner)
                         {
@@ -265,6 +272,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(0, this.Height / 2, this.Width, 0);
                         outerRec.AddLine(this.Width, 0, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, 0, this.Height / 2);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Drawing2D.GraphicsPath innerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         innerRec.AddLine(_marginOffset, this.Height / 2, this.Width - _marginOffset, _marginOffset);
@@ -289,6 +297,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width, this.Height / 2, 0, this.Height);
                         outerRec.AddLine(0, this.Height, 0, 0);
                         outerRec.AddLine(0, 0, this.Width, this.Height / 2);
+                        outerRec.CloseFigure();
 
                         if (withCorner)
                         {
@@ -307,6 +316,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width, this.Height / 2, 0, this.Height);
                         outerRec.AddLine(0, this.Height, 0, 0);
                         outerRec.AddLine(0, 0, this.Width, this.Height / 2);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Drawing2D.GraphicsPath innerRec = new System.Drawing.Drawing2D.GraphicsPath();
                         innerRec.AddLine(this.Width - _marginOffset, this.Height / 2, _marginOffset, this.Height - _marginOffset);
@@ -370,6 +380,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width / 4, 0, 3 * (this.Width / 4), 0);
                         outerRec.AddLine(3 * (this.Width / 4), 0, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, 0, this.Height);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
                         this.Region = tmpReg;
@@ -383,6 +394,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width, 0, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, 0, 3 * (this.Height / 4));
                         outerRec.AddLine(0, 3 * (this.Height / 4), 0, this.Height / 4);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
                         this.Region = tmpReg;
@@ -396,6 +408,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width, this.Height / 4, this.Width, 3 * (this.Height / 4));
                         outerRec.AddLine(this.Width, 3 * (this.Height / 4), 0, this.Height);
                         outerRec.AddLine(0, this.Height, 0, 0);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
                         this.Region = tmpReg;
@@ -409,6 +422,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width, 0, 3 * (this.Width / 4), this.Height);
                         outerRec.AddLine(3 * (this.Width / 4), this.Height, this.Width / 4, this.Height);
                         outerRec.AddLine(this.Width / 4, this.Height, 0, 0);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
                         this.Region = tmpReg;
@@ -422,6 +436,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(this.Width / 4, 0, this.Width, 0);
                         outerRec.AddLine(this.Width, 0, 3 * this.Width / 4, this.Height);
                         outerRec.AddLine(3 * this.Width / 4, this.Height, 0, this.Height);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
                         this.Region = tmpReg;
@@ -435,6 +450,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(3 * (this.Width / 4), 0, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, this.Width / 4, this.Height);
                         outerRec.AddLine(this.Width / 4, this.Height, 0, 0);
+                        outerRec.CloseFigure();
 
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
                         this.Region = tmpReg;
@@ -448,6 +464,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(0, this.Height, this.Width, 3 * (this.Height / 4));
                         outerRec.AddLine(this.Width, 3 * (this.Height / 4), this.Width, 0);
                         outerRec.AddLine(this.Width, 0, 0, this.Height / 4);
+                        outerRec.CloseFigure();
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
                         this.Region = tmpReg;
                         pictureBox1.Left = this.Width / 2 + 5 - _pictureBoxWidth + 1;
@@ -459,6 +476,7 @@ namespace GarmeDor.ScreenShapes
                         outerRec.AddLine(0, 0, this.Width, this.Height / 4);
                         outerRec.AddLine(this.Width, this.Height / 4, this.Width, this.Height);
                         outerRec.AddLine(this.Width, this.Height, 0, 3 * (this.Height / 4));
+                        outerRec.CloseFigure();
                         System.Drawing.Region tmpReg = new System.Drawing.Region(outerRec);
 
                         this.Region = tmpReg;
