@@ -16,9 +16,9 @@ namespace GarmeDor.ScreenShapes
 
         private bool _isOkOrCancel;
         private AppFilterGroupListViewColumnSorter lvwFilterGroupColumnSorter;
-        private AppSystemFilterListViewItemSorter lvwSystemFilterItemSorter;
-        private AppUserBasedOnSystemListViewItemSorter lvwUserFilterBasedOnSystemItemSorter;
-        private AppUserBasedOnDLLListViewIemSorter lvwUserFilterBasedOnDLLItemSorter;
+        private AppFiltersInFilterGroupListViewItemSorter lvwSystemFilterItemSorter;
+        private AppFiltersInFilterGroupListViewItemSorter lvwUserFilterBasedOnSystemItemSorter;
+        private AppFiltersInFilterGroupListViewItemSorter lvwUserFilterBasedOnDLLItemSorter;
 
         public int _mode;
 
@@ -33,9 +33,9 @@ namespace GarmeDor.ScreenShapes
             gui = new AppGuiFunction();
 
             lvwFilterGroupColumnSorter = new AppFilterGroupListViewColumnSorter();
-            lvwSystemFilterItemSorter = new AppSystemFilterListViewItemSorter();
-            lvwUserFilterBasedOnSystemItemSorter = new AppUserBasedOnSystemListViewItemSorter();
-            lvwUserFilterBasedOnDLLItemSorter = new AppUserBasedOnDLLListViewIemSorter();
+            lvwSystemFilterItemSorter = new AppFiltersInFilterGroupListViewItemSorter();
+            lvwUserFilterBasedOnSystemItemSorter = new AppFiltersInFilterGroupListViewItemSorter();
+            lvwUserFilterBasedOnDLLItemSorter = new AppFiltersInFilterGroupListViewItemSorter();
 
 
             tabFiltersOverview.TabPages.Remove(tabPage1);
