@@ -66,6 +66,18 @@ namespace GarmeDor.PrimaryProjects
             winapi.MoveToTopOfZOrder(Handle);
         }
 
+        public new void BringToFront()
+        {
+            base.BringToFront();
+            winapi.MoveToTopOfZOrder(Handle);
+        }
+
+        public new void SendToBack()
+        {
+            base.SendToBack();
+            winapi.MoveToBottomOfZOrder(Handle);
+        }
+
         protected override void OnHandleDestroyed(EventArgs e)
         {
             if (IsHandleCreated)

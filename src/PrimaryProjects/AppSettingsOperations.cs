@@ -183,17 +183,6 @@ namespace GarmeDor.PrimaryProjects
                 AppDefs.APPLICATION_SETTINGS_VERSION_CHECK_PAGE + separator + primaryContext.VersionCheckPage);
         }
 
-        public bool SaveWorkflowSettings()
-        {
-            AppCurrentContext context = AppCurrentContext.GetInstance();
-            char separator = AppDefs.FILES_WORKFLOW_SETTINGS_FILE_SEPARATOR;
-
-            return WriteSettingsFile(AppDefs.FILES_WORKFLOW_SETTINGS_FILE,
-                AppDefs.WORKFLOW_SETTINGS_SHOW_WINFORMS_CONTROLS_IN_SAVED_IMAGE + separator + context.ShowWinFormsControlsInSnapshots,
-                AppDefs.WORKFLOW_SETTINGS_OVERWRITE_SCENE_WITHOUT_ASKING_IN_RETRIEVED_SCENES + separator + context.OverwriteSceneWithoutAsking,
-                AppDefs.WORKFLOW_SETTINGS_START_DRAWING_ON_SHAPE + separator + context.StartDrawingOnShape);
-        }
-
         public bool SaveLayoutSettings()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();

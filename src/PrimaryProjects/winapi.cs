@@ -5,8 +5,8 @@ namespace GarmeDor.PrimaryProjects
 {
     /// <summary>
     /// Walks the z-order of the application's windows. The order is kept by the windows themselves
-    /// (AppGeneralForm moves a window to the top when it is shown or activated), so it works where
-    /// user32 is not available.
+    /// (AppGeneralForm moves a window to the top when it is shown, activated or brought to the front,
+    /// and to the bottom when it is sent to the back), so it works where user32 is not available.
     /// </summary>
     public static class winapi
     {
@@ -48,6 +48,15 @@ namespace GarmeDor.PrimaryProjects
             {
                 _zOrder.Remove(hWnd);
                 _zOrder.Insert(0, hWnd);
+            }
+        }
+
+        internal static void MoveToBottomOfZOrder(IntPtr hWnd)
+        {
+            lock (_zOrder)
+            {
+                _zOrder.Remove(hWnd);
+                _zOrder.Add(hWnd);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using ApplicationGeneral;
@@ -30,7 +31,7 @@ namespace GarmeDor.ScreenShapes
 
         /// <summary>
         /// PrepareWorkingFolder: every folder of AppCurrentContext is built from the working folder,
-        /// so it is set first; then the folders are made and the settings loaded
+        /// so it is set first; then the folders are made, the settings loaded and the screen's resolution kept
         /// </summary>
         public static void PrepareWorkingFolder(string workingFolder)
         {
@@ -51,6 +52,12 @@ namespace GarmeDor.ScreenShapes
                 settingsOperations.Error.HandleError(true, false);
             }
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
+
+            using (Graphics screen = Graphics.FromHwnd(IntPtr.Zero))
+            {
+                context.DotsPerInchX = (decimal)screen.DpiX;
+                context.DotsPerInchY = (decimal)screen.DpiY;
+            }
         }
     }
 }

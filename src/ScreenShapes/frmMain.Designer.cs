@@ -4,6 +4,8 @@ namespace GarmeDor.ScreenShapes
     {
         private System.Windows.Forms.Panel pnlTray;
         private GarmeDor.PrimaryProjects.ucPanel ucTray;
+        private System.Windows.Forms.Panel pnlCalibrateUnits;
+        private GarmeDor.PrimaryProjects.ucPanel ucCalibrateUnits;
 
         #region Windows Form Designer generated code
 
@@ -51,6 +53,8 @@ namespace GarmeDor.ScreenShapes
             this.ucPublish = new GarmeDor.PrimaryProjects.ucPanel();
             this.pnlMapScene = new System.Windows.Forms.Panel();
             this.ucMapScene = new GarmeDor.PrimaryProjects.ucPanel();
+            this.pnlCalibrateUnits = new System.Windows.Forms.Panel();
+            this.ucCalibrateUnits = new GarmeDor.PrimaryProjects.ucPanel();
             this.pnlAllControls = new System.Windows.Forms.Panel();
             this.ucAllControls = new GarmeDor.PrimaryProjects.ucPanel();
             this.pnlMagnifier = new System.Windows.Forms.Panel();
@@ -175,6 +179,7 @@ namespace GarmeDor.ScreenShapes
             this.pnlPaint.SuspendLayout();
             this.pnlPublish.SuspendLayout();
             this.pnlMapScene.SuspendLayout();
+            this.pnlCalibrateUnits.SuspendLayout();
             this.pnlAllControls.SuspendLayout();
             this.pnlMagnifier.SuspendLayout();
             this.pnlQuickColorPicker.SuspendLayout();
@@ -265,6 +270,7 @@ namespace GarmeDor.ScreenShapes
             this.pnlTopMenu.Controls.Add(this.pnlQuickColorPicker);
             this.pnlTopMenu.Controls.Add(this.pnlMagnifier);
             this.pnlTopMenu.Controls.Add(this.pnlAllControls);
+            this.pnlTopMenu.Controls.Add(this.pnlCalibrateUnits);
             this.pnlTopMenu.Controls.Add(this.pnlMapScene);
             this.pnlTopMenu.Controls.Add(this.pnlPublish);
             this.pnlTopMenu.Controls.Add(this.pnlPaint);
@@ -496,6 +502,29 @@ namespace GarmeDor.ScreenShapes
             this.ucMapScene.SizeY = 53;
             this.ucMapScene.TabIndex = 0;
             this.ucMapScene.ClickedUp += new GarmeDor.PrimaryProjects.ucPanel.FunctionToHandle(this.ucMapScene_ClickedUp);
+            // 
+            // pnlCalibrateUnits
+            // 
+            this.pnlCalibrateUnits.Controls.Add(this.ucCalibrateUnits);
+            this.pnlCalibrateUnits.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnlCalibrateUnits.Name = "pnlCalibrateUnits";
+            this.pnlCalibrateUnits.Size = new System.Drawing.Size(61, 60);
+            this.pnlCalibrateUnits.TabIndex = 9;
+            // 
+            // ucCalibrateUnits
+            // 
+            this.ucCalibrateUnits.BackColor = System.Drawing.Color.Transparent;
+            this.ucCalibrateUnits.ButtonCaption = "Units";
+            this.ucCalibrateUnits.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucCalibrateUnits.ImageIndexActive = 202;
+            this.ucCalibrateUnits.ImageIndexInactive = 201;
+            this.ucCalibrateUnits.Name = "ucCalibrateUnits";
+            this.ucCalibrateUnits.Size = new System.Drawing.Size(60, 53);
+            this.ucCalibrateUnits.SizeX = 60;
+            this.ucCalibrateUnits.SizeY = 53;
+            this.ucCalibrateUnits.TabIndex = 0;
+            this.ucCalibrateUnits.ToolTip = "Calibrate Units";
+            this.ucCalibrateUnits.ClickedUp += new GarmeDor.PrimaryProjects.ucPanel.FunctionToHandle(this.ucCalibrateUnits_ClickedUp);
             // 
             // pnlAllControls
             // 
@@ -1569,6 +1598,7 @@ namespace GarmeDor.ScreenShapes
             this.pnlPaint.ResumeLayout(false);
             this.pnlPublish.ResumeLayout(false);
             this.pnlMapScene.ResumeLayout(false);
+            this.pnlCalibrateUnits.ResumeLayout(false);
             this.pnlAllControls.ResumeLayout(false);
             this.pnlMagnifier.ResumeLayout(false);
             this.pnlQuickColorPicker.ResumeLayout(false);

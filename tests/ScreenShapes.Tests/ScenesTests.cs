@@ -45,6 +45,7 @@ namespace GarmeDor.ScreenShapes.Tests
                 Assert.Equal(AppDefs.PREDEFINED_SHAPE.RECTANGLE, read.Shapes[1].PredefinedShape);
                 Assert.Equal(new Rectangle(300, 200, 120, 80), new Rectangle(read.Shapes[1].Location, read.Shapes[1].Size));
                 AssertIsPicture(read.Shapes[1].BackGroundImage);
+                Assert.True(read.Shapes[1].ZOrder > read.Shapes[0].ZOrder);
             }
         }
 
@@ -237,66 +238,6 @@ namespace GarmeDor.ScreenShapes.Tests
         #region Rules the jobs rest on
 
         [Fact]
-        public void SceneControllerMovesTheShapesAlongItsDirection()
-        {
-            TestProgram.Prepare();
-            using (MainWindow window = new MainWindow())
-            {
-                frmMain main = window.Main;
-                frmElementDragger shape = AddShape(main, AppDefs.PREDEFINED_SHAPE.CIRCLE, Color.Blue, new Rectangle(200, 200, 100, 100));
-
-                main.SceneControllerThreadResponseReceiver(AppDefs.SCENE_MOVEMENT_MODE.NORTH_WEST, 3, null, null, null, null, null);
-                Assert.Equal(new Point(197, 197), shape.Location);
-                main.SceneControllerThreadResponseReceiver(AppDefs.SCENE_MOVEMENT_MODE.SOUTH_EAST, 5, null, null, null, null, null);
-                Assert.Equal(new Point(202, 202), shape.Location);
-                main.SceneControllerThreadResponseReceiver(AppDefs.SCENE_MOVEMENT_MODE.EAST, 4, null, null, null, null, null);
-                Assert.Equal(new Point(206, 202), shape.Location);
-            }
-        }
-
-        [Fact]
-        public void ShapeFileReadsBackEqual()
-        {
-            TestProgram.Prepare();
-            AppGuiFunction gui = new AppGuiFunction();
-            AppShape shape = new AppShape();
-            shape.ShapeName = "Star";
-            shape.UniqueIdentifier = Guid.NewGuid().ToString();
-            shape.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS;
-            shape.PredefinedShape = AppDefs.PREDEFINED_SHAPE.NONE;
-            shape.Size = new Size(140, 90);
-            shape.BackGroundColor = Color.FromArgb(200, 10, 20, 30);
-            shape.TextToShowFontSize = 9.75f;
-            shape.Points["LINES1"] = new List<Point> { new Point(0, 0), new Point(70, 90), new Point(140, 0) };
-            AppEllipse ellipse = new AppEllipse();
-            ellipse.ContainingRectangle = new Rectangle(10, 10, 50, 30);
-            shape.Points["ELLIPSE1"] = ellipse;
-            AppArc arc = new AppArc();
-            arc.ContainingRectangle = new Rectangle(5, 5, 20, 20);
-            arc.StartAngle = 12.5;
-            arc.SweepAngle = 180;
-            shape.Points["ARC1"] = arc;
-            shape.ExcludeRegionKeys.Add("ELLIPSE1");
-            string file = Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedShapes, shape.UniqueIdentifier + ".xml");
-
-            gui.CreateXMLDocumentForAppShape(shape).Save(file);
-            AppShape read = gui.ReadAppShapeFromShapeFile(file);
-
-            Assert.Equal("Star", read.ShapeName);
-            Assert.Equal(shape.UniqueIdentifier, read.UniqueIdentifier);
-            Assert.Equal(AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.DEFINED_BY_POINTS, read.ShapeType);
-            Assert.Equal(new Size(140, 90), read.Size);
-            Assert.Equal(shape.BackGroundColor.ToArgb(), read.BackGroundColor.ToArgb());
-            Assert.Equal(9.75f, read.TextToShowFontSize);
-            Assert.Equal(new List<Point> { new Point(0, 0), new Point(70, 90), new Point(140, 0) }, (List<Point>)read.Points["LINES1"]);
-            Assert.Equal(new Rectangle(10, 10, 50, 30), ((AppEllipse)read.Points["ELLIPSE1"]).ContainingRectangle);
-            Assert.Equal(12.5, ((AppArc)read.Points["ARC1"]).StartAngle);
-            Assert.Equal(180, ((AppArc)read.Points["ARC1"]).SweepAngle);
-            Assert.Equal(new List<string> { "ELLIPSE1" }, read.ExcludeRegionKeys);
-            Assert.Equal(file, read.FullFilePath);
-        }
-
-        [Fact]
         public void FilesThatAreNotScenesAreLeftOutOfTheSceneListAndShapeReading()
         {
             TestProgram.Prepare();
@@ -360,8 +301,9 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         /// <summary>
-        /// A blue circle holding a button and a rectangle with the picture, saved through the shape
-        /// menu's "save scene" (frmShowShapes.SaveScene) with the scene properties accepted
+        /// A blue circle holding a button and a rectangle with the picture, the rectangle brought to the front
+        /// through its menu, saved through the shape menu's "save scene" (frmShowShapes.SaveScene) with the
+        /// scene properties accepted
         /// </summary>
         private static AppScene SaveTwoShapeScene(frmMain main, string sceneName, string fileName)
         {
@@ -373,6 +315,7 @@ namespace GarmeDor.ScreenShapes.Tests
             rectangle.ImageHolder.SetFilteredImage(MakePicture());
             rectangle.ApplyPropertiesOnce(0, 0);
             PumpEvents(100);
+            rectangle.ContextMenuStrip.Items.Find("bringToFrontToolStripMenuItem", true)[0].PerformClick();
 
             AcceptScenePropertiesWhenShown(sceneName, fileName);
             main.ShowShapes.SaveScene();

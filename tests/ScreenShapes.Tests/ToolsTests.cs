@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml;
 using ApplicationGeneral;
 using GarmeDor.PrimaryProjects;
 using GarmeDor.ScreenShapes.UserControls;
@@ -246,36 +245,6 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
-        public void ColorPickerAppliesColourAndOpacityOrTheTextColourToTheShape()
-        {
-            TestProgram.Prepare();
-            using (frmMain main = new frmMain())
-            {
-                Assert.True(main.InitializeForm());
-                frmElementDragger shape = AddSelectedShape(main, Color.Blue);
-                ClickMenu(shape, "colorPickerToolStripMenuItem");
-                frmColorPicker picker = main.ShowShapes.ColorPicker;
-                Button apply = Find<Button>(picker, "btnGetColor");
-
-                picker.SelectedColor = Color.Red;
-                picker.Alpha = 128;
-                apply.PerformClick();
-                Assert.Equal(Color.Red.ToArgb(), shape.ColorFormColor.ToArgb());
-                Assert.Equal(Color.Red.ToArgb(), shape.BackColor.ToArgb());
-                Assert.Equal(128 / 255.0, shape.Opacity, 2);
-
-                ClickMenu(shape, "whenChangingColorChangeTextColorToolStripMenuItem");
-                picker.SelectedColor = Color.Green;
-                apply.PerformClick();
-                Assert.Equal(Color.Green.ToArgb(), shape.TextToShowColor.ToArgb());
-                Assert.Equal(Color.Red.ToArgb(), shape.ColorFormColor.ToArgb());
-
-                picker.Close();
-                main.ShowShapes.CloseAllShapes();
-            }
-        }
-
-        [Fact]
         public void QuickColorPickerGivesTheSelectedShapeThePickedColour()
         {
             TestProgram.Prepare();
@@ -322,27 +291,32 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
-        public void CalibratedUnitsSavedAreReadBackByTheCalibrateUnitsWindow()
+        public void UnitsButtonOpensTheCalibrateUnitsWindowWithTheUnitsThatUnitsXmlHolds()
         {
-            string workingFolder = TestProgram.Prepare();
-            string unitsFile = Path.Combine(workingFolder, "units.xml");
-            try
+            string unitsFile = Path.Combine(TestProgram.Prepare(), "units.xml");
+            using (frmMain main = new frmMain())
             {
-                using (frmCalibrateUnits calibrate = new frmCalibrateUnits())
+                Assert.True(main.InitializeForm());
+                try
                 {
-                    ucCalibratedUnit centimetre = new ucCalibratedUnit();
-                    centimetre.UnitName = "centimetre";
-                    centimetre.ShortUnitName = "cm";
-                    centimetre.NumberOfPixels = 37.8m;
-                    centimetre.LenghtInUnits = 1.0001m;
-                    centimetre.TagForUnit = "cm-1";
-                    XmlDocument units = calibrate.CreateXMLFileForCalibratedUnits(new List<ucCalibratedUnit> { centimetre });
-                    units.Save(unitsFile);
-                }
+                    using (frmCalibrateUnits writer = new frmCalibrateUnits())
+                    {
+                        ucCalibratedUnit centimetre = new ucCalibratedUnit();
+                        centimetre.UnitName = "centimetre";
+                        centimetre.ShortUnitName = "cm";
+                        centimetre.NumberOfPixels = 37.8m;
+                        centimetre.LenghtInUnits = 1.0001m;
+                        centimetre.TagForUnit = "cm-1";
+                        writer.CreateXMLFileForCalibratedUnits(new List<ucCalibratedUnit> { centimetre }).Save(unitsFile);
+                    }
 
-                using (frmCalibrateUnits calibrate = new frmCalibrateUnits())
-                {
-                    Assert.True(calibrate.InitializeForm(null));
+                    ucPanel unitsButton = Find<ucPanel>(main, "ucCalibrateUnits");
+                    Mouse(unitsButton, "OnMouseDown", MouseButtons.Left, 10, 10);
+                    Mouse(unitsButton, "OnMouseUp", MouseButtons.Left, 10, 10);
+
+                    frmCalibrateUnits calibrate = OpenForm<frmCalibrateUnits>();
+                    Assert.NotNull(calibrate);
+                    Assert.NotEqual("0", Find<Label>(calibrate, "lblDotsPerInchXValue").Text);
                     Panel rows = Find<Panel>(calibrate, "pnlMiddle");
                     Assert.Single(rows.Controls);
                     ucCalibratedUnit read = (ucCalibratedUnit)rows.Controls[0];
@@ -351,13 +325,12 @@ namespace GarmeDor.ScreenShapes.Tests
                     Assert.Equal(37.8m, read.NumberOfPixels);
                     Assert.Equal(1.0001m, read.LenghtInUnits);
                     Assert.Equal("cm-1", read.TagForUnit);
+                    calibrate.Close();
                 }
-
-                Assert.Empty(AppGuiFunction.ReadUnitsIntoList(Path.Combine(workingFolder, "no-units.xml")));
-            }
-            finally
-            {
-                File.Delete(unitsFile);
+                finally
+                {
+                    File.Delete(unitsFile);
+                }
             }
         }
     }

@@ -728,6 +728,23 @@ namespace GarmeDor.ScreenShapes
             {
             }
         }
+        private void ucCalibrateUnits_ClickedUp(object sender, EventArgs e, object extra)
+        {
+            try
+            {
+                frmCalibrateUnits calibrateUnits = new frmCalibrateUnits();
+                if (!calibrateUnits.InitializeForm(null))
+                {
+                    calibrateUnits.error.HandleError(true, false);
+                    return;
+                }
+
+                calibrateUnits.Show();
+            }
+            catch
+            {
+            }
+        }
         private void btnDrawingToolbox_Click(object sender, EventArgs e)
         {
             ucDrawingToolBox_ClickedUp(null, null, null);

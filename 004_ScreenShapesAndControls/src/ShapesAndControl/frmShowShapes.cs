@@ -645,6 +645,7 @@ namespace GarmeDor.ScreenShapes
                     return;
                 }
             }
+            else
             {
                 if (retval != null)
                 {
