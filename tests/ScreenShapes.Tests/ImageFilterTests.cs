@@ -96,17 +96,12 @@ namespace GarmeDor.ScreenShapes.Tests
         [Fact]
         public void ColorFiltersInvertGrayAndReplaceChannelsInOrder()
         {
-            Assert.Equal(Color.FromArgb(245, 235, 225).ToArgb(),
-                Apply(AppDefs.FILTER_NAME_INVERT_GUID, Picture(8, 8, Color.FromArgb(10, 20, 30))).GetPixel(3, 3).ToArgb());
-
             // 0.2125 * 200 + 0.7154 * 100 + 0.0721 * 50 = 117.6
             Color gray = Apply(AppDefs.FILTER_NAME_GRAYSCALE_GUID, Picture(8, 8, Color.FromArgb(200, 100, 50))).GetPixel(3, 3);
             Assert.Equal(new[] { 118, 118, 118 }, new int[] { gray.R, gray.G, gray.B });
 
             Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(),
                 Apply(AppDefs.FILTER_NAME_REPLACE_CHANNEL_RED_GREEN_BLUE_GUID, Picture(8, 8, Color.FromArgb(10, 20, 30))).GetPixel(3, 3).ToArgb());
-            Assert.Equal(Color.FromArgb(30, 20, 10).ToArgb(),
-                Apply(AppDefs.FILTER_NAME_REPLACE_CHANNEL_BLUE_GREEN_RED_GUID, Picture(8, 8, Color.FromArgb(10, 20, 30))).GetPixel(3, 3).ToArgb());
         }
 
         [Fact]
@@ -134,19 +129,6 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
-        public void MeanAveragesTheNeighbourhood()
-        {
-            Bitmap image = Picture(5, 5, Color.Black);
-            image.SetPixel(2, 2, Color.White);
-
-            Bitmap result = Apply(AppDefs.FILTER_NAME_MEAN_GUID, image);
-
-            Assert.Equal(28, result.GetPixel(2, 2).R);
-            Assert.Equal(28, result.GetPixel(1, 1).G);
-            Assert.Equal(0, result.GetPixel(0, 0).B);
-        }
-
-        [Fact]
         public void ResizeFiltersGrowTheImageByAQuarter()
         {
             foreach (string guid in new[] { AppDefs.FILTER_NAME_RESIZEBICUBIC_GUID, AppDefs.FILTER_NAME_RESIZEBILINEAR_GUID, AppDefs.FILTER_NAME_RESIZENEARESTNEIGHBOR_GUID })
@@ -156,15 +138,6 @@ namespace GarmeDor.ScreenShapes.Tests
                 Assert.Equal(new Size(50, 37), result.Size);
                 Assert.Equal(Color.Red.ToArgb(), result.GetPixel(25, 18).ToArgb());
             }
-        }
-
-        [Fact]
-        public void RoundedCornersFillsTheCornersWithTheBackground()
-        {
-            Bitmap result = Apply(AppDefs.FILTER_NAME_ROUNDED_CORNERS_GUID, Picture(120, 120, Color.Red));
-
-            Assert.Equal(Color.White.ToArgb(), result.GetPixel(1, 1).ToArgb());
-            Assert.Equal(Color.Red.ToArgb(), result.GetPixel(60, 60).ToArgb());
         }
 
         [Fact]

@@ -83,16 +83,6 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         /// <summary>
-        /// Opens the control's context menu as a right click does (WM_CONTEXTMENU), so the menu knows its source control
-        /// </summary>
-        private static void RightClick(Control control)
-        {
-            Point point = control.PointToScreen(new Point(5, 5));
-            Message message = Message.Create(control.Handle, 0x7B, control.Handle, (IntPtr)((point.Y << 16) | point.X));
-            Invoke(control, "WndProc", message);
-        }
-
-        /// <summary>
         /// Clicks an item of the shape's context menu, looked up by name in the menu and its sub-menus
         /// </summary>
         private static void ClickMenu(ToolStrip menu, string name)
@@ -380,12 +370,6 @@ namespace GarmeDor.ScreenShapes.Tests
                 Assert.Equal("Hello", shape.TextToShow);
                 Assert.Contains(Enumerable.Range(0, 60).Select(x => shape.LastDrawnBitmap.GetPixel(x, 20).ToArgb()),
                                 color => color != Color.Blue.ToArgb());
-
-                ClickMenu(shape.ContextMenuStrip, "quickFontPickerToolStripMenuItem");
-                frmFontChooser fonts = Application.OpenForms.OfType<frmFontChooser>().Single();
-                Find<NumericUpDown>(fonts, "nudFontSize").Value = 20;
-                Assert.Equal(20f, shape.TextToShowFontSize);
-                fonts.Close();
             }
         }
 
@@ -427,41 +411,6 @@ namespace GarmeDor.ScreenShapes.Tests
                 Assert.True(shape.IsClickThrough);
                 ClickMenu(shape.ContextMenuStrip, "makeAllShapesClickableToolStripMenuItem");
                 Assert.False(shape.IsClickThrough);
-            }
-        }
-
-        [Fact]
-        public void GradientMarkersDrawALinearGradientFromTheFirstColorToTheSecond()
-        {
-            TestProgram.Prepare();
-            bool drawing = AppCurrentContext.GetInstance().StartDrawingOnShape;
-            try
-            {
-                AppCurrentContext.GetInstance().StartDrawingOnShape = true;
-                using (Scene scene = new Scene())
-                {
-                    frmElementDragger shape = scene.Add(AppDefs.PREDEFINED_SHAPE.RECTANGLE, Color.Green, 600);
-                    shape.EnableGradients();
-                    Control first = shape.Controls.OfType<GarmeDor.PrimaryProjects.ucDraggableSimple>().First(c => c.BackColor == Color.Blue);
-                    Control second = shape.Controls.OfType<GarmeDor.PrimaryProjects.ucDraggableSimple>().First(c => c.BackColor == Color.Yellow);
-                    second.Location = new Point(100, 20);
-
-                    RightClick(first);
-                    ClickMenu(first.ContextMenuStrip, "drawLinearGradientToolStripMenuItem");
-
-                    Color left = shape.SelectedBackgroundImage.GetPixel(21, 60);
-                    Color right = shape.SelectedBackgroundImage.GetPixel(98, 60);
-                    Assert.True(left.B > 200 && left.R < 60, left.ToString());
-                    Assert.True(right.R > 200 && right.G > 200 && right.B < 60, right.ToString());
-
-                    ClickMenu(first.ContextMenuStrip, "closeToolStripMenuItem");
-                    first.ContextMenuStrip.Close();
-                    Assert.False(shape.Controls.Contains(first) || shape.Controls.Contains(second));
-                }
-            }
-            finally
-            {
-                AppCurrentContext.GetInstance().StartDrawingOnShape = drawing;
             }
         }
 

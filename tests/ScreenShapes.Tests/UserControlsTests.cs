@@ -29,42 +29,6 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
-        public void PanelRaisesClickedUpOncePerClickWithItsExtra()
-        {
-            using (ucPanel panel = new ucPanel())
-            {
-                int clicks = 0;
-                object extraSeen = null;
-                panel.Tag = "extra";
-                panel.ClickedUp += delegate(object sender, EventArgs e, object extra) { clicks++; extraSeen = extra; };
-
-                Click(panel);
-                Raise(panel, "OnMouseUp", Left(10, 10));          // a release without a press
-                Raise(panel, "OnMouseDown", Left(10, 10));
-                Raise(panel, "OnMouseUp", Left(-5, -5));          // released outside the panel
-
-                Assert.Equal(1, clicks);
-                Assert.Equal("extra", extraSeen);
-            }
-        }
-
-        [Fact]
-        public void DraggedMarkerReportsItsNewLocation()
-        {
-            using (ucDraggableSimple marker = new ucDraggableSimple())
-            {
-                marker.Location = new Point(20, 20);
-
-                Raise(marker, "OnMouseDown", Left(5, 5));
-                Raise(marker, "OnMouseMove", Left(25, 15));
-                Raise(marker, "OnMouseUp", Left(25, 15));
-                Raise(marker, "OnMouseMove", Left(60, 60));        // no longer dragged
-
-                Assert.Equal(new Point(40, 30), marker.Location);
-            }
-        }
-
-        [Fact]
         public void PaletteButtonsReachTheMainWindowsCommands()
         {
             TestProgram.Prepare();

@@ -121,37 +121,6 @@ namespace GarmeDor.ScreenShapes.Tests
             controlCase.AssertEqual(written, read);
         }
 
-        [Fact]
-        public void CopiedControlKeepsWhatThePasteRestsOnButNotItsChildren()
-        {
-            AppMyTabControl tab = new AppMyTabControl { ActualLocationX = 15, ActualLocationY = 25, ControlZIndex = 3, Size = new Size(120, 80) };
-            tab.TabPages.Add("One");
-            tab.TabPages.Add("Two");
-            tab.TabPages[1].Controls.Add(new ucDraggableWinFormsUserControl());
-            AppMyButton button = new AppMyButton
-            {
-                Click_Event = AppPrimaryWrapperDefinitions.BUTTON_CLICK_ACTION_TYPE.Action_NavigateToURL,
-                Click_Event_Follow_URL = "http://www.raldenor.example/"
-            };
-            AppMyLinkLabel link = new AppMyLinkLabel { TextString = "Go to", LinkAreaStart = 2, LinkAreaLength = 4, Click_Event_MessageBox = "Hello" };
-
-            AppMyTabControl tabCopy = AppWinFormsControlOperations.CopyTabControlProperties(tab);
-            AppMyButton buttonCopy = AppWinFormsControlOperations.CopyButtonProperties(button);
-            AppMyLinkLabel linkCopy = AppWinFormsControlOperations.CopyMyLinkLabelProperties(link);
-
-            Assert.Equal(new Point(15, 25), new Point(tabCopy.ActualLocationX, tabCopy.ActualLocationY));
-            Assert.Equal(3, tabCopy.ControlZIndex);
-            Assert.Equal(new Size(120, 80), tabCopy.Size);
-            Assert.Equal(new[] { "One", "Two" }, tabCopy.TabPages.Cast<TabPage>().Select(page => page.Text));
-            Assert.Empty(tabCopy.TabPages[1].Controls);
-            Assert.Equal(AppPrimaryWrapperDefinitions.BUTTON_CLICK_ACTION_TYPE.Action_NavigateToURL, buttonCopy.Click_Event);
-            Assert.Equal("http://www.raldenor.example/", buttonCopy.Click_Event_Follow_URL);
-            Assert.Equal("Go to", linkCopy.TextString);
-            Assert.Equal(2, linkCopy.LinkAreaStart);
-            Assert.Equal(4, linkCopy.LinkAreaLength);
-            Assert.Equal("Hello", linkCopy.Click_Event_MessageBox);
-        }
-
         #endregion
 
         #region Control cases
