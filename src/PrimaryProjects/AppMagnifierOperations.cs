@@ -9,7 +9,8 @@ namespace GarmeDor.PrimaryProjects
     /// <summary>
     /// Runs the magnifier window on its own thread: while BMagnifierShowing the window is shown and
     /// magnifies the screen around each new mouse position (X, Y, ObjMouseEventArgs set by the main
-    /// window's mouse listener); Run ends when BStopMagnifierForm is set, then BAfterFinally is true.
+    /// window's mouse listener); Run ends when BStopMagnifierForm is set or the main window is disposed,
+    /// then BAfterFinally is true.
     /// </summary>
     public class AppMagnifierOperations
     {
@@ -105,7 +106,7 @@ namespace GarmeDor.PrimaryProjects
 
             try
             {
-                while (!_bStopMagnifierForm)
+                while (!_bStopMagnifierForm && !_frmMain.IsDisposed)
                 {
                     if (_bMagnifierShowing)
                     {
