@@ -24,10 +24,5 @@ namespace ApplicationWrapper
         /// </summary>
         public static string FILTER_32BPP = "32BPP";
 
-        /// <summary>
-        /// Filter_Type_DLL
-        /// </summary>
-        public static string FILTER_TYPE_DLL = "DLL";
-
     }
 }

@@ -14,26 +14,6 @@ namespace ApplicationWrapper
     public class AppShape
     {
 
-        #region Enums
-
-        /// <summary>
-        /// SHAPE_TYPE
-        /// </summary>
-        public enum SHAPE_TYPE
-        {
-            /// <summary>
-            /// PREDEFINED
-            /// </summary>
-            PREDEFINED,
-
-            /// <summary>
-            /// USER_DEFINED
-            /// </summary>
-            USER_DEFINED
-        }
-
-        #endregion
-
         #region Attributes
 
         /// <summary>
