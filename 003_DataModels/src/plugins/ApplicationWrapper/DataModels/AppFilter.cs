@@ -109,7 +109,6 @@ namespace ApplicationWrapper
             _name = String.Empty;
 
             _filterCategory = String.Empty;
-            _filterType = String.Empty;
 
             _description = String.Empty;
 
@@ -122,7 +121,7 @@ namespace ApplicationWrapper
 
             _filterGuid = String.Empty;
 
-            _filterType = "SYSTEM";
+            _filterType = AppDefs.FILTER_TYPE_SYSTEM_FILTER;
             _pathToDll = String.Empty;  
       
             _systemFilterName = String.Empty;
@@ -227,7 +226,7 @@ namespace ApplicationWrapper
 
         /// <summary>
         /// FilterType
-        /// Possible values are: SYSTEM or DLL
+        /// Possible values are the AppDefs.FILTER_TYPE_ values
         /// </summary>
         public string FilterType
         {
