@@ -146,15 +146,14 @@ namespace ApplicationGeneral
             this._dotsPerInchX = 0;
             this._dotsPerInchY = 0;
 
-            this._folderUserDefinedShapes      = Path.Combine(  AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"CustomShapes");
-            this._folderUserDefinedBigShapes   = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"CustomBigShapes");
-            this._folderUserDefinedScenes      = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"CustomScenes");
-            this._folderUserDefinedFavouriteScenes = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"CustomFavouriteScenes");
-            this._folderUserDefinedRetrievedScenes = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"RetrievedScenes");
-            this._folderUserDefinedRetrievedShapes = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"RetrievedShapes");
-            this._tempFolderForScreenShapes    = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"TmpFolder");
-            this._storageForLocalTemporaryFolder = AppPrimaryCurrentContext.GetInstance().WorkingFolder;
-            this._storageForLocalTemporaryFolder = Path.Combine(this._storageForLocalTemporaryFolder, AppDefs.LOCAL_TEMPORARY_FOLDER_STORAGE);
+            this._folderUserDefinedShapes      = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "CustomShapes");
+            this._folderUserDefinedBigShapes   = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "CustomBigShapes");
+            this._folderUserDefinedScenes      = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "CustomScenes");
+            this._folderUserDefinedFavouriteScenes = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "CustomFavouriteScenes");
+            this._folderUserDefinedRetrievedScenes = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "RetrievedScenes");
+            this._folderUserDefinedRetrievedShapes = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "RetrievedShapes");
+            this._tempFolderForScreenShapes    = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "TmpFolder");
+            this._storageForLocalTemporaryFolder = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, AppDefs.LOCAL_TEMPORARY_FOLDER_STORAGE);
 
             #endregion
             #region "Skins"
@@ -163,7 +162,7 @@ namespace ApplicationGeneral
             this._defaultFontColor             = Color.Blue;
             this._defaultBrush                 = new SolidBrush(this._defaultFontColor);
 	        this._defaultFontSize              = 10;
-            this._folderSkins                  = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, $"Skins");
+            this._folderSkins                  = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "Skins");
 		    
 		    #endregion
 		
