@@ -499,11 +499,11 @@ namespace GarmeDor.ScreenShapes
 
             if (colors.Count == 0)
             {
-                error = new AppError(AppDefs.ERROR_GUID_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION,
+                error = new AppError(AppDefs.ERROR_GUI_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION,
                                      AppPrimaryDefs.ERROR_TYPE_WARNING,
-                                     AppDefs.ERROR_GUID_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_DETAILS,
-                                     AppDefs.ERROR_GUID_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_DETAILS,
-                                     AppDefs.ERROR_GUID_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_TEXT);
+                                     AppDefs.ERROR_GUI_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_DETAILS,
+                                     AppDefs.ERROR_GUI_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_DETAILS,
+                                     AppDefs.ERROR_GUI_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_TEXT);
                 error.HandleError(true, false);
                 return null;
             }

@@ -1250,11 +1250,11 @@ namespace ApplicationGeneral
 
         // _131_
         public static int
-            ERROR_GUID_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION = 1069;
+            ERROR_GUI_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION = 1069;
         public static string
-            ERROR_GUID_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_DETAILS = "Could not gather any colors from the selected region. You would have to select another region!";
+            ERROR_GUI_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_DETAILS = "Could not gather any colors from the selected region. You would have to select another region!";
         public static string
-            ERROR_GUID_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_TEXT = "Could not gather any colors from the selected region. Please select another region!";
+            ERROR_GUI_COULD_NOT_GATHER_ANY_COLORS_FROM_THE_REGION_PLEASE_SELECT_ANOTHER_REGION_TEXT = "Could not gather any colors from the selected region. Please select another region!";
 
         // _132_
         public static int
