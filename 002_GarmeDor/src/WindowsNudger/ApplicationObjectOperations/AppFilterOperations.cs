@@ -1364,7 +1364,7 @@ namespace GarmeDor.WindowsNudger.Operations
         public Bitmap CallSharpenFiltering(Bitmap image, object param)
         {
             Sharpen filter = new Sharpen();
-            image = (Bitmap)filter.Apply(image);
+            image = filter.Apply(image);
             return image;
         }//public Bitmap CallSharpenFiltering(Bitmap image, object param)
         
@@ -1374,7 +1374,7 @@ namespace GarmeDor.WindowsNudger.Operations
             // create filter
             Mean filter = new Mean();
             // apply the filter
-            image = (Bitmap)filter.Apply(image);
+            image = filter.Apply(image);
             return image;
         }//public Bitmap CallMeanFiltering(Bitmap image, object param)
         
@@ -1389,7 +1389,7 @@ namespace GarmeDor.WindowsNudger.Operations
         public Bitmap CallEdgesFiltering(Bitmap image, object param)
         {
             Edges filter = new Edges();
-            image = (Bitmap)filter.Apply(image);
+            image = filter.Apply(image);
             return image;
         }//public Bitmap CallEdgesFiltering(Bitmap image, object param)
         
@@ -1398,7 +1398,7 @@ namespace GarmeDor.WindowsNudger.Operations
         {
             Blur filter = new Blur();
 
-            image = (Bitmap)filter.Apply(image);
+            image = filter.Apply(image);
             return image;
         }//public Bitmap CallBlurFiltering(Bitmap image, object param)
         
@@ -1407,7 +1407,7 @@ namespace GarmeDor.WindowsNudger.Operations
         {
             int[,] kernel = { { -2, -1, 0 }, { -1, 1, 1 }, { 0, 1, 2 } };
             Convolution filter = new Convolution(kernel);
-            image = (Bitmap)filter.Apply(image);
+            image = filter.Apply(image);
             return image;
         }//public Bitmap CallConvolutionFiltering(Bitmap image, object param)
         
@@ -1420,7 +1420,7 @@ namespace GarmeDor.WindowsNudger.Operations
             filter.Radius = 150;
             filter.FillColor = Color.White;
             // apply the filter
-            image = (Bitmap)filter.Apply(image);
+            image = filter.Apply(image);
 
             return image;
         }//public Bitmap CallEuclideanColorFiltering(Bitmap image, object param)
@@ -2158,8 +2158,7 @@ namespace GarmeDor.WindowsNudger.Operations
 
             if (param != null)
             {
-                AppGenericObject gObj = new AppGenericObject();
-                gObj = AppFilterUtilsOperations.GetGenericObjectForGrayscaleFilteringFromString(param);
+                AppGenericObject gObj = AppFilterUtilsOperations.GetGenericObjectForGrayscaleFilteringFromString(param);
                 if (gObj != null)
                 {
                     try
@@ -2224,8 +2223,7 @@ namespace GarmeDor.WindowsNudger.Operations
             int maxBlue = ApplicationGeneral.AppCurrentContext.GetInstance().FilterDefaultValue_CF_MaxBlue;
             bool outsideInside = ApplicationGeneral.AppCurrentContext.GetInstance().FilterDefaultValue_CF_OutsideInside;
             Color fillColor = ApplicationGeneral.AppCurrentContext.GetInstance().FilterDefaultValue_CF_FillColor;
-            AppGenericObject gObj = new AppGenericObject();
-            gObj = AppFilterUtilsOperations.GetGenericObjectForColorFilteringFromString(param);
+            AppGenericObject gObj = AppFilterUtilsOperations.GetGenericObjectForColorFilteringFromString(param);
             if (gObj != null)
             {
                 try
