@@ -788,13 +788,13 @@ namespace GarmeDor.PrimaryProjects
 
             if (initialDirectory != null &&
                 !initialDirectory.Equals(string.Empty) &&
-                Directory.Exists(initialDirectory) == true)
+                Directory.Exists(initialDirectory))
             {
                 browsedir.SelectedPath = initialDirectory;
             }
             else
             {
-                browsedir.SelectedPath = Directory.GetCurrentDirectory().ToString();
+                browsedir.SelectedPath = Directory.GetCurrentDirectory();
             }
             browsedir.ShowNewFolderButton = true;
 
