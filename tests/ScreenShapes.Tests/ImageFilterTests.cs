@@ -94,7 +94,7 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
-        public void ColorFiltersInvertGrayAndReplaceChannelsInOrder()
+        public void ColorFiltersGrayAndReplaceChannelsInOrder()
         {
             // 0.2125 * 200 + 0.7154 * 100 + 0.0721 * 50 = 117.6
             Color gray = Apply(AppDefs.FILTER_NAME_GRAYSCALE_GUID, Picture(8, 8, Color.FromArgb(200, 100, 50))).GetPixel(3, 3);
