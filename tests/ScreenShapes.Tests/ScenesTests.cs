@@ -120,6 +120,22 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void NewFileNameOfASceneKeepsItsXmlExtension()
+        {
+            TestProgram.Prepare();
+            using (frmSceneProperties properties = new frmSceneProperties())
+            {
+                Assert.True(properties.InitializeForm(AppDefs.SCENE_PROPERTIES_MODE.NORMAL_SCENE));
+                properties.Show();
+
+                AnswerYesWhenAsked();
+                ((Button)properties.Controls.Find("btnNewFileName", true)[0]).PerformClick();
+
+                Assert.EndsWith(".xml", properties.FileName);
+            }
+        }
+
+        [Fact]
         public void SceneSavedAsPngOnTheDesktopHoldsEveryShape()
         {
             TestProgram.Prepare();
@@ -393,6 +409,29 @@ namespace GarmeDor.ScreenShapes.Tests
             };
             timer.Start();
             return messages;
+        }
+
+        /// <summary>
+        /// A question the program asks is answered 'Yes'
+        /// </summary>
+        private static void AnswerYesWhenAsked()
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.GetType().Name == "MessageBoxForm" && form.Visible)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        form.Controls.OfType<Button>().First(button => button.Text == "Yes").PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
         }
 
         private static void SelectOnly(ListView listView, string sceneUniqueIdentifier)

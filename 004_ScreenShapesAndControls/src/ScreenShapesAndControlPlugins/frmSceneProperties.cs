@@ -226,7 +226,7 @@ namespace GarmeDor.ScreenShapes
 
                 if (appError.IsOkOrCancel)
                 {
-                    txtFileName.Text = Guid.NewGuid().ToString();
+                    txtFileName.Text = Guid.NewGuid().ToString() + ".xml";
                 }
             }
             catch 
