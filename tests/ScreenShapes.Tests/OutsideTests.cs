@@ -191,6 +191,8 @@ namespace GarmeDor.ScreenShapes.Tests
                 AppShape retrieved = new AppGuiFunction().FindShapeInList(main.ShowShapes.ListViewRetrieved, shape);
                 Assert.NotNull(retrieved);
                 Assert.True(File.Exists(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedRetrievedShapes, "shape.xml")));
+                // shown on the screen with the size the shapes window gives
+                Assert.Equal(new Size(100, 100), Assert.Single(main.ShowShapes.ReferencePoints).Size);
                 main.ShowShapes.CloseAllShapes();
             }
         }

@@ -274,7 +274,7 @@ namespace GarmeDor.ScreenShapes
             if (dragger != null)
             {
                 dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width + 1, dragger.Height);
-                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width, dragger.Height);
+                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width - 1, dragger.Height);
             }
         }
 
@@ -291,7 +291,7 @@ namespace GarmeDor.ScreenShapes
             if (dragger != null)
             {
                 dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width + 1, dragger.Height);
-                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width, dragger.Height);
+                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width - 1, dragger.Height);
             }
             return dragger;
         }
