@@ -174,6 +174,7 @@ namespace GarmeDor.ScreenShapes.Tests
             string publishedScene = Path.Combine(publishFolder, "Published Scenes", scene.SceneUniqueIdentifier, "scene.xml");
             Assert.Contains("<SHAPE_URL>http://127.0.0.1/published/shape.xml</SHAPE_URL>", File.ReadAllText(publishedShape));
             Assert.Contains("<SHAPE_IN_SCENE_URL>http://127.0.0.1/published/shape.xml</SHAPE_IN_SCENE_URL>", File.ReadAllText(publishedScene));
+            Assert.Equal(scene.SceneUniqueIdentifier, AppGuiFunction.ReadScene(publishedScene).SceneUniqueIdentifier);
             Assert.True(File.Exists(Path.Combine(publishFolder, "Published Scenes", scene.SceneUniqueIdentifier, "PICTURES", "Pic1.bmp")));
         }
 

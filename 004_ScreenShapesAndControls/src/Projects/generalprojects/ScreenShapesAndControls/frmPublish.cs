@@ -413,13 +413,14 @@ namespace GarmeDor.ScreenShapes
                                     }
                                 }
 
-                                StringBuilder sb = new StringBuilder();
+                                MemoryStream stream = new MemoryStream();
                                 XmlWriterSettings settings = new XmlWriterSettings();
                                 settings.Indent = true;
-                                XmlWriter writer = XmlWriter.Create(sb, settings);
+                                settings.Encoding = new UTF8Encoding(false);
+                                XmlWriter writer = XmlWriter.Create(stream, settings);
                                 doc.Save(writer);
                                 writer.Close();
-                                output = sb.ToString();
+                                output = Encoding.UTF8.GetString(stream.ToArray());
                             }
                         }
                     }
