@@ -12,8 +12,6 @@ using System.Text;
 using System.Xml;
 using GarmeDor.PrimaryProjects;
 using WRAPPERS=ApplicationWrapper;
-using WDW1=GarmeDor.ScreenShapes;
-using WDW2=GarmeDor.PrimaryProjects;
 using DEFS=ApplicationGeneral.AppDefs;
 using CC=ApplicationGeneral.AppCurrentContext;
 namespace GarmeDor.ScreenShapes

@@ -208,7 +208,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Color selectedColor = (Color)(btnSelectColor.BackColor);
+                Color selectedColor = btnSelectColor.BackColor;
                 Size selectedSize = new Size((int)txtSizeWidth.Value, (int)txtSizeHeight.Value);
                 Point selectedLocation = new Point((int)txtLocationX.Value, (int)txtLocationY.Value);
 
@@ -532,7 +532,7 @@ namespace GarmeDor.ScreenShapes
                         foreach (TabPage tabPage2 in tabControl.TabPages)
                         {
                             i++;
-                            TabPage tabPage1 = (TabPage)((AppMyTabControl)c).TabPages[i];
+                            TabPage tabPage1 = ((AppMyTabControl)c).TabPages[i];
                             HandleContainedControls(tabPage2, tabPage1);
                         }
 

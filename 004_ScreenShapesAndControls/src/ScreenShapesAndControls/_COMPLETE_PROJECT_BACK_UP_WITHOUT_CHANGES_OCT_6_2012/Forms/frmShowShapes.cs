@@ -226,7 +226,7 @@ namespace GarmeDor.ScreenShapes
                                 }
 
                                 // Set name.
-                                if (lDragger.ShapeType == 0)
+                                if (lDragger.ShapeType == AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED)
                                 {
                                     lShape.ShapeName = lShape.PredefinedShape.ToString().ToUpper();
                                     lShape.UniqueIdentifier = lShape.ShapeName;

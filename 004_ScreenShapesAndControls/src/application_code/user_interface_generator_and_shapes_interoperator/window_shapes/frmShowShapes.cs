@@ -172,12 +172,12 @@ namespace GarmeDor.ScreenShapes
                         shape.UniqueIdentifier = Guid.NewGuid().ToString() + Guid.NewGuid().ToString();
 
                         XmlDocument doc = gui.CreateXMLDocumentForAppShape(shape);
-                        Object folder = AppCurrentContext.GetInstance().FolderUserDefinedShapes;
+                        String folder = AppCurrentContext.GetInstance().FolderUserDefinedShapes;
                         if (listView == listViewBig) { folder = AppCurrentContext.GetInstance().FolderUserDefinedBigShapes; }
                         if (listView == lstViewOnline) { folder = AppCurrentContext.GetInstance().FolderUserDefinedRetrievedShapes; }
 
                         String actualFile = Guid.NewGuid().ToString() + ".xml";
-                        String path = Path.Combine((String)folder, actualFile);
+                        String path = Path.Combine(folder, actualFile);
                         doc.Save(path);
                     }
                     finally
