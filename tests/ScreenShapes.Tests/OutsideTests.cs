@@ -174,6 +174,7 @@ namespace GarmeDor.ScreenShapes.Tests
             string publishedScene = Path.Combine(publishFolder, "Published Scenes", scene.SceneUniqueIdentifier, "scene.xml");
             Assert.Contains("<SHAPE_URL>http://127.0.0.1/published/shape.xml</SHAPE_URL>", File.ReadAllText(publishedShape));
             Assert.Contains("<SHAPE_IN_SCENE_URL>http://127.0.0.1/published/shape.xml</SHAPE_IN_SCENE_URL>", File.ReadAllText(publishedScene));
+            Assert.Equal(scene.SceneUniqueIdentifier, AppGuiFunction.ReadScene(publishedScene).SceneUniqueIdentifier);
             Assert.True(File.Exists(Path.Combine(publishFolder, "Published Scenes", scene.SceneUniqueIdentifier, "PICTURES", "Pic1.bmp")));
         }
 
@@ -191,6 +192,8 @@ namespace GarmeDor.ScreenShapes.Tests
                 AppShape retrieved = new AppGuiFunction().FindShapeInList(main.ShowShapes.ListViewRetrieved, shape);
                 Assert.NotNull(retrieved);
                 Assert.True(File.Exists(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedRetrievedShapes, "shape.xml")));
+                // shown on the screen with the size the shapes window gives
+                Assert.Equal(new Size(100, 100), Assert.Single(main.ShowShapes.ReferencePoints).Size);
                 main.ShowShapes.CloseAllShapes();
             }
         }

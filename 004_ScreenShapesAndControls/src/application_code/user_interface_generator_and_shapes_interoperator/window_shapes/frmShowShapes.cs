@@ -172,12 +172,12 @@ namespace GarmeDor.ScreenShapes
                         shape.UniqueIdentifier = Guid.NewGuid().ToString() + Guid.NewGuid().ToString();
 
                         XmlDocument doc = gui.CreateXMLDocumentForAppShape(shape);
-                        Object folder = AppCurrentContext.GetInstance().FolderUserDefinedShapes;
+                        String folder = AppCurrentContext.GetInstance().FolderUserDefinedShapes;
                         if (listView == listViewBig) { folder = AppCurrentContext.GetInstance().FolderUserDefinedBigShapes; }
                         if (listView == lstViewOnline) { folder = AppCurrentContext.GetInstance().FolderUserDefinedRetrievedShapes; }
 
                         String actualFile = Guid.NewGuid().ToString() + ".xml";
-                        String path = Path.Combine((String)folder, actualFile);
+                        String path = Path.Combine(folder, actualFile);
                         doc.Save(path);
                     }
                     finally
@@ -274,7 +274,7 @@ namespace GarmeDor.ScreenShapes
             if (dragger != null)
             {
                 dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width + 1, dragger.Height);
-                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width, dragger.Height);
+                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width - 1, dragger.Height);
             }
         }
 
@@ -291,7 +291,7 @@ namespace GarmeDor.ScreenShapes
             if (dragger != null)
             {
                 dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width + 1, dragger.Height);
-                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width, dragger.Height);
+                dragger.SetBounds(dragger.Left, dragger.Top, dragger.Width - 1, dragger.Height);
             }
             return dragger;
         }
