@@ -437,14 +437,14 @@ namespace GarmeDor.PrimaryProjects
                 }
             }
 
-            if (item == null)
+            bool newItem = item == null;
+            if (newItem)
             {
                 item = new ListViewItem(string.Empty, GetImageIndexOfTabPageHoldingTheList(listView));
                 for (int i = 0; i < 5; i++)
                 {
                     item.SubItems.Add(string.Empty);
                 }
-                listView.Items.Add(item);
             }
 
             item.SubItems[1].Text = scene.SceneName;
@@ -453,6 +453,11 @@ namespace GarmeDor.PrimaryProjects
             item.SubItems[4].Text = scene.SceneUniqueIdentifier;
             item.SubItems[5].Text = scene.FullFilePath;
             item.Tag = scene;
+            // added once filled: a list sorted by a column compares the new row's cells
+            if (newItem)
+            {
+                listView.Items.Add(item);
+            }
         }
 
         /// <summary>

@@ -254,6 +254,27 @@ namespace GarmeDor.ScreenShapes.Tests
         #region Rules the jobs rest on
 
         [Fact]
+        public void SceneListSortedByShapeCountTakesTheNextSavedScene()
+        {
+            TestProgram.Prepare();
+            using (MainWindow window = new MainWindow())
+            {
+                frmMain main = window.Main;
+                main.Show();
+                main.TabMain.SelectedIndex = 2;
+                SaveTwoShapeScene(main, "Counted", "counted.xml");
+                main.ShowShapes.CloseScene();
+                Invoke(main.Scenes, "lstViewScenes_ColumnClick", main.Scenes.SceneListView, new ColumnClickEventArgs(2));
+                List<string> messages = CloseMessageBoxesWhenShown();
+
+                AppScene saved = SaveTwoShapeScene(main, "Counted Again", "countedagain.xml");
+
+                Assert.Empty(messages);
+                Assert.Contains(main.Scenes.SceneListView.Items.Cast<ListViewItem>(), item => item.Tag == saved && item.SubItems[2].Text == "2");
+            }
+        }
+
+        [Fact]
         public void FilesThatAreNotScenesAreLeftOutOfTheSceneListAndShapeReading()
         {
             TestProgram.Prepare();
