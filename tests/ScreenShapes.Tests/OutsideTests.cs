@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using ApplicationGeneral;
 using ApplicationWrapper;
@@ -192,6 +194,90 @@ namespace GarmeDor.ScreenShapes.Tests
                 Assert.NotNull(retrieved);
                 Assert.True(File.Exists(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedRetrievedShapes, "shape.xml")));
                 main.ShowShapes.CloseAllShapes();
+            }
+        }
+
+        [Fact]
+        public void SceneImportedByAddressBringsItsPictureFromTheWeb()
+        {
+            TestProgram.Prepare();
+            AppShape shape = new AppShape();
+            shape.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
+            shape.PredefinedShape = AppDefs.PREDEFINED_SHAPE.RECTANGLE;
+            shape.Size2 = new Size(40, 40);
+            shape.BackGroundImage = new Bitmap(40, 40);
+            AppScene scene = new AppScene();
+            scene.SceneName = "Web scene";
+            scene.SceneUniqueIdentifier = Guid.NewGuid().ToString();
+            scene.Shapes.Add(shape);
+            Dictionary<string, byte[]> site = new Dictionary<string, byte[]>();
+            site["/scenes/scene.xml"] = System.Text.Encoding.UTF8.GetBytes(new AppGuiFunction().CreateXMLDocumentForScene(scene).OuterXml);
+            using (MemoryStream picture = new MemoryStream())
+            {
+                new Bitmap(40, 40).Save(picture, System.Drawing.Imaging.ImageFormat.Bmp);
+                site["/scenes/PICTURES/Pic1.bmp"] = picture.ToArray();
+            }
+
+            using (WebSite server = new WebSite(site))
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+
+                AnswerNoToMessageBoxes(() => main.NavigateToShapeOrSceneURL(server.Address + "scenes/scene.xml"));
+
+                main.ShowShapes.CloseAllShapes();
+            }
+            Assert.True(File.Exists(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedRetrievedScenes, scene.SceneUniqueIdentifier, "PICTURES", "Pic1.bmp")));
+        }
+
+        /// <summary>
+        /// A web site on this machine answering only the exact paths it holds (404 otherwise)
+        /// </summary>
+        private sealed class WebSite : IDisposable
+        {
+            private readonly HttpListener _listener = new HttpListener();
+
+            public WebSite(Dictionary<string, byte[]> files)
+            {
+                TcpListener portFinder = new TcpListener(IPAddress.Loopback, 0);
+                portFinder.Start();
+                Address = "http://127.0.0.1:" + ((IPEndPoint)portFinder.LocalEndpoint).Port + "/";
+                portFinder.Stop();
+                _listener.Prefixes.Add(Address);
+                _listener.Start();
+                System.Threading.Thread thread = new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            HttpListenerContext context = _listener.GetContext();
+                            byte[] content;
+                            if (files.TryGetValue(context.Request.Url.AbsolutePath, out content))
+                            {
+                                context.Response.OutputStream.Write(content, 0, content.Length);
+                            }
+                            else
+                            {
+                                context.Response.StatusCode = 404;
+                            }
+                            context.Response.Close();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        // the listener was closed
+                    }
+                });
+                thread.IsBackground = true;
+                thread.Start();
+            }
+
+            public string Address { get; private set; }
+
+            public void Dispose()
+            {
+                _listener.Close();
             }
         }
 

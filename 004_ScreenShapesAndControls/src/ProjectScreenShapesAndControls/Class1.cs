@@ -251,7 +251,7 @@ namespace GarmeDor.ScreenShapes
                             else if (text.ToUpper().EndsWith(SCENE_EXT.ToUpper()))
                             {
                                 string folderName = fileOp.GetFolderNameFromUrl(address);
-                                string pictureFolderAddress = folderName + "//PICTURES";
+                                string pictureFolderAddress = folderName + "/PICTURES";
 
                                 string tempPictureFolderLocal = Path.Combine(tempFolderName, "PICTURES");
                                 if (!Directory.Exists(tempPictureFolderLocal))
