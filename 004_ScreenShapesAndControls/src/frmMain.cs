@@ -594,7 +594,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (!shapeSource.BackGroundImageFullPath.Equals(string.Empty))
             {
-                string imageFileName = shapeSource.BackGroundImageFullPath;
+                string imageFileName = Path.GetFileName(shapeSource.BackGroundImageFullPath);
                 string pApp = AppCurrentContext.GetInstance().FolderUserDefinedScenes;
                 string pAppDefinedSceneAlsoForUserFolder = Path.Combine(pApp, scene.SceneUniqueIdentifier);
                 string pictureFolderName = Path.Combine(pAppDefinedSceneAlsoForUserFolder, "PICTURES");

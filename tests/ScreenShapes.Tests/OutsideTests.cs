@@ -201,15 +201,7 @@ namespace GarmeDor.ScreenShapes.Tests
         public void SceneImportedByAddressBringsItsPictureFromTheWeb()
         {
             TestProgram.Prepare();
-            AppShape shape = new AppShape();
-            shape.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
-            shape.PredefinedShape = AppDefs.PREDEFINED_SHAPE.RECTANGLE;
-            shape.Size2 = new Size(40, 40);
-            shape.BackGroundImage = new Bitmap(40, 40);
-            AppScene scene = new AppScene();
-            scene.SceneName = "Web scene";
-            scene.SceneUniqueIdentifier = Guid.NewGuid().ToString();
-            scene.Shapes.Add(shape);
+            AppScene scene = SceneWithAPicture();
             Dictionary<string, byte[]> site = new Dictionary<string, byte[]>();
             site["/scenes/scene.xml"] = System.Text.Encoding.UTF8.GetBytes(new AppGuiFunction().CreateXMLDocumentForScene(scene).OuterXml);
             using (MemoryStream picture = new MemoryStream())
@@ -228,6 +220,45 @@ namespace GarmeDor.ScreenShapes.Tests
                 main.ShowShapes.CloseAllShapes();
             }
             Assert.True(File.Exists(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedRetrievedScenes, scene.SceneUniqueIdentifier, "PICTURES", "Pic1.bmp")));
+        }
+
+        [Fact]
+        public void ScenePictureIsTakenOnlyFromTheScenesOwnPicturesFolder()
+        {
+            string folder = Path.Combine(TestProgram.Prepare(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string pictureElsewhere = Path.Combine(folder, "elsewhere.bmp");
+            new Bitmap(40, 40).Save(pictureElsewhere, System.Drawing.Imaging.ImageFormat.Bmp);
+            AppScene scene = SceneWithAPicture();
+            string sceneFile = Path.Combine(folder, "scene.xml");
+            File.WriteAllText(sceneFile, new AppGuiFunction().CreateXMLDocumentForScene(scene).OuterXml.Replace("Pic1.bmp", pictureElsewhere));
+
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+
+                AnswerNoToMessageBoxes(() => main.NavigateToShapeOrSceneURL(sceneFile));
+
+                Assert.Equal(string.Empty, main.ShowShapes.ReferencePoints.Single().BackGroundImage2FullPath);
+                main.ShowShapes.CloseAllShapes();
+            }
+        }
+
+        /// <summary>
+        /// A scene of one rectangle with a picture (written as PICTURES/Pic1.bmp)
+        /// </summary>
+        private static AppScene SceneWithAPicture()
+        {
+            AppShape shape = new AppShape();
+            shape.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
+            shape.PredefinedShape = AppDefs.PREDEFINED_SHAPE.RECTANGLE;
+            shape.Size2 = new Size(40, 40);
+            shape.BackGroundImage = new Bitmap(40, 40);
+            AppScene scene = new AppScene();
+            scene.SceneName = "Scene with a picture";
+            scene.SceneUniqueIdentifier = Guid.NewGuid().ToString();
+            scene.Shapes.Add(shape);
+            return scene;
         }
 
         /// <summary>
