@@ -244,6 +244,22 @@ namespace GarmeDor.ScreenShapes.Tests
             }
         }
 
+        [Fact]
+        public void ImageBrowserOpenedByAddressFollowsTheToolTipSetting()
+        {
+            string folder = TestProgram.Prepare();
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+                main.toolTip1.Active = false;
+
+                main.NavigateToShapeOrSceneURL(folder);
+
+                frmGatherImagesFromWeb browser = (frmGatherImagesFromWeb)main.TabMain.SelectedTab.Controls[0];
+                Assert.False(browser.toolTip1.Active);
+            }
+        }
+
         /// <summary>
         /// A scene of one rectangle with a picture (written as PICTURES/Pic1.bmp)
         /// </summary>

@@ -350,10 +350,10 @@ namespace GarmeDor.ScreenShapes
                         TabPage newTab = new TabPage("Image Browser");
                         newTab.ImageIndex = 3;
                         tabMain.TabPages.Add(newTab);
-                        EnableToolTipsOnATabPage(newTab, toolTip1.Active);
 
                         frmGatherImagesFromWeb.Show();
                         newTab.Controls.Add(frmGatherImagesFromWeb);
+                        EnableToolTipsOnATabPage(newTab, toolTip1.Active);
                         tabMain.SelectedTab = newTab;
                         newTab.Select();
                     }
