@@ -257,6 +257,8 @@ namespace GarmeDor.ScreenShapes.Tests
 
                 frmGatherImagesFromWeb browser = (frmGatherImagesFromWeb)main.TabMain.SelectedTab.Controls[0];
                 Assert.False(browser.toolTip1.Active);
+                main.CallCommand(AppDefs.CALL_COMMAND_FROM_MAIN.TOOLTIPS);
+                Assert.True(browser.toolTip1.Active);
             }
         }
 

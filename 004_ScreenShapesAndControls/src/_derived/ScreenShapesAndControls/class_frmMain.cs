@@ -552,6 +552,7 @@ namespace GarmeDor.ScreenShapes
                 foreach (TabPage pageX in this.tabMain.TabPages)
                 {
                     frm = null;
+                    EnableToolTipsOnATabPage(pageX, toolTip1.Active);
                     if (pageX.Controls[0] != null)
                     {
                         if (pageX.Controls[0].Controls[0] != null)
