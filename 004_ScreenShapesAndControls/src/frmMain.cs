@@ -49,7 +49,6 @@ namespace GarmeDor.ScreenShapes
                         AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_SEND_APPLICATION_TO_TRAY_DETAILS,
                         ax.StackTrace + " " + ax.Message, AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_SEND_APPLICATION_TO_TRAY_TEXT);
                 LogMessage(this.error);
-                LogMessage(this.error);
             }
         }
 
