@@ -371,7 +371,7 @@ namespace GarmeDor.ScreenShapes
             {
                 tempStorage = ApplicationGeneral.AppCurrentContext.GetInstance().StorageForLocalTemporaryFolder;
 
-                string tempFile = System.IO.Path.Combine(tempStorage, "tmpImg_" + Guid.NewGuid().ToString() + "_" + System.IO.Path.GetFileName(imageUri));
+                string tempFile = System.IO.Path.Combine(tempStorage, "tmpImg_" + Guid.NewGuid().ToString() + "_" + new AppFileOperations().GetFileNameFromUrl(imageUri));
 
                 webClient.DownloadFile(imageUri, tempFile);
                 bool containsAlready = false;
