@@ -49,7 +49,6 @@ namespace GarmeDor.ScreenShapes
                         AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_SEND_APPLICATION_TO_TRAY_DETAILS,
                         ax.StackTrace + " " + ax.Message, AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_SEND_APPLICATION_TO_TRAY_TEXT);
                 LogMessage(this.error);
-                LogMessage(this.error);
             }
         }
 
@@ -594,7 +593,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (!shapeSource.BackGroundImageFullPath.Equals(string.Empty))
             {
-                string imageFileName = shapeSource.BackGroundImageFullPath;
+                string imageFileName = Path.GetFileName(shapeSource.BackGroundImageFullPath);
                 string pApp = AppCurrentContext.GetInstance().FolderUserDefinedScenes;
                 string pAppDefinedSceneAlsoForUserFolder = Path.Combine(pApp, scene.SceneUniqueIdentifier);
                 string pictureFolderName = Path.Combine(pAppDefinedSceneAlsoForUserFolder, "PICTURES");

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using ApplicationGeneral;
 using ApplicationWrapper;
@@ -195,6 +197,139 @@ namespace GarmeDor.ScreenShapes.Tests
                 // shown on the screen with the size the shapes window gives
                 Assert.Equal(new Size(100, 100), Assert.Single(main.ShowShapes.ReferencePoints).Size);
                 main.ShowShapes.CloseAllShapes();
+            }
+        }
+
+        [Fact]
+        public void SceneImportedByAddressBringsItsPictureFromTheWeb()
+        {
+            TestProgram.Prepare();
+            AppScene scene = SceneWithAPicture();
+            Dictionary<string, byte[]> site = new Dictionary<string, byte[]>();
+            site["/scenes/scene.xml"] = System.Text.Encoding.UTF8.GetBytes(new AppGuiFunction().CreateXMLDocumentForScene(scene).OuterXml);
+            using (MemoryStream picture = new MemoryStream())
+            {
+                new Bitmap(40, 40).Save(picture, System.Drawing.Imaging.ImageFormat.Bmp);
+                site["/scenes/PICTURES/Pic1.bmp"] = picture.ToArray();
+            }
+
+            using (WebSite server = new WebSite(site))
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+
+                AnswerNoToMessageBoxes(() => main.NavigateToShapeOrSceneURL(server.Address + "scenes/scene.xml"));
+
+                main.ShowShapes.CloseAllShapes();
+            }
+            Assert.True(File.Exists(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedRetrievedScenes, scene.SceneUniqueIdentifier, "PICTURES", "Pic1.bmp")));
+        }
+
+        [Fact]
+        public void ScenePictureIsTakenOnlyFromTheScenesOwnPicturesFolder()
+        {
+            string folder = Path.Combine(TestProgram.Prepare(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string pictureElsewhere = Path.Combine(folder, "elsewhere.bmp");
+            new Bitmap(40, 40).Save(pictureElsewhere, System.Drawing.Imaging.ImageFormat.Bmp);
+            AppScene scene = SceneWithAPicture();
+            string sceneFile = Path.Combine(folder, "scene.xml");
+            File.WriteAllText(sceneFile, new AppGuiFunction().CreateXMLDocumentForScene(scene).OuterXml.Replace("Pic1.bmp", pictureElsewhere));
+
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+
+                AnswerNoToMessageBoxes(() => main.NavigateToShapeOrSceneURL(sceneFile));
+
+                Assert.Equal(string.Empty, main.ShowShapes.ReferencePoints.Single().BackGroundImage2FullPath);
+                main.ShowShapes.CloseAllShapes();
+            }
+        }
+
+        [Fact]
+        public void ImageBrowserOpenedByAddressFollowsTheToolTipSetting()
+        {
+            string folder = TestProgram.Prepare();
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+                main.toolTip1.Active = false;
+
+                main.NavigateToShapeOrSceneURL(folder);
+
+                frmGatherImagesFromWeb browser = (frmGatherImagesFromWeb)main.TabMain.SelectedTab.Controls[0];
+                Assert.False(browser.toolTip1.Active);
+                main.CallCommand(AppDefs.CALL_COMMAND_FROM_MAIN.TOOLTIPS);
+                Assert.True(browser.toolTip1.Active);
+            }
+        }
+
+        /// <summary>
+        /// A scene of one rectangle with a picture (written as PICTURES/Pic1.bmp)
+        /// </summary>
+        private static AppScene SceneWithAPicture()
+        {
+            AppShape shape = new AppShape();
+            shape.ShapeType = AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE.PREDEFINED;
+            shape.PredefinedShape = AppDefs.PREDEFINED_SHAPE.RECTANGLE;
+            shape.Size2 = new Size(40, 40);
+            shape.BackGroundImage = new Bitmap(40, 40);
+            AppScene scene = new AppScene();
+            scene.SceneName = "Scene with a picture";
+            scene.SceneUniqueIdentifier = Guid.NewGuid().ToString();
+            scene.Shapes.Add(shape);
+            return scene;
+        }
+
+        /// <summary>
+        /// A web site on this machine answering only the exact paths it holds (404 otherwise)
+        /// </summary>
+        private sealed class WebSite : IDisposable
+        {
+            private readonly HttpListener _listener = new HttpListener();
+
+            public WebSite(Dictionary<string, byte[]> files)
+            {
+                TcpListener portFinder = new TcpListener(IPAddress.Loopback, 0);
+                portFinder.Start();
+                Address = "http://127.0.0.1:" + ((IPEndPoint)portFinder.LocalEndpoint).Port + "/";
+                portFinder.Stop();
+                _listener.Prefixes.Add(Address);
+                _listener.Start();
+                System.Threading.Thread thread = new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            HttpListenerContext context = _listener.GetContext();
+                            byte[] content;
+                            if (files.TryGetValue(context.Request.Url.AbsolutePath, out content))
+                            {
+                                context.Response.OutputStream.Write(content, 0, content.Length);
+                            }
+                            else
+                            {
+                                context.Response.StatusCode = 404;
+                            }
+                            context.Response.Close();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        // the listener was closed
+                    }
+                });
+                thread.IsBackground = true;
+                thread.Start();
+            }
+
+            public string Address { get; private set; }
+
+            public void Dispose()
+            {
+                _listener.Close();
             }
         }
 

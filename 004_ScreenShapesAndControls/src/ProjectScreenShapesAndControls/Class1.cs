@@ -251,7 +251,7 @@ namespace GarmeDor.ScreenShapes
                             else if (text.ToUpper().EndsWith(SCENE_EXT.ToUpper()))
                             {
                                 string folderName = fileOp.GetFolderNameFromUrl(address);
-                                string pictureFolderAddress = folderName + "//PICTURES";
+                                string pictureFolderAddress = folderName + "/PICTURES";
 
                                 string tempPictureFolderLocal = Path.Combine(tempFolderName, "PICTURES");
                                 if (!Directory.Exists(tempPictureFolderLocal))
@@ -350,10 +350,10 @@ namespace GarmeDor.ScreenShapes
                         TabPage newTab = new TabPage("Image Browser");
                         newTab.ImageIndex = 3;
                         tabMain.TabPages.Add(newTab);
-                        EnableToolTipsOnATabPage(newTab, toolTip1.Active);
 
                         frmGatherImagesFromWeb.Show();
                         newTab.Controls.Add(frmGatherImagesFromWeb);
+                        EnableToolTipsOnATabPage(newTab, toolTip1.Active);
                         tabMain.SelectedTab = newTab;
                         newTab.Select();
                     }
