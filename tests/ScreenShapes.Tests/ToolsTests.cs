@@ -128,10 +128,14 @@ namespace GarmeDor.ScreenShapes.Tests
                 Bitmap enlarged = (Bitmap)magnifier.PicMagnifier.Image;
                 Assert.Equal(magnifier.PicMagnifier.Size, enlarged.Size);
                 AssertNear(Color.Lime, enlarged.GetPixel(enlarged.Width / 2, enlarged.Height / 2));
+                Bitmap capture = (Bitmap)typeof(frmMagnifierForm).GetField("_bmpMagnifierCaptureFromDesktop", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(magnifier);
 
                 magnifier.PicMagnifier.Image = null;
                 magnifier.MouseActivity(null, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
                 Assert.NotNull(magnifier.PicMagnifier.Image);
+                // each mouse move frees the screen capture of the move before
+                Assert.Throws<ArgumentException>(() => capture.Width);
                 magnifier.Dispose();
             }
         }

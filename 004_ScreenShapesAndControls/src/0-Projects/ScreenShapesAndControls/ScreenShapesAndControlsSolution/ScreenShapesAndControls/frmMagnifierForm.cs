@@ -375,6 +375,7 @@ namespace GarmeDor.ScreenShapes
 
                     offSetX = picMagnifier.Width / zoomFactor / 2;
                     offSetY = picMagnifier.Height / zoomFactor / 2;
+                    _bmpMagnifierCaptureFromDesktop.Dispose();
                     _bmpMagnifierCaptureFromDesktop = GarmeDor.PrimaryProjects.AppCaptureScreen.GetDesktopImageXY(e.X, e.Y, offSetX, offSetY, new Size(picMagnifier.Width, picMagnifier.Height));
                     myNewGraphics = Graphics.FromImage(_bmpMagnifierCaptureFromDesktop);
 
