@@ -230,6 +230,20 @@ namespace GarmeDor.ScreenShapes.Tests
                     Assert.Equal(2, pointers.Count);
                     ucDraggableSimple first = pointers[0];
                     ucDraggableSimple second = pointers[1];
+
+                    // a rectangular gradient fills the rectangle between the pointers, the second one above and left of the first too
+                    Point firstAt = first.Location;
+                    Point secondAt = second.Location;
+                    first.Location = new Point(60, 60);
+                    second.Location = new Point(10, 10);
+                    RightClickMenu(first);
+                    shape.DrawGradient(AppDefs.DRAW_GRADIENT_OF_THIS_TYPE.RECTANGULAR);
+                    first.ContextMenuStrip.Close();
+                    Assert.NotEqual(Color.White.ToArgb(), shape.ImageHolder.GetFilteredImage().GetPixel(30, 30).ToArgb());
+                    Assert.Equal(Color.White.ToArgb(), shape.ImageHolder.GetFilteredImage().GetPixel(90, 90).ToArgb());
+                    first.Location = firstAt;
+                    second.Location = secondAt;
+
                     RightClickMenu(first);
                     shape.DrawGradient(AppDefs.DRAW_GRADIENT_OF_THIS_TYPE.LINEAR);
                     first.ContextMenuStrip.Close();

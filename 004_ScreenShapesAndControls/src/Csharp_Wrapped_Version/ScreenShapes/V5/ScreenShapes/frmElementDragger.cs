@@ -513,11 +513,11 @@ namespace GarmeDor.ScreenShapes
                         }
                         else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.RECTANGULAR)
                         {
-                            gFilteredImage.FillRectangle(linearGradientBrushUsed, firstPointer.Location.X, firstPointer.Location.Y, Math.Abs(secondPointer.Location.X - firstPointer.Location.X), Math.Abs(secondPointer.Location.Y - firstPointer.Location.Y));
+                            gFilteredImage.FillRectangle(linearGradientBrushUsed, Math.Min(firstPointer.Location.X, secondPointer.Location.X), Math.Min(firstPointer.Location.Y, secondPointer.Location.Y), Math.Abs(secondPointer.Location.X - firstPointer.Location.X), Math.Abs(secondPointer.Location.Y - firstPointer.Location.Y));
                         }
                         else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.CIRCULAR)
                         {
-                            gFilteredImage.FillEllipse(linearGradientBrushUsed, firstPointer.Location.X, firstPointer.Location.Y, Math.Abs(secondPointer.Location.X - firstPointer.Location.X), Math.Abs(secondPointer.Location.Y - firstPointer.Location.Y));
+                            gFilteredImage.FillEllipse(linearGradientBrushUsed, Math.Min(firstPointer.Location.X, secondPointer.Location.X), Math.Min(firstPointer.Location.Y, secondPointer.Location.Y), Math.Abs(secondPointer.Location.X - firstPointer.Location.X), Math.Abs(secondPointer.Location.Y - firstPointer.Location.Y));
                         }
                         else if (gradientType == DRAW_GRADIENT_OF_THIS_TYPE.FULL_CIRCULAR)
                         {
