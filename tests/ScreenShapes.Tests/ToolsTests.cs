@@ -309,6 +309,23 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void ShapePropertiesLeaveOutOfTheFileNameWhatAFileNameCannotHold()
+        {
+            TestProgram.Prepare();
+            using (frmShapeProperties properties = new frmShapeProperties())
+            {
+                Assert.True(properties.InitializeForm(AppDefs.SHAPE_PROPERTIES_MODE.SHAPES));
+                properties.FileName = "kite/new.xml";
+
+                typeof(frmShapeProperties).GetMethod("btnAccept_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(properties, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(DialogResult.OK, properties.DialogResult);
+                Assert.Equal(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedShapes, "kitenew.xml"), properties.FullFilePath);
+            }
+        }
+
+        [Fact]
         public void UnitsButtonOpensTheCalibrateUnitsWindowWithTheUnitsThatUnitsXmlHolds()
         {
             string unitsFile = Path.Combine(TestProgram.Prepare(), "units.xml");

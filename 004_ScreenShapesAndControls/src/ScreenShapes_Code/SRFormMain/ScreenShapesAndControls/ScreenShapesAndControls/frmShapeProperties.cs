@@ -163,6 +163,7 @@ namespace GarmeDor.ScreenShapes
                     this.error.HandleError(true, false);
                     return;
                 }
+                this.txtFileName.Text = newFileName;
                 #endregion
 
                 #region check for file name - exists
