@@ -195,6 +195,31 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void RotateControlTakesATypedAngleWithItsDecimalPointWhateverTheCulture()
+        {
+            TestProgram.Prepare();
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (frmCirclePathMover mover = new frmCirclePathMover())
+                {
+                    foreach (Keys key in new[] { Keys.D1, Keys.D2, Keys.OemPeriod, Keys.D5, Keys.Return })
+                    {
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(mover, new object[] { new KeyEventArgs(key) });
+                    }
+
+                    Assert.Equal(12.5, mover.Angle);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void DrawingToolboxTipAndGradientPaintTheSelectedShape()
         {
             TestProgram.Prepare();

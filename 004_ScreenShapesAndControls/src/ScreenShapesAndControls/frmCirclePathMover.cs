@@ -590,7 +590,7 @@ namespace GarmeDor.ScreenShapes
 
                 try
                 {
-                    decimal dec = Convert.ToDecimal(this._enteredDistance);
+                    decimal dec = Convert.ToDecimal(this._enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
 
                     if (dec > 360 || dec < 0)
                     {
@@ -638,7 +638,7 @@ namespace GarmeDor.ScreenShapes
 
                         try
                         {
-                            decimal dec = Convert.ToDecimal(this._enteredDistance);
+                            decimal dec = Convert.ToDecimal(this._enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
 
                             if (dec > 360 || dec < 0)
                             {
@@ -677,7 +677,7 @@ namespace GarmeDor.ScreenShapes
                     try
                     {
                         double existingAngle = this.angle;
-                        double entered = Convert.ToDouble(this._enteredDistance);
+                        double entered = Convert.ToDouble(this._enteredDistance, System.Globalization.CultureInfo.InvariantCulture);
 
                         if (AppCurrentContext.GetInstance().ActiveLicenseKey.Equals(string.Empty)
                             || AppPrimaryCurrentContext.GetInstance().PrimaryA.Equals(string.Empty))
