@@ -288,6 +288,54 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void FreehandDrawingPaintsAShapeMadeFromAGifOfAFolder()
+        {
+            string folder = Path.Combine(TestProgram.Prepare(), "gif-folder");
+            Directory.CreateDirectory(folder);
+            new Bitmap(100, 100).Save(Path.Combine(folder, "picture.gif"), System.Drawing.Imaging.ImageFormat.Gif);
+            string currentDirectory = Environment.CurrentDirectory;
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+                frmElementDragger shape = AddSelectedShape(main, Color.White);
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    // the folder browser starts in the current folder: its OK button takes it
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.Text == "Browse For Folder")
+                        {
+                            answer.Stop();
+                            ((Button)form.AcceptButton).PerformClick();
+                            return;
+                        }
+                    }
+                };
+                try
+                {
+                    Environment.CurrentDirectory = folder;
+                    answer.Start();
+                    ClickMenu(shape, "byBrowsingToAFolderAndSettingEachImageFoundThereInANewShapeToolStripMenuItem");
+                    frmElementDragger fromGif = main.ShowShapes.ReferencePoints[1];
+
+                    AppCurrentContext.GetInstance().StartDrawingOnShape = true;
+                    AppCurrentContext.GetInstance().DrawingTipColor = Color.Red;
+                    AppCurrentContext.GetInstance().DrawingTip = AppDefs.DRAWING_TIP.BIG_FILLED_SQUARE;
+                    Mouse(fromGif, "OnMouseMove", MouseButtons.Right, 50, 50);
+
+                    AssertNear(Color.Red, fromGif.ImageHolder.GetFilteredImage().GetPixel(50, 50));
+                }
+                finally
+                {
+                    AppCurrentContext.GetInstance().StartDrawingOnShape = false;
+                    Environment.CurrentDirectory = currentDirectory;
+                    main.ShowShapes.CloseAllShapes();
+                }
+            }
+        }
+
+        [Fact]
         public void QuickColorPickerGivesTheSelectedShapeThePickedColour()
         {
             TestProgram.Prepare();

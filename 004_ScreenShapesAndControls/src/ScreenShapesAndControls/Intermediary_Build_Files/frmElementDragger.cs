@@ -402,7 +402,7 @@ namespace GarmeDor.ScreenShapes
                         _imageHolder = new AppImageHolder();
                     }
                     _imageHolder.SetImage((Bitmap)System.Drawing.Image.FromFile(open.FileName));
-                    _imageHolder.SetFilteredImage((Bitmap)System.Drawing.Image.FromFile(open.FileName));
+                    _imageHolder.SetFilteredImage(new Bitmap(_imageHolder.GetImage()));
                     ApplyPropertiesOnce(0, 0);
                 }
             }

@@ -336,7 +336,7 @@ namespace GarmeDor.ScreenShapes
                             {
                                 if (newElementDragger.ImageHolder == null) { newElementDragger.ImageHolder = new AppImageHolder(); }
                                 newElementDragger.ImageHolder.SetImage(newImage);
-                                newElementDragger.ImageHolder.SetFilteredImage(newImage);
+                                newElementDragger.ImageHolder.SetFilteredImage(new Bitmap(newImage));
                                 newElementDragger.ApplyPropertiesOnce(0, 0);
                             }
                         }
