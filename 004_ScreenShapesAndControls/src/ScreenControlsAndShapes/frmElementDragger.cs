@@ -147,10 +147,8 @@ namespace GarmeDor.ScreenShapes
         {
             if (_isDragging)
             {
-                int tmpX = e.X;
-                int tmpY = e.Y;
-                tmpX = e.X + this.Left;
-                tmpY = e.Y + this.Top;
+                int tmpX = e.X + this.Left;
+                int tmpY = e.Y + this.Top;
                 this.Top = tmpY - this._startDraggingY;
                 this.Left = tmpX - this._startDraggingX;
             }
@@ -392,7 +390,7 @@ namespace GarmeDor.ScreenShapes
             System.Drawing.Point myLocation = this.Location;
             if (_showShapes != null)
             {
-                _showShapes.AddShapeToScene(null, myColor, mySize, myLocation, (ApplicationGeneral.AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE)this.ShapeType, (ApplicationGeneral.AppDefs.PREDEFINED_SHAPE)this.PredefinedShape, this._shape);
+                _showShapes.AddShapeToScene(null, myColor, mySize, myLocation, this.ShapeType, this.PredefinedShape, this._shape);
             }
         }
         private void frmElementDragger_LocationChanged(object sender, EventArgs e)

@@ -189,7 +189,7 @@ namespace GarmeDor.ScreenShapes
             
             try
             {
-                double dec = Convert.ToDouble(this.angle);
+                double dec = this.angle;
 
                 if ((dec > 360) || (dec < 0))
                 {

@@ -112,7 +112,7 @@ namespace GarmeDor.ScreenShapes
             lblHeightValue.Text    = shape.Height.ToString();
             lblTextFontSizeValue.Text = shape.TextToShowFontSize.ToString();
 
-            lblAlphaValue.Text     =  (Math.Floor((double)shape.Opacity * 255)).ToString();
+            lblAlphaValue.Text     =  Math.Floor(shape.Opacity * 255).ToString();
             btnTextColor.BackColor = shape.TextToShowColor;
 
             lblIsClickThroughValue.Text = shape.IsClickThrough ? "TRUE" : "FALSE";
@@ -120,7 +120,7 @@ namespace GarmeDor.ScreenShapes
 
             try
             {
-                trackBarAlpha.Value    = (int)((double)shape.Opacity * 255);
+                trackBarAlpha.Value    = (int)(shape.Opacity * 255);
             }
             catch { }
 
@@ -166,7 +166,7 @@ namespace GarmeDor.ScreenShapes
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
             int trackBarValue =  trackBar1.Value;
-            this.Opacity = (double) (trackBarValue / 255.0);
+            this.Opacity = trackBarValue / 255.0;
         }
         private void trackBarAlpha_Scroll(object sender, EventArgs e)
         {
@@ -180,7 +180,7 @@ namespace GarmeDor.ScreenShapes
                     frmElementDragger shape = _frmMainForm.ShowShapes.LastClickedShape;
 
                     shape.SetAlpha(trackBarAlpha.Value);
-                    lblAlphaValue.Text     = (Math.Floor((double) shape.Opacity * 255)).ToString();
+                    lblAlphaValue.Text     = Math.Floor(shape.Opacity * 255).ToString();
                 }
             }
             catch { }

@@ -362,7 +362,7 @@ namespace GarmeDor.ScreenShapes
                 // it captures a portion of screen near the mouse and amplifies it according to zoom factor
                 // and draws in the magnifier picbox
                 //
-                zoomFactor = (int)trackBarZoom.Value;
+                zoomFactor = trackBarZoom.Value;
                 zoomFactor2 = zoomFactor / 2;
 
                 if ((zoomFactor >= 2) && (picMagnifier.Width >= 1) && (picMagnifier.Height >= 1))
