@@ -128,10 +128,14 @@ namespace GarmeDor.ScreenShapes.Tests
                 Bitmap enlarged = (Bitmap)magnifier.PicMagnifier.Image;
                 Assert.Equal(magnifier.PicMagnifier.Size, enlarged.Size);
                 AssertNear(Color.Lime, enlarged.GetPixel(enlarged.Width / 2, enlarged.Height / 2));
+                Bitmap capture = (Bitmap)typeof(frmMagnifierForm).GetField("_bmpMagnifierCaptureFromDesktop", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(magnifier);
 
                 magnifier.PicMagnifier.Image = null;
                 magnifier.MouseActivity(null, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
                 Assert.NotNull(magnifier.PicMagnifier.Image);
+                // each mouse move frees the screen capture of the move before
+                Assert.Throws<ArgumentException>(() => capture.Width);
                 magnifier.Dispose();
             }
         }
@@ -191,6 +195,31 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void RotateControlTakesATypedAngleWithItsDecimalPointWhateverTheCulture()
+        {
+            TestProgram.Prepare();
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (frmCirclePathMover mover = new frmCirclePathMover())
+                {
+                    foreach (Keys key in new[] { Keys.D1, Keys.D2, Keys.OemPeriod, Keys.D5, Keys.Return })
+                    {
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(mover, new object[] { new KeyEventArgs(key) });
+                    }
+
+                    Assert.Equal(12.5, mover.Angle);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void DrawingToolboxTipAndGradientPaintTheSelectedShape()
         {
             TestProgram.Prepare();
@@ -226,6 +255,20 @@ namespace GarmeDor.ScreenShapes.Tests
                     Assert.Equal(2, pointers.Count);
                     ucDraggableSimple first = pointers[0];
                     ucDraggableSimple second = pointers[1];
+
+                    // a rectangular gradient fills the rectangle between the pointers, the second one above and left of the first too
+                    Point firstAt = first.Location;
+                    Point secondAt = second.Location;
+                    first.Location = new Point(60, 60);
+                    second.Location = new Point(10, 10);
+                    RightClickMenu(first);
+                    shape.DrawGradient(AppDefs.DRAW_GRADIENT_OF_THIS_TYPE.RECTANGULAR);
+                    first.ContextMenuStrip.Close();
+                    Assert.NotEqual(Color.White.ToArgb(), shape.ImageHolder.GetFilteredImage().GetPixel(30, 30).ToArgb());
+                    Assert.Equal(Color.White.ToArgb(), shape.ImageHolder.GetFilteredImage().GetPixel(90, 90).ToArgb());
+                    first.Location = firstAt;
+                    second.Location = secondAt;
+
                     RightClickMenu(first);
                     shape.DrawGradient(AppDefs.DRAW_GRADIENT_OF_THIS_TYPE.LINEAR);
                     first.ContextMenuStrip.Close();
@@ -239,6 +282,54 @@ namespace GarmeDor.ScreenShapes.Tests
                 finally
                 {
                     Find<Button>(toolbox, "btnStopDrawing").PerformClick();
+                    main.ShowShapes.CloseAllShapes();
+                }
+            }
+        }
+
+        [Fact]
+        public void FreehandDrawingPaintsAShapeMadeFromAGifOfAFolder()
+        {
+            string folder = Path.Combine(TestProgram.Prepare(), "gif-folder");
+            Directory.CreateDirectory(folder);
+            new Bitmap(100, 100).Save(Path.Combine(folder, "picture.gif"), System.Drawing.Imaging.ImageFormat.Gif);
+            string currentDirectory = Environment.CurrentDirectory;
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+                frmElementDragger shape = AddSelectedShape(main, Color.White);
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    // the folder browser starts in the current folder: its OK button takes it
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.Text == "Browse For Folder")
+                        {
+                            answer.Stop();
+                            ((Button)form.AcceptButton).PerformClick();
+                            return;
+                        }
+                    }
+                };
+                try
+                {
+                    Environment.CurrentDirectory = folder;
+                    answer.Start();
+                    ClickMenu(shape, "byBrowsingToAFolderAndSettingEachImageFoundThereInANewShapeToolStripMenuItem");
+                    frmElementDragger fromGif = main.ShowShapes.ReferencePoints[1];
+
+                    AppCurrentContext.GetInstance().StartDrawingOnShape = true;
+                    AppCurrentContext.GetInstance().DrawingTipColor = Color.Red;
+                    AppCurrentContext.GetInstance().DrawingTip = AppDefs.DRAWING_TIP.BIG_FILLED_SQUARE;
+                    Mouse(fromGif, "OnMouseMove", MouseButtons.Right, 50, 50);
+
+                    AssertNear(Color.Red, fromGif.ImageHolder.GetFilteredImage().GetPixel(50, 50));
+                }
+                finally
+                {
+                    AppCurrentContext.GetInstance().StartDrawingOnShape = false;
+                    Environment.CurrentDirectory = currentDirectory;
                     main.ShowShapes.CloseAllShapes();
                 }
             }
@@ -287,6 +378,23 @@ namespace GarmeDor.ScreenShapes.Tests
 
                 fontChooser.Close();
                 main.ShowShapes.CloseAllShapes();
+            }
+        }
+
+        [Fact]
+        public void ShapePropertiesLeaveOutOfTheFileNameWhatAFileNameCannotHold()
+        {
+            TestProgram.Prepare();
+            using (frmShapeProperties properties = new frmShapeProperties())
+            {
+                Assert.True(properties.InitializeForm(AppDefs.SHAPE_PROPERTIES_MODE.SHAPES));
+                properties.FileName = "kite/new.xml";
+
+                typeof(frmShapeProperties).GetMethod("btnAccept_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(properties, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(DialogResult.OK, properties.DialogResult);
+                Assert.Equal(Path.Combine(AppCurrentContext.GetInstance().FolderUserDefinedShapes, "kitenew.xml"), properties.FullFilePath);
             }
         }
 

@@ -362,7 +362,7 @@ namespace GarmeDor.ScreenShapes
                 // it captures a portion of screen near the mouse and amplifies it according to zoom factor
                 // and draws in the magnifier picbox
                 //
-                zoomFactor = (int)trackBarZoom.Value;
+                zoomFactor = trackBarZoom.Value;
                 zoomFactor2 = zoomFactor / 2;
 
                 if ((zoomFactor >= 2) && (picMagnifier.Width >= 1) && (picMagnifier.Height >= 1))
@@ -375,6 +375,7 @@ namespace GarmeDor.ScreenShapes
 
                     offSetX = picMagnifier.Width / zoomFactor / 2;
                     offSetY = picMagnifier.Height / zoomFactor / 2;
+                    _bmpMagnifierCaptureFromDesktop.Dispose();
                     _bmpMagnifierCaptureFromDesktop = GarmeDor.PrimaryProjects.AppCaptureScreen.GetDesktopImageXY(e.X, e.Y, offSetX, offSetY, new Size(picMagnifier.Width, picMagnifier.Height));
                     myNewGraphics = Graphics.FromImage(_bmpMagnifierCaptureFromDesktop);
 
