@@ -348,6 +348,26 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void RedrawFreesThePicturesOfTheDrawingBeforeButNotTheShapesOwnPicture()
+        {
+            using (Scene scene = new Scene())
+            {
+                frmElementDragger shape = scene.Add(AppDefs.PREDEFINED_SHAPE.RECTANGLE, Color.Blue, 400);
+                shape.SetBackgroundImageTo(new Bitmap(300, 200));
+                Image shown = shape.BackgroundImage;
+                Bitmap kept = shape.LastDrawnBitmap;
+
+                shape.ApplyPropertiesOnce(0, 0);
+                Assert.Throws<ArgumentException>(() => shown.Width);
+                Assert.Throws<ArgumentException>(() => kept.Width);
+
+                ClickMenu(shape.ContextMenuStrip, "setBackgroundImageToCurrentImageToolStripMenuItem");
+                shape.ApplyPropertiesOnce(0, 0);
+                Assert.Equal(300, shape.SelectedBackgroundImage.Width);
+            }
+        }
+
+        [Fact]
         public void EnteredTextAndFontAreDrawnOnTheShape()
         {
             using (Scene scene = new Scene())

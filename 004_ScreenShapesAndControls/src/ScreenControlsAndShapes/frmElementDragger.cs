@@ -280,7 +280,7 @@ namespace GarmeDor.ScreenShapes
                 graph.Dispose();
                 this.BackgroundImageLayout = _selectedBackgroundImageLayout;
                 this.BackgroundImage = this._imageHolder.GetFilteredImage();
-                _lastDrawnBitmap = new Bitmap(this._imageHolder.GetFilteredImage());
+                KeepLastDrawnBitmap(this._imageHolder.GetFilteredImage());
                 this.Invalidate();
             }
         }

@@ -769,8 +769,8 @@ namespace GarmeDor.ScreenShapes
                         this._imageHolder = new AppImageHolder();
                     }
 
-                    this._imageHolder.SetImage(this._lastDrawnBitmap);
-                    this._imageHolder.SetFilteredImage(this._lastDrawnBitmap);
+                    this._imageHolder.SetImage(new Bitmap(this._lastDrawnBitmap));
+                    this._imageHolder.SetFilteredImage(this._imageHolder.GetImage());
                 }
             }
             catch (Exception ex)

@@ -21,6 +21,11 @@ namespace GarmeDor.ScreenShapes
         public void DrawOnForm()
         {
             this.BackgroundImage = null;
+            // what the last drawing showed is this method's own picture: freed before the next one is made
+            if (_bmpDrawForm != null)
+            {
+                _bmpDrawForm.Dispose();
+            }
 
             _bmpDrawForm = new System.Drawing.Bitmap(this.Width, this.Height);
 
@@ -48,16 +53,30 @@ namespace GarmeDor.ScreenShapes
 
                 this.BackgroundImageLayout = _selectedBackgroundImageLayout;
                 this.BackgroundImage = bmpTemp;
-                _lastDrawnBitmap = new Bitmap(bmpTemp);
+                KeepLastDrawnBitmap(bmpTemp);
                 gra.Dispose();
+                _bmpDrawForm.Dispose();
+                _bmpDrawForm = bmpTemp;
             }
             else
             {
                 this.BackgroundImage = _bmpDrawForm;
-                _lastDrawnBitmap = new Bitmap(_bmpDrawForm);
+                KeepLastDrawnBitmap(_bmpDrawForm);
             }
             g.Dispose();
             this.Invalidate();
+        }
+
+        /// <summary>
+        /// Keeps a copy of what the shape shows, freeing the copy kept before (it is the shape's own: others get copies of it)
+        /// </summary>
+        private void KeepLastDrawnBitmap(Image shown)
+        {
+            if (_lastDrawnBitmap != null)
+            {
+                _lastDrawnBitmap.Dispose();
+            }
+            _lastDrawnBitmap = new Bitmap(shown);
         }
 
         // Applies controls to previously created bitmap in DrawOnForm

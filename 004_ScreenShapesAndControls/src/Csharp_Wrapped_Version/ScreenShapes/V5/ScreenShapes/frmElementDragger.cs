@@ -536,7 +536,7 @@ namespace GarmeDor.ScreenShapes
                         BackgroundImageLayout = _selectedBackgroundImageLayout;
 
                         BackgroundImage = _imageHolder.GetFilteredImage();
-                        _lastDrawnBitmap = new Bitmap(_imageHolder.GetFilteredImage());
+                        KeepLastDrawnBitmap(_imageHolder.GetFilteredImage());
                         Invalidate();
 
                         gFilteredImage.Dispose();
