@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -48,6 +49,31 @@ namespace GarmeDor.ScreenShapes.Tests
                 Assert.IsType<AppMyLabel>(Assert.Single(PlacedControls(tab.TabPages[1])));
                 Assert.Equal(2, PlacedControls(shape).Count);
                 Assert.IsType<AppMyTextBox>(PlacedControls(shape)[1]);
+                main.ShowShapes.CloseScene();
+            }
+        }
+
+        [Fact]
+        public void MenuOpenedOnThePartsOfANumericUpDownRemovesTheNumericUpDown()
+        {
+            TestProgram.Prepare();
+            using (frmMain main = new frmMain())
+            using (frmToolBoxWindowsFormsControls toolbox = new frmToolBoxWindowsFormsControls())
+            {
+                Assert.True(main.InitializeForm());
+                Assert.True(toolbox.InitializeForm(main.ShowShapes));
+                frmElementDragger shape = AddShape(main);
+                main.ShowShapes.ShapeClicked(shape);
+                toolbox.AddControlToShape(new NumericUpDown());
+                Control numericUpDown = Assert.Single(PlacedControls(shape));
+
+                // its spinner (Mono opens its own edit menu on the edit box, Windows the shape's menu)
+                RightClick(numericUpDown.Controls.Cast<Control>().Single(part => !(part is TextBox)));
+                ContextMenuStrip menu = numericUpDown.ContextMenuStrip;
+                menu.Items.Find("removeToolStripMenuItem", true)[0].PerformClick();
+                menu.Close();
+
+                Assert.Empty(PlacedControls(shape));
                 main.ShowShapes.CloseScene();
             }
         }
@@ -262,6 +288,15 @@ namespace GarmeDor.ScreenShapes.Tests
             Assert.Equal("Inside", Assert.IsType<AppMyLabel>(label).Text);
             Assert.Equal(new Rectangle(7, 8, 60, 20), label.Parent.Bounds);
             Assert.Equal(new Size(60, 20), label.Size);
+        }
+
+        /// <summary>
+        /// The message a right click sends a control: it opens the control's menu
+        /// </summary>
+        private static void RightClick(Control control)
+        {
+            Message contextMenu = Message.Create(control.Handle, 0x007B /* WM_CONTEXTMENU */, control.Handle, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { contextMenu });
         }
 
         /// <summary>

@@ -10,13 +10,26 @@ namespace GarmeDor.ScreenShapes
 {
     public partial class frmElementDragger : AppGeneralForm
     {
+        /// <summary>
+        /// The added control the menu was opened on (a numeric up-down passes its menu to its edit box and spinner: the control is their parent)
+        /// </summary>
+        private Control SelectedAddedControl()
+        {
+            Control selectedControl = this.ctxMenuAddedControl.SourceControl;
+            if (selectedControl != null && !(selectedControl is IMyControl) && selectedControl.Parent is IMyControl)
+            {
+                selectedControl = selectedControl.Parent;
+            }
+            return selectedControl;
+        }
+
         private void propertiesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // We will open the Property Window for this screen object
 
             if (_showShapes != null)
             {
-                _showShapes.ShowPropertiesWindowForAddedControls(this.ctxMenuAddedControl.SourceControl);
+                _showShapes.ShowPropertiesWindowForAddedControls(SelectedAddedControl());
             }
         }
 
@@ -24,7 +37,7 @@ namespace GarmeDor.ScreenShapes
         {
             if (_showShapes != null)
             {
-                _showShapes.LastClickedControlAsContainer = ctxMenuAddedControl.SourceControl;
+                _showShapes.LastClickedControlAsContainer = SelectedAddedControl();
                 _showShapes.LastClickedControlAsContainerTicks = DateTime.Now.Ticks;
             }
         }
@@ -162,7 +175,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (_showShapes != null && sender != null)
                 {
-                    Control selectedControl = this.ctxMenuAddedControl.SourceControl;
+                    Control selectedControl = SelectedAddedControl();
 
                     if (selectedControl.Parent != null && selectedControl.Parent.Parent != null)
                     {
@@ -185,7 +198,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (_showShapes != null && sender != null)
                 {
-                    Control selectedControl = this.ctxMenuAddedControl.SourceControl;
+                    Control selectedControl = SelectedAddedControl();
 
                     if (selectedControl.Parent != null && selectedControl.Parent.Parent != null)
                     {
@@ -220,7 +233,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (_showShapes != null && sender != null)
                 {
-                    Control selectedControl = this.ctxMenuAddedControl.SourceControl;
+                    Control selectedControl = SelectedAddedControl();
 
                     if (selectedControl.Parent != null)
                     {
@@ -252,7 +265,7 @@ namespace GarmeDor.ScreenShapes
             {
                 if (_showShapes != null && sender != null)
                 {
-                    Control selectedControl = this.ctxMenuAddedControl.SourceControl;
+                    Control selectedControl = SelectedAddedControl();
 
                     if (selectedControl.Parent != null)
                     {
@@ -409,7 +422,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Control selectedControl = this.ctxMenuAddedControl.SourceControl;
+                Control selectedControl = SelectedAddedControl();
                 if (selectedControl != null && selectedControl is IMyControl)
                 {
                     IMyControl newControl = DuplicateIMyControl((IMyControl)selectedControl);
@@ -429,7 +442,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Control selectedControl = this.ctxMenuAddedControl.SourceControl;
+                Control selectedControl = SelectedAddedControl();
                 if (selectedControl != null)
                 {
                     #region Non-Container Given
