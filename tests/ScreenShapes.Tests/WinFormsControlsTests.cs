@@ -54,6 +54,38 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void ControlsAddedFromTheToolboxAreTheLastClickedWhenClicked()
+        {
+            TestProgram.Prepare();
+            using (frmMain main = new frmMain())
+            using (frmToolBoxWindowsFormsControls toolbox = new frmToolBoxWindowsFormsControls())
+            {
+                Assert.True(main.InitializeForm());
+                Assert.True(toolbox.InitializeForm(main.ShowShapes));
+                frmElementDragger shape = AddShape(main);
+
+                foreach (Control sample in new Control[] { new CheckBox(), new RadioButton(), new ComboBox(), new DateTimePicker() })
+                {
+                    Thread.Sleep(20);
+                    main.ShowShapes.ShapeClicked(shape);
+                    toolbox.AddControlToShape(sample);
+                    Control added = PlacedControls(shape).Last();
+                    // a date-time picker is clicked open: it tells its mouse down
+                    if (added is DateTimePicker)
+                    {
+                        Raise(added, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    }
+                    else
+                    {
+                        Raise(added, "OnClick", EventArgs.Empty);
+                    }
+                    Assert.Same(added, main.ShowShapes.LastClickedWinFormsControl);
+                }
+                main.ShowShapes.CloseScene();
+            }
+        }
+
+        [Fact]
         public void MenuOpenedOnThePartsOfANumericUpDownRemovesTheNumericUpDown()
         {
             TestProgram.Prepare();
@@ -288,6 +320,14 @@ namespace GarmeDor.ScreenShapes.Tests
             Assert.Equal("Inside", Assert.IsType<AppMyLabel>(label).Text);
             Assert.Equal(new Rectangle(7, 8, 60, 20), label.Parent.Bounds);
             Assert.Equal(new Size(60, 20), label.Size);
+        }
+
+        /// <summary>
+        /// Raises an event of the control as its On... method does for the user's action
+        /// </summary>
+        private static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
         /// <summary>

@@ -337,6 +337,7 @@ namespace GarmeDor.ScreenShapes
                 ucSizer_.Controls.Add(appMyCheckBox1_);
                 appMyCheckBox1_.Dock = DockStyle.Fill;
                 appMyCheckBox1_.ContextMenuStrip = ctxMenuAddedControl;
+                appMyCheckBox1_.Click += WinFormsControlClick;
                 ucSizer_.WinFormsControl = appMyCheckBox1_;
                 ucSizer_.BottomRightPictureBox.BackColor = appMyCheckBox1_.BackColor;
             }
@@ -349,6 +350,7 @@ namespace GarmeDor.ScreenShapes
                 ucSizer_.Controls.Add(appMyRadioButton1_);
                 appMyRadioButton1_.Dock = DockStyle.Fill;
                 appMyRadioButton1_.ContextMenuStrip = ctxMenuAddedControl;
+                appMyRadioButton1_.Click += WinFormsControlClick;
                 ucSizer_.WinFormsControl = appMyRadioButton1_;
                 ucSizer_.BottomRightPictureBox.BackColor = appMyRadioButton1_.BackColor;
             }
@@ -359,6 +361,7 @@ namespace GarmeDor.ScreenShapes
                 ucSizer_.Controls.Add(appMyComboBox1_);
                 appMyComboBox1_.Dock = DockStyle.Fill;
                 appMyComboBox1_.ContextMenuStrip = ctxMenuAddedControl;
+                appMyComboBox1_.Click += WinFormsControlClick;
                 ucSizer_.WinFormsControl = appMyComboBox1_;
                 ucSizer_.BottomRightPictureBox.BackColor = appMyComboBox1_.BackColor;
             }
@@ -370,6 +373,7 @@ namespace GarmeDor.ScreenShapes
                 ucSizer_.Controls.Add(appMyDateTimePicker1_);
                 appMyDateTimePicker1_.Dock = DockStyle.Fill;
                 appMyDateTimePicker1_.ContextMenuStrip = ctxMenuAddedControl;
+                appMyDateTimePicker1_.MouseDown += WinFormsMouseDown;
                 ucSizer_.WinFormsControl = appMyDateTimePicker1_;
                 ucSizer_.BottomRightPictureBox.BackColor = appMyDateTimePicker1_.BackColor;
             }
