@@ -609,7 +609,7 @@ namespace GarmeDor.ScreenShapes
 
                 // AUTOSIZEMODE
                 xmlProperty = xmlDoc.CreateElement("", "AUTOSIZEMODE", "");
-                xmlProperty.InnerText = panel.AutoSizeMode.ToString();
+                xmlProperty.InnerText = Convert.ToInt32(panel.AutoSizeMode).ToString();
                 xmlPanelElement.AppendChild(xmlProperty);
                 
                 // BACKCOLOR_A
