@@ -179,7 +179,7 @@ namespace GarmeDor.ScreenShapes
 
                 // IMEMODE
                 xmlProperty = xmlDoc.CreateElement("", "IMEMODE", "");
-                xmlProperty.InnerText = groupBox.ImeMode.ToString();
+                xmlProperty.InnerText = Convert.ToInt32(groupBox.ImeMode).ToString();
                 xmlGroupboxElement.AppendChild(xmlProperty);
 
                 // LOCATION_X
