@@ -129,6 +129,15 @@ namespace GarmeDor.ScreenShapes {
 				}
 			}
 
+			// CharacterCasing
+			XmlNode characterCasingNode = textBoxControlNode.SelectSingleNode("CHARACTERCASING");
+			if (characterCasingNode != null && characterCasingNode.InnerText != null) {
+				try {
+					newTextBox.CharacterCasing = (CharacterCasing) Convert.ToInt32(characterCasingNode.InnerText);
+				} catch {
+				}
+			}
+
 			// Dock
 			XmlNode dockNode = textBoxControlNode.SelectSingleNode("DOCK");
 			if (dockNode != null && dockNode.InnerText != null) {
