@@ -563,6 +563,25 @@ namespace GarmeDor.ScreenShapes
             if (controlNode != null)
                 if (controlNode.InnerText != null)
                     linkLabelControl.Visible = (controlNode.InnerText.ToUpper().Equals("TRUE")) ? true : false;
+            // visitedlinkcolor
+            XmlNode visitedlinkcolorANode = linkLabelControlNode.SelectSingleNode("VISITEDLINKCOLOR_A");
+            XmlNode visitedlinkcolorRNode = linkLabelControlNode.SelectSingleNode("VISITEDLINKCOLOR_R");
+            XmlNode visitedlinkcolorGNode = linkLabelControlNode.SelectSingleNode("VISITEDLINKCOLOR_G");
+            XmlNode visitedlinkcolorBNode = linkLabelControlNode.SelectSingleNode("VISITEDLINKCOLOR_B");
+            int visitedlinkcolorA, visitedlinkcolorR, visitedlinkcolorG, visitedlinkcolorB;
+            if ((visitedlinkcolorANode != null) && (visitedlinkcolorRNode != null) && (visitedlinkcolorGNode != null) && (visitedlinkcolorBNode != null))
+                if ((visitedlinkcolorANode.InnerText != null) && (visitedlinkcolorRNode.InnerText != null) && (visitedlinkcolorGNode.InnerText != null) && (visitedlinkcolorBNode.InnerText != null))
+                    try
+                    {
+                        visitedlinkcolorA = Convert.ToInt32(visitedlinkcolorANode.InnerText);
+                        visitedlinkcolorR = Convert.ToInt32(visitedlinkcolorRNode.InnerText);
+                        visitedlinkcolorG = Convert.ToInt32(visitedlinkcolorGNode.InnerText);
+                        visitedlinkcolorB = Convert.ToInt32(visitedlinkcolorBNode.InnerText);
+
+                        linkLabelControl.VisitedLinkColor = Color.FromArgb(visitedlinkcolorA, visitedlinkcolorR, visitedlinkcolorG, visitedlinkcolorB);
+                    }
+                    catch
+                    { }
             // default zindex
             controlNode = linkLabelControlNode.SelectSingleNode("ZINDEX");
             if (controlNode != null)
