@@ -465,6 +465,18 @@ namespace GarmeDor.ScreenShapes
 
             comboButtonControl.MaximumSize = new Size(comboButtonMaximumSizeWidth, comboButtonMaximumSizeHeight);
 
+            XmlNode comboButtonMaxLengthNode = comboButtonControlNode.SelectSingleNode("MAXLENGTH");
+            if (comboButtonMaxLengthNode != null && comboButtonMaxLengthNode.InnerText != null)
+            {
+                try
+                {
+                    comboButtonControl.MaxLength = Convert.ToInt32(comboButtonMaxLengthNode.InnerText);
+                }
+                catch
+                {
+                } // End of try / catch
+            } // End of if (comboButtonMaxLengthNode != null && comboButtonMaxLengthNode.InnerText != null)
+
             int comboButtonMinimumSizeWidth = 0;
             int comboButtonMinimumSizeHeight = 0;
 
@@ -534,6 +546,12 @@ namespace GarmeDor.ScreenShapes
             } // End of if (comboButtonHeightNode != null && comboButtonHeightNode.InnerText != null)
 
             comboButtonControl.Size = new Size(comboButtonWidth, comboButtonHeight);
+
+            XmlNode comboButtonSortedNode = comboButtonControlNode.SelectSingleNode("SORTED");
+            if (comboButtonSortedNode != null && comboButtonSortedNode.InnerText != null)
+            {
+                comboButtonControl.Sorted = (comboButtonSortedNode.InnerText.ToUpper().Equals("TRUE")) ? true : false;
+            } // End of if (comboButtonSortedNode != null && comboButtonSortedNode.InnerText != null)
 
             XmlNode comboButtonTabIndexNode = comboButtonControlNode.SelectSingleNode("TABINDEX");
             if (comboButtonTabIndexNode != null && comboButtonTabIndexNode.InnerText != null)
