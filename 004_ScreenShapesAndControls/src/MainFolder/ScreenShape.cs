@@ -695,6 +695,16 @@ namespace GarmeDor.ScreenShapes
                 catch { }
             }
 
+            XmlNode initial_image_node = pictureBoxControlNode.SelectSingleNode("INITIALIMAGE");
+            if (initial_image_node != null && initial_image_node.InnerText != null)
+            {
+                try
+                {
+                    ret_val.InitialImage = AppBase64Operations.Base64ToImage(initial_image_node.InnerText);
+                }
+                catch { }
+            }
+
             int location_x = 0;
             int location_y = 0;
 
