@@ -214,7 +214,7 @@ namespace GarmeDor.ScreenShapes.Tests
             { "RADIOBUTTON", Case(() => new AppMyRadioButton { Text = "Pick", Checked = true },
                 (p, n) => p.RetrieveRadioButtonControlFromXMLNode(n),
                 (w, r) => { Assert.Equal("Pick", r.Text); Assert.True(r.Checked); }) },
-            { "COMBOBOX", Case(() => { AppMyCombobox c = new AppMyCombobox { MaxLength = 30, Sorted = true }; c.Items.AddRange(new object[] { "a", "b" }); c.Text = "b"; return c; },
+            { "COMBOBOX", Case(() => { AppMyCombobox c = new AppMyCombobox { MaxLength = 30, Sorted = true, DropDownStyle = ComboBoxStyle.DropDownList }; c.Items.AddRange(new object[] { "a", "b" }); c.Text = "b"; return c; },
                 (p, n) => p.RetrieveComboBoxControlFromXMLNode(n),
                 (w, r) => { Assert.Equal(new[] { "a", "b" }, r.Items.Cast<object>().Select(i => i.ToString())); Assert.Equal("b", r.Text); Assert.Equal(30, r.MaxLength); Assert.True(r.Sorted); }) },
             { "DATETIMEPICKER", Case(() => new AppMyDateTimePicker { Format = DateTimePickerFormat.Short, Value = new DateTime(2011, 5, 17) },

@@ -589,13 +589,6 @@ namespace GarmeDor.ScreenShapes
                 comboButtonControl.Visible = (comboButtonVisibleNode.InnerText.ToUpper().Equals("TRUE")) ? true : false;
             } // End of if (comboButtonVisibleNode != null && comboButtonVisibleNode.InnerText != null)
 
-            XmlNode comboButtonTextNode = comboButtonControlNode.SelectSingleNode("TEXT");
-            if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
-            {
-                comboButtonControl.TextString = comboButtonTextNode.InnerText;
-                comboButtonControl.Text = comboButtonControl.TextString;
-            } // End of if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
-
             XmlNode comboButtonCollectionOfItemsNode = comboButtonControlNode.SelectSingleNode("ITEMS");
             if (comboButtonCollectionOfItemsNode != null && comboButtonCollectionOfItemsNode.InnerText != null)
             {
@@ -608,6 +601,14 @@ namespace GarmeDor.ScreenShapes
                     } // End of if (comboButtonItemNode != null && comboButtonItemNode.InnerText != null)
                 } // End of foreach (XmlNode comboButtonItemNode in tempNodeList)
             } // End of if (comboButtonCollectionOfItemsNode != null && comboButtonCollectionOfItemsNode.InnerText != null)
+
+            // the text after the items: a drop-down list shows only the text of an item
+            XmlNode comboButtonTextNode = comboButtonControlNode.SelectSingleNode("TEXT");
+            if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
+            {
+                comboButtonControl.TextString = comboButtonTextNode.InnerText;
+                comboButtonControl.Text = comboButtonControl.TextString;
+            } // End of if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
 
             XmlNode comboButtonCollectionOfAutoCompleteCustomSourceNode = comboButtonControlNode.SelectSingleNode("AUTOCOMPLETECCS");
             if (comboButtonCollectionOfAutoCompleteCustomSourceNode != null && comboButtonCollectionOfAutoCompleteCustomSourceNode.InnerText != null)
