@@ -12,8 +12,6 @@ namespace GarmeDor.ScreenShapes
         {
             AppMyButton Result = new AppMyButton();
 
-            AppBase64Operations AppBase64 = new AppBase64Operations();
-
             XmlNode buttonNameNode = buttonControlNode.SelectSingleNode("NAME");
             if (buttonNameNode != null && buttonNameNode.InnerText != null)
             {

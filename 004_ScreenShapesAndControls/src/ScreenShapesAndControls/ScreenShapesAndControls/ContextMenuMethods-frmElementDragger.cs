@@ -44,8 +44,6 @@ namespace GarmeDor.ScreenShapes
 
         public void HandleContainedControlsInElementDragger(Control theParentControl, Control sourceControl)
         {
-            AppXMLControlProperties xmlProps = new AppXMLControlProperties();
-
             foreach (Control loopControl in sourceControl.Controls)
             {
                 if (loopControl is ucDraggableWinFormsUserControl)

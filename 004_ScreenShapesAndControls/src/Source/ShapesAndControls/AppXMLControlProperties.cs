@@ -15,7 +15,7 @@ namespace GarmeDor.ScreenShapes
             if ((xNodeControls != null) && (xNodeControls.ChildNodes.Count > 0))
             {
                 AppXMLControlProperties appXMLControlProperties = new AppXMLControlProperties();
-                frmElementDragger frmElementDraggerLocal = (frmElementDragger)new frmElementDragger();
+                frmElementDragger frmElementDraggerLocal = new frmElementDragger();
                 AppMyButton AppMyButtonLocal;
                 AppMyCheckbox AppMyCheckboxLocal;
                 AppMyRadioButton AppMyRadioButtonLocal;

@@ -73,8 +73,6 @@ namespace GarmeDor.ScreenShapes
             XmlNode xmlDynamicChildElement = null;
             XmlNode xmlDynamicChildElement_2 = null;
 
-            AppBase64Operations AppBase64OperationsObj = new AppBase64Operations();
-
             //NOW ADD ALL PROPERTIES OF THE CURRENTLY CLICKED CONTROL INTO AN XML ELEMENT            
             if( control is AppMyButton ) 
             {               
