@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -48,6 +49,63 @@ namespace GarmeDor.ScreenShapes.Tests
                 Assert.IsType<AppMyLabel>(Assert.Single(PlacedControls(tab.TabPages[1])));
                 Assert.Equal(2, PlacedControls(shape).Count);
                 Assert.IsType<AppMyTextBox>(PlacedControls(shape)[1]);
+                main.ShowShapes.CloseScene();
+            }
+        }
+
+        [Fact]
+        public void ControlsAddedFromTheToolboxAreTheLastClickedWhenClicked()
+        {
+            TestProgram.Prepare();
+            using (frmMain main = new frmMain())
+            using (frmToolBoxWindowsFormsControls toolbox = new frmToolBoxWindowsFormsControls())
+            {
+                Assert.True(main.InitializeForm());
+                Assert.True(toolbox.InitializeForm(main.ShowShapes));
+                frmElementDragger shape = AddShape(main);
+
+                foreach (Control sample in new Control[] { new CheckBox(), new RadioButton(), new ComboBox(), new DateTimePicker() })
+                {
+                    Thread.Sleep(20);
+                    main.ShowShapes.ShapeClicked(shape);
+                    toolbox.AddControlToShape(sample);
+                    Control added = PlacedControls(shape).Last();
+                    // a date-time picker is clicked open: it tells its mouse down
+                    if (added is DateTimePicker)
+                    {
+                        Raise(added, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    }
+                    else
+                    {
+                        Raise(added, "OnClick", EventArgs.Empty);
+                    }
+                    Assert.Same(added, main.ShowShapes.LastClickedWinFormsControl);
+                }
+                main.ShowShapes.CloseScene();
+            }
+        }
+
+        [Fact]
+        public void MenuOpenedOnThePartsOfANumericUpDownRemovesTheNumericUpDown()
+        {
+            TestProgram.Prepare();
+            using (frmMain main = new frmMain())
+            using (frmToolBoxWindowsFormsControls toolbox = new frmToolBoxWindowsFormsControls())
+            {
+                Assert.True(main.InitializeForm());
+                Assert.True(toolbox.InitializeForm(main.ShowShapes));
+                frmElementDragger shape = AddShape(main);
+                main.ShowShapes.ShapeClicked(shape);
+                toolbox.AddControlToShape(new NumericUpDown());
+                Control numericUpDown = Assert.Single(PlacedControls(shape));
+
+                // its spinner (Mono opens its own edit menu on the edit box, Windows the shape's menu)
+                RightClick(numericUpDown.Controls.Cast<Control>().Single(part => !(part is TextBox)));
+                ContextMenuStrip menu = numericUpDown.ContextMenuStrip;
+                menu.Items.Find("removeToolStripMenuItem", true)[0].PerformClick();
+                menu.Close();
+
+                Assert.Empty(PlacedControls(shape));
                 main.ShowShapes.CloseScene();
             }
         }
@@ -156,9 +214,9 @@ namespace GarmeDor.ScreenShapes.Tests
             { "RADIOBUTTON", Case(() => new AppMyRadioButton { Text = "Pick", Checked = true },
                 (p, n) => p.RetrieveRadioButtonControlFromXMLNode(n),
                 (w, r) => { Assert.Equal("Pick", r.Text); Assert.True(r.Checked); }) },
-            { "COMBOBOX", Case(() => { AppMyCombobox c = new AppMyCombobox(); c.Items.AddRange(new object[] { "a", "b" }); c.Text = "b"; return c; },
+            { "COMBOBOX", Case(() => { AppMyCombobox c = new AppMyCombobox { MaxLength = 30, Sorted = true, DropDownStyle = ComboBoxStyle.DropDownList }; c.Items.AddRange(new object[] { "a", "b" }); c.Text = "b"; return c; },
                 (p, n) => p.RetrieveComboBoxControlFromXMLNode(n),
-                (w, r) => { Assert.Equal(new[] { "a", "b" }, r.Items.Cast<object>().Select(i => i.ToString())); Assert.Equal("b", r.Text); }) },
+                (w, r) => { Assert.Equal(new[] { "a", "b" }, r.Items.Cast<object>().Select(i => i.ToString())); Assert.Equal("b", r.Text); Assert.Equal(30, r.MaxLength); Assert.True(r.Sorted); }) },
             { "DATETIMEPICKER", Case(() => new AppMyDateTimePicker { Format = DateTimePickerFormat.Short, Value = new DateTime(2011, 5, 17) },
                 (p, n) => p.RetrieveDateTimePickerControlFromXMLNode(n),
                 (w, r) => { Assert.Equal(DateTimePickerFormat.Short, r.Format); Assert.Equal(new DateTime(2011, 5, 17), r.Value.Date); }) },
@@ -168,18 +226,18 @@ namespace GarmeDor.ScreenShapes.Tests
             { "VSCROLLBAR", Case(() => new AppMyVScrollBar { Maximum = 60, Value = 30 },
                 (p, n) => p.RetrieveVScrollBarControlFromXMLNode(n),
                 (w, r) => { Assert.Equal(60, r.Maximum); Assert.Equal(30, r.Value); }) },
-            { "LINKLABEL", Case(() => new AppMyLinkLabel { Text = "Visit us", TabIndex = 7, LinkArea = new LinkArea(0, 5), Click_Event = AppPrimaryWrapperDefinitions.LINK_LABEL_CLICK_ACTION_TYPE.Action_NavigateToURL, Click_Event_Follow_URL = "http://www.raldenor.example/" },
+            { "LINKLABEL", Case(() => new AppMyLinkLabel { Text = "Visit us", TabIndex = 7, LinkArea = new LinkArea(0, 5), VisitedLinkColor = Color.FromArgb(255, 40, 50, 60), Click_Event = AppPrimaryWrapperDefinitions.LINK_LABEL_CLICK_ACTION_TYPE.Action_NavigateToURL, Click_Event_Follow_URL = "http://www.raldenor.example/" },
                 (p, n) => p.RetrieveLinkLabelControlFromXMLNode(n),
-                (w, r) => { Assert.Equal("Visit us", r.Text); Assert.Equal(7, r.TabIndex); Assert.Equal(new LinkArea(0, 5), r.LinkArea); Assert.Equal(w.Click_Event, r.Click_Event); Assert.Equal("http://www.raldenor.example/", r.Click_Event_Follow_URL); }) },
+                (w, r) => { Assert.Equal("Visit us", r.Text); Assert.Equal(7, r.TabIndex); Assert.Equal(new LinkArea(0, 5), r.LinkArea); Assert.Equal(Color.FromArgb(255, 40, 50, 60).ToArgb(), r.VisitedLinkColor.ToArgb()); Assert.Equal(w.Click_Event, r.Click_Event); Assert.Equal("http://www.raldenor.example/", r.Click_Event_Follow_URL); }) },
             { "LABEL", Case(() => new AppMyLabel { Text = "Caption", TabIndex = 5, TextAlign = ContentAlignment.BottomRight },
                 (p, n) => p.RetrieveLabelControlFromXMLNode(n),
                 (w, r) => { Assert.Equal("Caption", r.Text); Assert.Equal(5, r.TabIndex); Assert.Equal(ContentAlignment.BottomRight, r.TextAlign); }) },
             { "PROGRESSBAR", Case(() => new AppMyProgressBar { Maximum = 200, Value = 150 },
                 (p, n) => p.RetrieveProgressBarControlFromXMLNode(n),
                 (w, r) => { Assert.Equal(200, r.Maximum); Assert.Equal(150, r.Value); }) },
-            { "TEXTBOX", Case(() => new AppMyTextBox { Text = "Typed", MaxLength = 40 },
+            { "TEXTBOX", Case(() => new AppMyTextBox { Text = "TYPED", MaxLength = 40, CharacterCasing = CharacterCasing.Upper },
                 (p, n) => p.RetrieveTextBoxControlFromXMLNode(n),
-                (w, r) => { Assert.Equal("Typed", r.Text); Assert.Equal(40, r.MaxLength); Assert.Equal('\0', r.PasswordChar); }) },
+                (w, r) => { Assert.Equal("TYPED", r.Text); Assert.Equal(40, r.MaxLength); Assert.Equal('\0', r.PasswordChar); Assert.Equal(CharacterCasing.Upper, r.CharacterCasing); }) },
             { "RICHTEXTBOX", Case(() => new AppMyRichTextBox { Text = "Rich", ZoomFactor = 1.5f },
                 (p, n) => p.RetrieveRichTextBoxControlFromXMLNode(n),
                 (w, r) => { Assert.Equal("Rich", r.Text); Assert.Equal(1.5f, r.ZoomFactor); }) },
@@ -189,18 +247,18 @@ namespace GarmeDor.ScreenShapes.Tests
             { "LISTBOX", Case(() => { AppMyListBox c = new AppMyListBox(); c.Items.AddRange(new object[] { "x", "y", "z" }); return c; },
                 (p, n) => p.RetrieveListBoxControlFromXMLNode(n),
                 (w, r) => Assert.Equal(new[] { "x", "y", "z" }, r.Items.Cast<object>().Select(i => i.ToString()))) },
-            { "GROUPBOX", Case(() => new AppMyGroupBox { Text = "Group" },
+            { "GROUPBOX", Case(() => new AppMyGroupBox { Text = "Group", ImeMode = ImeMode.On },
                 (p, n) => p.RetrieveGroupBoxControlFromXMLNode(n),
-                (w, r) => Assert.Equal("Group", r.Text)) },
+                (w, r) => { Assert.Equal("Group", r.Text); Assert.Equal(ImeMode.On, r.ImeMode); }) },
             { "NUMERICUPDOWN", Case(() => new AppMyNumericUpDown { DecimalPlaces = 1, Increment = 0.5m, Maximum = 10.5m, Value = 2.5m },
                 (p, n) => p.RetrieveNumericUpDownBoxControlFromXMLNode(n),
                 (w, r) => { Assert.Equal(1, r.DecimalPlaces); Assert.Equal(0.5m, r.Increment); Assert.Equal(10.5m, r.Maximum); Assert.Equal(2.5m, r.Value); }) },
-            { "PICTUREBOX", Case(() => new AppMyPictureBox { Image = new Bitmap(4, 3), SizeMode = PictureBoxSizeMode.StretchImage },
+            { "PICTUREBOX", Case(() => new AppMyPictureBox { Image = new Bitmap(4, 3), InitialImage = new Bitmap(2, 5), SizeMode = PictureBoxSizeMode.StretchImage },
                 (p, n) => p.RetrievePictureBoxFromXMLNode(n),
-                (w, r) => { Assert.Equal(new Size(4, 3), r.Image.Size); Assert.Equal(PictureBoxSizeMode.StretchImage, r.SizeMode); }) },
-            { "PANEL", Case(() => new AppMyPanel { BorderStyle = BorderStyle.FixedSingle, BackColor = Color.Yellow },
+                (w, r) => { Assert.Equal(new Size(4, 3), r.Image.Size); Assert.Equal(new Size(2, 5), r.InitialImage.Size); Assert.Equal(PictureBoxSizeMode.StretchImage, r.SizeMode); }) },
+            { "PANEL", Case(() => new AppMyPanel { BorderStyle = BorderStyle.FixedSingle, BackColor = Color.Yellow, AutoSizeMode = AutoSizeMode.GrowAndShrink },
                 (p, n) => p.RetrievePanelFromXMLNode(n),
-                (w, r) => { Assert.Equal(BorderStyle.FixedSingle, r.BorderStyle); Assert.Equal(Color.Yellow.ToArgb(), r.BackColor.ToArgb()); }) },
+                (w, r) => { Assert.Equal(BorderStyle.FixedSingle, r.BorderStyle); Assert.Equal(Color.Yellow.ToArgb(), r.BackColor.ToArgb()); Assert.Equal(AutoSizeMode.GrowAndShrink, r.AutoSizeMode); }) },
             { "TABCONTROL", Case(() => { AppMyTabControl c = new AppMyTabControl { Padding = new Point(9, 4) }; c.TabPages.Add("One"); c.TabPages.Add("Two"); c.TabPages[1].AccessibleDescription = "second"; return c; },
                 (p, n) => p.RetrieveTabControlFromXMLNode(n),
                 (w, r) => { Assert.Equal(new Point(9, 4), r.Padding); Assert.Equal(new[] { "One", "Two" }, r.TabPages.Cast<TabPage>().Select(page => page.Text)); Assert.Equal("second", r.TabPages[1].AccessibleDescription); }) },
@@ -262,6 +320,23 @@ namespace GarmeDor.ScreenShapes.Tests
             Assert.Equal("Inside", Assert.IsType<AppMyLabel>(label).Text);
             Assert.Equal(new Rectangle(7, 8, 60, 20), label.Parent.Bounds);
             Assert.Equal(new Size(60, 20), label.Size);
+        }
+
+        /// <summary>
+        /// Raises an event of the control as its On... method does for the user's action
+        /// </summary>
+        private static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// The message a right click sends a control: it opens the control's menu
+        /// </summary>
+        private static void RightClick(Control control)
+        {
+            Message contextMenu = Message.Create(control.Handle, 0x007B /* WM_CONTEXTMENU */, control.Handle, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { contextMenu });
         }
 
         /// <summary>

@@ -465,6 +465,18 @@ namespace GarmeDor.ScreenShapes
 
             comboButtonControl.MaximumSize = new Size(comboButtonMaximumSizeWidth, comboButtonMaximumSizeHeight);
 
+            XmlNode comboButtonMaxLengthNode = comboButtonControlNode.SelectSingleNode("MAXLENGTH");
+            if (comboButtonMaxLengthNode != null && comboButtonMaxLengthNode.InnerText != null)
+            {
+                try
+                {
+                    comboButtonControl.MaxLength = Convert.ToInt32(comboButtonMaxLengthNode.InnerText);
+                }
+                catch
+                {
+                } // End of try / catch
+            } // End of if (comboButtonMaxLengthNode != null && comboButtonMaxLengthNode.InnerText != null)
+
             int comboButtonMinimumSizeWidth = 0;
             int comboButtonMinimumSizeHeight = 0;
 
@@ -535,6 +547,12 @@ namespace GarmeDor.ScreenShapes
 
             comboButtonControl.Size = new Size(comboButtonWidth, comboButtonHeight);
 
+            XmlNode comboButtonSortedNode = comboButtonControlNode.SelectSingleNode("SORTED");
+            if (comboButtonSortedNode != null && comboButtonSortedNode.InnerText != null)
+            {
+                comboButtonControl.Sorted = (comboButtonSortedNode.InnerText.ToUpper().Equals("TRUE")) ? true : false;
+            } // End of if (comboButtonSortedNode != null && comboButtonSortedNode.InnerText != null)
+
             XmlNode comboButtonTabIndexNode = comboButtonControlNode.SelectSingleNode("TABINDEX");
             if (comboButtonTabIndexNode != null && comboButtonTabIndexNode.InnerText != null)
             {
@@ -571,13 +589,6 @@ namespace GarmeDor.ScreenShapes
                 comboButtonControl.Visible = (comboButtonVisibleNode.InnerText.ToUpper().Equals("TRUE")) ? true : false;
             } // End of if (comboButtonVisibleNode != null && comboButtonVisibleNode.InnerText != null)
 
-            XmlNode comboButtonTextNode = comboButtonControlNode.SelectSingleNode("TEXT");
-            if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
-            {
-                comboButtonControl.TextString = comboButtonTextNode.InnerText;
-                comboButtonControl.Text = comboButtonControl.TextString;
-            } // End of if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
-
             XmlNode comboButtonCollectionOfItemsNode = comboButtonControlNode.SelectSingleNode("ITEMS");
             if (comboButtonCollectionOfItemsNode != null && comboButtonCollectionOfItemsNode.InnerText != null)
             {
@@ -590,6 +601,14 @@ namespace GarmeDor.ScreenShapes
                     } // End of if (comboButtonItemNode != null && comboButtonItemNode.InnerText != null)
                 } // End of foreach (XmlNode comboButtonItemNode in tempNodeList)
             } // End of if (comboButtonCollectionOfItemsNode != null && comboButtonCollectionOfItemsNode.InnerText != null)
+
+            // the text after the items: a drop-down list shows only the text of an item
+            XmlNode comboButtonTextNode = comboButtonControlNode.SelectSingleNode("TEXT");
+            if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
+            {
+                comboButtonControl.TextString = comboButtonTextNode.InnerText;
+                comboButtonControl.Text = comboButtonControl.TextString;
+            } // End of if (comboButtonTextNode != null && comboButtonTextNode.InnerText != null)
 
             XmlNode comboButtonCollectionOfAutoCompleteCustomSourceNode = comboButtonControlNode.SelectSingleNode("AUTOCOMPLETECCS");
             if (comboButtonCollectionOfAutoCompleteCustomSourceNode != null && comboButtonCollectionOfAutoCompleteCustomSourceNode.InnerText != null)
