@@ -86,7 +86,7 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
-        public void MenuOpenedOnThePartsOfANumericUpDownRemovesTheNumericUpDown()
+        public void MenuOpenedOnThePartsOfANumericUpDownDuplicatesAndRemovesTheNumericUpDown()
         {
             TestProgram.Prepare();
             using (frmMain main = new frmMain())
@@ -100,12 +100,18 @@ namespace GarmeDor.ScreenShapes.Tests
                 Control numericUpDown = Assert.Single(PlacedControls(shape));
 
                 // its spinner (Mono opens its own edit menu on the edit box, Windows the shape's menu)
-                RightClick(numericUpDown.Controls.Cast<Control>().Single(part => !(part is TextBox)));
+                Control spinner = numericUpDown.Controls.Cast<Control>().Single(part => !(part is TextBox));
                 ContextMenuStrip menu = numericUpDown.ContextMenuStrip;
+                RightClick(spinner);
+                menu.Items.Find("duplicateToolStripMenuItem", true)[0].PerformClick();
+                menu.Close();
+                Assert.Equal(2, PlacedControls(shape).Count);
+
+                RightClick(spinner);
                 menu.Items.Find("removeToolStripMenuItem", true)[0].PerformClick();
                 menu.Close();
 
-                Assert.Empty(PlacedControls(shape));
+                Assert.Single(PlacedControls(shape));
                 main.ShowShapes.CloseScene();
             }
         }

@@ -25,7 +25,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Control sourceControl = ctxMenuAddedControl.SourceControl;
+                Control sourceControl = SelectedAddedControl();
                 if (sourceControl != null && sourceControl is IMyControl)
                 {
                     IMyControl duplicatedControl = DuplicateIMyControl((IMyControl)sourceControl);
@@ -120,7 +120,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Control sourceControl = ctxMenuAddedControl.SourceControl;
+                Control sourceControl = SelectedAddedControl();
                 if (sourceControl != null && sourceControl is IMyControl)
                 {
                     IMyControl duplicatedControl = DuplicateIMyControl((IMyControl)sourceControl);
@@ -149,7 +149,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Control sourceControl = ctxMenuAddedControl.SourceControl;
+                Control sourceControl = SelectedAddedControl();
                 if (sourceControl is IMyControl) { sourceControl.Enabled = false; }
             }
             catch
@@ -207,7 +207,7 @@ namespace GarmeDor.ScreenShapes
         {
             try
             {
-                Control sourceControl = ctxMenuAddedControl.SourceControl;
+                Control sourceControl = SelectedAddedControl();
                 if (sourceControl.Parent != null && sourceControl.Parent.Parent != null)
                 {
                     foreach (Control parentControl in sourceControl.Parent.Parent.Controls)
