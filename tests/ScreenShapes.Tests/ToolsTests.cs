@@ -336,6 +336,41 @@ namespace GarmeDor.ScreenShapes.Tests
         }
 
         [Fact]
+        public void FreehandDrawingLeavesThePictureOfTheShapeThePictureCameFrom()
+        {
+            TestProgram.Prepare();
+            using (frmMain main = new frmMain())
+            {
+                Assert.True(main.InitializeForm());
+                frmElementDragger shape = AddSelectedShape(main, Color.White);
+                frmElementDragger madeSame = AddSelectedShape(main, Color.White);
+                frmElementDragger taker = AddSelectedShape(main, Color.White);
+                shape.SetBackgroundImageTo(new Bitmap(100, 100));
+                ClickMenu(shape, "makeShapesSameBackgroundImageToolStripMenuItem");
+                ClickMenu(taker, "getBackgroundImageFromAnotherShapeToolStripMenuItem");
+                Mouse(shape, "OnMouseClick", MouseButtons.Left, 50, 50);
+                try
+                {
+                    AppCurrentContext.GetInstance().StartDrawingOnShape = true;
+                    AppCurrentContext.GetInstance().DrawingTipColor = Color.Red;
+                    AppCurrentContext.GetInstance().DrawingTip = AppDefs.DRAWING_TIP.BIG_FILLED_SQUARE;
+                    Mouse(madeSame, "OnMouseMove", MouseButtons.Right, 50, 50);
+                    Mouse(taker, "OnMouseMove", MouseButtons.Right, 20, 20);
+
+                    AssertNear(Color.Red, madeSame.ImageHolder.GetFilteredImage().GetPixel(50, 50));
+                    AssertNear(Color.Red, taker.ImageHolder.GetFilteredImage().GetPixel(20, 20));
+                    Assert.Equal(0, shape.ImageHolder.GetFilteredImage().GetPixel(50, 50).ToArgb());
+                    Assert.Equal(0, shape.ImageHolder.GetFilteredImage().GetPixel(20, 20).ToArgb());
+                }
+                finally
+                {
+                    AppCurrentContext.GetInstance().StartDrawingOnShape = false;
+                    main.ShowShapes.CloseAllShapes();
+                }
+            }
+        }
+
+        [Fact]
         public void QuickColorPickerGivesTheSelectedShapeThePickedColour()
         {
             TestProgram.Prepare();

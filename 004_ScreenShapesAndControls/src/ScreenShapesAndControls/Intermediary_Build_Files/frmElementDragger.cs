@@ -214,7 +214,7 @@ namespace GarmeDor.ScreenShapes
                     }
 
                     _showShapes.FrmMainForm.GetImageFromOtherShape.ImageHolder.SetImage(ImageHolder.GetImage());
-                    _showShapes.FrmMainForm.GetImageFromOtherShape.ImageHolder.SetFilteredImage(ImageHolder.GetFilteredImage());
+                    _showShapes.FrmMainForm.GetImageFromOtherShape.ImageHolder.SetFilteredImage(new Bitmap(ImageHolder.GetFilteredImage()));
                     _showShapes.FrmMainForm.GetImageFromOtherShape.ApplyPropertiesOnce(0, 0);
                     _showShapes.FrmMainForm.GetImageFromOtherShape=null;
                     

@@ -677,7 +677,7 @@ namespace GarmeDor.ScreenShapes
 
                         }
                         elementDragger.ImageHolder.SetImage(bitmap);
-                        elementDragger.ImageHolder.SetFilteredImage(bitmap);
+                        elementDragger.ImageHolder.SetFilteredImage(new Bitmap(bitmap));
                         elementDragger.ApplyPropertiesOnce(0, 0);
                         elementDragger.Invalidate();
                     }
