@@ -7,10 +7,10 @@ using GarmeDor.ScreenShapes;
 namespace GarmeDor.PrimaryProjects
 {
     /// <summary>
-    /// Runs the magnifier window on its own thread: while BMagnifierShowing the window is shown and
+    /// Drives the magnifier window from its own thread: while BMagnifierShowing the window is shown and
     /// magnifies the screen around each new mouse position (X, Y, ObjMouseEventArgs set by the main
-    /// window's mouse listener); Run ends when BStopMagnifierForm is set or the main window is disposed,
-    /// then BAfterFinally is true.
+    /// window's mouse listener); the window itself is created, updated and disposed on the main window's
+    /// thread. Run ends when BStopMagnifierForm is set or the main window is disposed, then BAfterFinally is true.
     /// </summary>
     public class AppMagnifierOperations
     {
@@ -25,6 +25,8 @@ namespace GarmeDor.PrimaryProjects
         private volatile bool _settingXAndY;
         private volatile int _x;
         private volatile int _y;
+        private int _lastX;
+        private int _lastY;
         private object _sender;
         private MouseEventArgs _objMouseEventArgs;
         #endregion
@@ -35,6 +37,8 @@ namespace GarmeDor.PrimaryProjects
             _bStopMagnifierForm = false;
             _bAfterFinally = false;
             _settingXAndY = false;
+            _lastX = int.MinValue;
+            _lastY = int.MinValue;
         }
 
         #region Properties
@@ -101,50 +105,21 @@ namespace GarmeDor.PrimaryProjects
         #region Thread
         public void Run()
         {
-            int lastX = int.MinValue;
-            int lastY = int.MinValue;
-
             try
             {
                 while (!_bStopMagnifierForm && !_frmMain.IsDisposed)
                 {
-                    if (_bMagnifierShowing)
+                    // the magnifier window lives on the main window's thread: a second message loop
+                    // on this thread shares Mono's X11 timers with the main one and crashes the program
+                    if (_bMagnifierShowing || (_magnifierForm != null && _magnifierForm.Visible))
                     {
-                        if (_magnifierForm == null)
-                        {
-                            _magnifierForm = new frmMagnifierForm(_frmMain);
-                            if (!_magnifierForm.InitializeForm())
-                            {
-                                _magnifierForm.Error.HandleError(true, false);
-                                _bMagnifierShowing = false;
-                                _magnifierForm.Dispose();
-                                _magnifierForm = null;
-                                continue;
-                            }
-                        }
-                        if (!_magnifierForm.Visible)
-                        {
-                            _magnifierForm.Show();
-                        }
-                        if (!_settingXAndY && _objMouseEventArgs != null && (_x != lastX || _y != lastY))
-                        {
-                            lastX = _x;
-                            lastY = _y;
-                            _magnifierForm.MouseActivity(_sender, _objMouseEventArgs);
-                        }
-                    }
-                    else if (_magnifierForm != null && _magnifierForm.Visible)
-                    {
-                        _magnifierForm.Hide();
-                    }
-
-                    // only the magnifier window has messages on this thread (pumping without it
-                    // races the main thread for the X connection under Mono)
-                    if (_magnifierForm != null)
-                    {
-                        Application.DoEvents();
+                        _frmMain.Invoke(new MethodInvoker(UpdateMagnifierForm));
                     }
                     Thread.Sleep(LOOP_SLEEP);
+                }
+                if (_magnifierForm != null && !_frmMain.IsDisposed)
+                {
+                    _frmMain.Invoke(new MethodInvoker(_magnifierForm.Dispose));
                 }
             }
             catch (Exception ex)
@@ -153,15 +128,50 @@ namespace GarmeDor.PrimaryProjects
                                               AppDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_HANDLING_MOUSE_ACTIVITY_DETAILS,
                                               ex.StackTrace + " " + ex.Message,
                                               AppDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_HANDLING_MOUSE_ACTIVITY_TEXT);
-                error.HandleError(true, false);
+                if (!_frmMain.IsDisposed)
+                {
+                    _frmMain.BeginInvoke(new Action<bool, bool>(error.HandleError), true, false);
+                }
             }
             finally
             {
-                if (_magnifierForm != null)
-                {
-                    _magnifierForm.Dispose();
-                }
                 _bAfterFinally = true;
+            }
+        }
+
+        /// <summary>
+        /// Creates, shows, hides and updates the magnifier window; called on the main window's thread
+        /// </summary>
+        private void UpdateMagnifierForm()
+        {
+            if (_bMagnifierShowing)
+            {
+                if (_magnifierForm == null)
+                {
+                    _magnifierForm = new frmMagnifierForm(_frmMain);
+                    if (!_magnifierForm.InitializeForm())
+                    {
+                        _magnifierForm.Error.HandleError(true, false);
+                        _bMagnifierShowing = false;
+                        _magnifierForm.Dispose();
+                        _magnifierForm = null;
+                        return;
+                    }
+                }
+                if (!_magnifierForm.Visible)
+                {
+                    _magnifierForm.Show();
+                }
+                if (!_settingXAndY && _objMouseEventArgs != null && (_x != _lastX || _y != _lastY))
+                {
+                    _lastX = _x;
+                    _lastY = _y;
+                    _magnifierForm.MouseActivity(_sender, _objMouseEventArgs);
+                }
+            }
+            else if (_magnifierForm != null && _magnifierForm.Visible)
+            {
+                _magnifierForm.Hide();
             }
         }
         #endregion

@@ -137,6 +137,23 @@ namespace GarmeDor.ScreenShapes.Tests
                 // each mouse move frees the screen capture of the move before
                 Assert.Throws<ArgumentException>(() => capture.Width);
                 magnifier.Dispose();
+
+                // from the Magnifier button: the magnifier thread drives a window that lives on the main
+                // window's thread (a message loop on the magnifier thread crashed Mono's X11 timers)
+                Assert.NotEqual(IntPtr.Zero, main.Handle);
+                main.ucMagnifier_ClickedUp(null, null, null);
+                main.MouseAndKeyBoardHook_OnMouseActivityMagnifier(null, new MouseEventArgs(MouseButtons.None, 0, 700, 600, 0));
+                for (int i = 0; i < 100 && (OpenForm<frmMagnifierForm>() == null || OpenForm<frmMagnifierForm>().PicMagnifier.Image == null); i++)
+                {
+                    System.Threading.Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+                magnifier = OpenForm<frmMagnifierForm>();
+                Assert.False(magnifier.InvokeRequired);
+                enlarged = (Bitmap)magnifier.PicMagnifier.Image;
+                AssertNear(Color.Lime, enlarged.GetPixel(enlarged.Width / 2, enlarged.Height / 2));
+                main.Close();
+                Assert.True(magnifier.IsDisposed);
             }
         }
 
